@@ -1,0 +1,278 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.SqlServerCe;
+using Demo;
+
+namespace App
+{
+    /// <summary>
+    /// Static class holding the application settings.
+    /// </summary>
+    internal static class SettingsBinder
+    {
+        public static bool IsDebugMode;
+        public static SqlCeConnection SqlConnection;
+        public static ClsDUT DeviceUnderTest;
+        public static string ReportFolder;
+        public static bool EnableAutoSave;
+        public static string DatabaseFile;
+        public static string ExportPath;
+        public static string LogFilePath;
+        public static string ExportTemplate;
+        public static string ResultTemplate;
+        public static CaptureStep TestMode;
+        public static bool ShowWarnings;
+        public static short RetryCount;
+        public static string UserName;
+        public static bool UseDarkTheme;
+        public static bool AllowOverride;
+        public static bool IsLocked;
+        public static string ServerAddress;
+        public static int SampleCount;
+        public static bool EnableBeep;
+        public static float DefaultScale;
+        public static float Scale;
+        public static float Threshold;
+        public static int PageSize;
+        public static bool ShowGrid;
+        public static bool AutoConnect;
+        public static Demo.__INPUTDEVICE InputDevice;
+        public static string OperatorName;
+        public static int Width;
+        public static int Height;
+        public static int Margin;
+        public static Color HighlightColor;
+        public static string Department;
+        public static string Location;
+        public static string Notes;
+        public static string Model;
+        public static string SerialNumber;
+        public static string Vendor;
+        public static string Firmware;
+        public static ClsCalMaster PrimaryCalibration;
+        public static ClsCalMaster SecondaryCalibration;
+        public static ClsLogger Logger;
+
+        /// <summary>
+        /// Class Constructor
+        /// </summary>
+        static SettingsBinder()
+        {
+            IsDebugMode = EmbeddedDataReader.ReadInt(169) != 0;
+            ShowWarnings = EmbeddedDataReader.ReadInt(173) != 0;
+            Threshold = EmbeddedDataReader.ReadFloat(177);
+        }
+
+        /// <summary>
+        /// Loads the fields from the application settings.
+        /// </summary>
+        public static void LoadSettings()
+        {
+            ReportFolder = EncodedStringTable.ReadString(58);
+            DatabaseFile = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(73)].ToString();
+            EnableAutoSave = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(94)];
+            ExportTemplate = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(139)].ToString();
+            ResultTemplate = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(170)].ToString();
+            ServerAddress = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(201)].ToString();
+            SampleCount = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(218)];
+            EnableBeep = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(235)];
+            Scale = (float)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(270)];
+            PageSize = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(303)];
+            ShowGrid = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)];
+            AutoConnect = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(361)];
+            InputDevice = (Demo.__INPUTDEVICE)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(410)];
+            OperatorName = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)].ToString();
+            Width = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)];
+            Height = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)];
+            Margin = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(498)];
+            HighlightColor = ArgbToColor((int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(517)]);
+            AllowOverride = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(546)];
+            Department = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(571)].ToString();
+            Location = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(602)].ToString();
+            Notes = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(635)].ToString();
+            Model = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(668)].ToString();
+            SerialNumber = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(703)].ToString();
+            Vendor = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(748)].ToString();
+            Firmware = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(783)].ToString();
+            PrimaryCalibration = new ClsCalMaster();
+            PrimaryCalibration.RowEnabled = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(816)];
+            PrimaryCalibration.MasterID = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(843)].ToString();
+            PrimaryCalibration.MasterDescription = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(868)].ToString();
+            PrimaryCalibration.MasterCertificateNo = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(897)].ToString();
+            PrimaryCalibration.MasterNABLCertNo = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(930)].ToString();
+            PrimaryCalibration.MasterValidityEndDate = (System.DateTime)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(971)];
+
+            SecondaryCalibration = new ClsCalMaster();
+            SecondaryCalibration.RowEnabled = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1014)];
+            SecondaryCalibration.MasterID = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1041)].ToString();
+            SecondaryCalibration.MasterDescription = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1066)].ToString();
+            SecondaryCalibration.MasterCertificateNo = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1095)].ToString();
+            SecondaryCalibration.MasterNABLCertNo = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1128)].ToString();
+            SecondaryCalibration.MasterValidityEndDate = (System.DateTime)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1169)];
+        }
+
+        /// <summary>
+        /// Saves the fields to the application settings.
+        /// </summary>
+        public static void SaveSettings()
+        {
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(139)] = ExportTemplate;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(170)] = ResultTemplate;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(201)] = ServerAddress;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(218)] = SampleCount;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)] = OperatorName;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(235)] = EnableBeep;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(270)] = Scale;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)] = ShowGrid;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)] = OperatorName;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)] = Width;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)] = Height;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(498)] = Margin;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(517)] = ColorToArgb(HighlightColor);
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(546)] = AllowOverride;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(571)] = Department;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(602)] = Location;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(635)] = Notes;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(668)] = Model;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(703)] = SerialNumber;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(748)] = Vendor;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(783)] = Firmware;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(816)] = PrimaryCalibration.RowEnabled;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(843)] = PrimaryCalibration.MasterID;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(868)] = PrimaryCalibration.MasterDescription;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(897)] = PrimaryCalibration.MasterCertificateNo;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(930)] = PrimaryCalibration.MasterNABLCertNo;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(971)] = PrimaryCalibration.MasterValidityEndDate;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1014)] = SecondaryCalibration.RowEnabled;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1041)] = SecondaryCalibration.MasterID;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1066)] = SecondaryCalibration.MasterDescription;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1095)] = SecondaryCalibration.MasterCertificateNo;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1128)] = SecondaryCalibration.MasterNABLCertNo;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(1169)] = SecondaryCalibration.MasterValidityEndDate;
+            Demo.Properties.Settings.Default.Save();
+        }
+
+        /// <summary>
+        /// Generates a random code that is not yet found in the database.
+        /// </summary>
+        /// <returns></returns>
+        public static string GenerateUniqueId()
+        {
+
+            string uniCode = "";
+            bool recordNotRead = true;
+            SqlCeDataReader DREadName;
+            double numbr1 = 0;
+            int numbr2 = 0;
+            Random r = new Random();
+            while (recordNotRead)
+            {                 
+                numbr1 = r.NextDouble();
+                numbr2 = r.Next(0, 1000);
+                uniCode = EncodedStringTable.ReadString(1212) + (numbr1 + numbr2).ToString(EncodedStringTable.ReadString(1221));
+                SqlCeCommand cmd2 = new SqlCeCommand(EncodedStringTable.ReadString(1238) + uniCode + EncodedStringTable.ReadString(1339), SqlConnection);
+                DREadName = cmd2.ExecuteReader();
+                cmd2.Dispose();
+                if (!DREadName.Read())
+                {
+                    recordNotRead = false;
+                }
+                DREadName.Close();
+            }
+            return uniCode;
+        }
+        /// <summary>
+        /// Returns the part of the text between two markers.
+        /// </summary>
+        /// <param name="html"></param>
+        /// <returns></returns>
+        public static string ExtractBetween(string html)
+        {
+            html = html.Trim();
+            int First = html.IndexOf(EncodedStringTable.ReadString(1342));
+            int Last = html.IndexOf(EncodedStringTable.ReadString(1345));
+            if (First < 0) return "";
+            if (Last < 0) return "";
+
+            return html.Substring(First + EmbeddedDataReader.ReadInt(109), (Last - First - EmbeddedDataReader.ReadInt(113)));
+        }
+        /// <summary>
+        /// Copies the text in chunks and repeats each chunk that equals the separator.
+        /// </summary>
+        /// <param name="html"></param>
+        /// <returns></returns>
+        public static string InterleaveSeparator(string html)
+        {
+            string html2;
+            string AllMatch = "";
+
+            html2 = html.Trim();
+            int length = html2.Length;
+            if (length >= 2)
+            {
+                for (int index = 0; index < length; index += 2)
+                {
+                    string Xstr = html2.Substring(index, 2);
+                    if (Xstr == EncodedStringTable.ReadString(1339))
+                        AllMatch = AllMatch + EncodedStringTable.ReadString(1339);
+                    AllMatch = AllMatch + Xstr;
+                }
+            }
+            return AllMatch;
+        }
+        /// <summary>
+        /// Checks whether the input converts to a number.
+        /// </summary>
+        /// <param name="strInput"></param>
+        /// <returns></returns>
+        public static bool IsNumeric(string strInput)
+        {
+            if (string.IsNullOrEmpty(strInput))
+            {
+                return false;
+            }
+            else
+            {
+                try
+                {
+                    float Xtmp = Convert.ToSingle(strInput);
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    return false;
+                }
+            }
+        }
+        /// <summary>
+        /// Convert Color to Int32
+        /// </summary>
+        /// <remarks>
+        /// This routine is used to convert a color to a single value
+        /// which can be saved to a setting in the config file.
+        /// </remarks>
+        /// <param name="col">The Color Structure to convert</param>
+        /// <returns>Color expressed as an Int32 value</returns>
+        public static Int32 ColorToArgb(Color col)
+        {
+            return (col.A << 24 | col.R << 16 | col.G << 8 | col.B);
+        }
+        /// <summary>
+        /// Convert Int32 to Color
+        /// </summary>
+        /// <param name="ARGB">Int32 value to convert to Color</param>
+        /// <returns>Structure containing the Color</returns>
+        public static Color ArgbToColor(Int32 ARGB)
+        {
+            if (ARGB == 0) return Color.Black;
+
+            byte A = (byte)(ARGB >> 24);
+            byte R = (byte)(ARGB >> 16);
+            byte G = (byte)(ARGB >> 8);
+            byte B = (byte)ARGB;
+
+            return Color.FromArgb(A, R, G, B);
+        }
+    }//end SettingsBinder Class
+}

@@ -1,0 +1,238 @@
+using System;
+using System.Windows.Forms;
+using System.Data.SqlServerCe;
+using App;
+
+namespace Demo
+{
+
+	public partial class MainForm:Form
+	{
+		private void UpdateReading(object sender, EventArgs e)
+		{
+			__INPUTDEVICE inputDevice = SettingsBinder.InputDevice;
+			switch ((int) inputDevice)
+			{
+			case 0 :
+				if (SettingsBinder.IsDebugMode)
+				{
+					this.configReader.WriteCommand("GETVERSIONINFO");
+					if (this.configReader.DeviceTitle.Length > 10)
+					{
+						this.commentTextBox.Text = this.configReader.SerialNumber;
+						SettingsBinder.IsDebugMode = false;
+					}
+				}
+				this.paintCount = this.configReader.ReadIntValue(SettingsBinder.PageSize);
+				if (SettingsBinder.ShowGrid)
+				{
+					SettingsBinder.DefaultScale = (float) this.paintCount * SettingsBinder.Scale * 1000;
+				}
+				else
+				{
+					SettingsBinder.DefaultScale = (float) this.paintCount * SettingsBinder.Scale;
+				}
+				break;
+			case 2 :
+				if (SettingsBinder.IsDebugMode)
+				{
+					this.commentTextBox.Text = "Scale overfull";
+					SettingsBinder.IsDebugMode = false;
+				}
+				SettingsBinder.DefaultScale = this.configReader.ReadMeasurement();
+				break;
+			case 3 :
+				if (SettingsBinder.IsDebugMode)
+				{
+					this.commentTextBox.Text = "Scale offline";
+					SettingsBinder.IsDebugMode = false;
+				}
+				break;
+			case 1 :
+				if (SettingsBinder.IsDebugMode)
+				{
+					this.commentTextBox.Text = "Scale error";
+					SettingsBinder.IsDebugMode = false;
+				}
+				SettingsBinder.DefaultScale = this.configReader.ReadMeasurement();
+				break;
+			}
+			if (!this.isPaused)
+			{
+				this.refreshCounter = this.refreshCounter + 1;
+				if (this.refreshCounter > 25)
+				{
+					this.plotPictureBox.Invalidate();
+					this.refreshCounter = 0;
+				}
+			}
+			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2)
+			{
+				SettingsBinder.DefaultScale = SettingsBinder.DefaultScale * 0.06857143f;
+			}
+			if (SettingsBinder.EnableBeep)
+			{
+				SettingsBinder.DefaultScale = this.Interpolate(SettingsBinder.DefaultScale, SettingsBinder.DeviceUnderTest.MeasurementUnit);
+			}
+			this.displayValue = SettingsBinder.DefaultScale;
+			this.displayValue += SettingsBinder.Threshold;
+			this.valueTextBox.Text = this.displayValue.ToString("###0.00");
+			if (this.configReader.ChannelOnePulsed)
+			{
+				this.UpdateSelectedRow();
+				this.configReader.ChannelOnePulsed = false;
+			}
+		}
+		private float Interpolate(float value, short unit)
+		{
+			short index;
+			float result;
+			if (unit == 2)
+			{
+				result = value * 0.06857143f;
+			}
+			else
+			{
+				result = value;
+			}
+			index = 0;
+			for (; index < this.calibrationRows; index = (short) (index + 1))
+			{
+				float tableLoad = this.calibrationTable[(int) index, 0];
+				if (tableLoad == result)
+				{
+					result = result + this.calibrationTable[(int) index, 1];
+					break;
+				}
+				if (tableLoad > result)
+				{
+					if (index == 0)
+					{
+						result = result + this.calibrationTable[(int) index, 2];
+						break;
+					}
+					float slope = (this.calibrationTable[(int) index, 0] + this.calibrationTable[(int) index, 1] - (this.calibrationTable[index - 1, 0] + this.calibrationTable[index - 1, 1])) / (this.calibrationTable[(int) index, 0] - this.calibrationTable[index - 1, 0]);
+					float intercept = this.calibrationTable[index - 1, 0] + this.calibrationTable[index - 1, 1] - slope * this.calibrationTable[index - 1, 0];
+					result = slope * result + intercept;
+					break;
+				}
+			}
+			if (index >= this.calibrationRows)
+			{
+				result = result + this.calibrationTable[(int) (this.calibrationRows - 1), 2];
+			}
+			if (unit == 2)
+			{
+				return result / 0.06857143f;
+			}
+			return result;
+		}
+		private void LoadCalibrationTable()
+		{
+			this.calibrationTable = new float[250, 3];
+			using (SqlCeCommand command = new SqlCeCommand("SELECT Load,Tara FROM LoadLevels", SettingsBinder.SqlConnection))
+			{
+				using (SqlCeDataReader reader = command.ExecuteReader())
+				{
+					this.calibrationRows = 1;
+					while (reader.Read())
+					{
+						this.calibrationTable[(int) this.calibrationRows, 0] = (float) reader.GetDouble(1);
+						this.calibrationTable[(int) this.calibrationRows, 1] = (float) reader.GetDouble(0);
+						this.calibrationRows = (short) (this.calibrationRows + 1);
+					}
+				}
+			}
+		}
+		private void OnExitClick(object sender, EventArgs e)
+		{
+			Application.Exit();
+		}
+		private void LoadUnits()
+		{
+			this.channelComboBox.Items.Clear();
+			this.channelComboBox.Items.Add("kg");
+			this.channelComboBox.Items.Add("lb");
+			this.channelComboBox.Items.Add("oz");
+			this.channelComboBox.Items.Add("N");
+			this.channelComboBox.SelectedIndex = 0;
+		}
+		private void LoadRecords()
+		{
+			this.modeComboBox.Items.Clear();
+			this.modeComboBox.Items.Add("0 - No selection");
+			using (SqlCeCommand command = new SqlCeCommand("SELECT ProductID, ProductDesc, ProductValue, ValueUnit, ProductPrice, ProdPriceType, ProductEmbedCode FROM ProductSettings", SettingsBinder.SqlConnection))
+			{
+				using (SqlCeDataReader reader = command.ExecuteReader())
+				{
+					while (reader.Read())
+					{
+						string valueType;
+						if (reader.GetInt16(3) == 1)
+						{
+							valueType = "Parts";
+						}
+						else if (reader.GetInt16(4) == 1)
+						{
+							valueType = "GrossW";
+						}
+						else
+						{
+							valueType = "NetW";
+						}
+						string embedCode;
+						string priceType;
+						if (reader.GetInt16(5) == 1)
+						{
+							priceType = "(Each)";
+						}
+						else
+						{
+							priceType = "(Bulk)";
+						}
+						if (reader.IsDBNull(11))
+						{
+							embedCode = "NetW";
+						}
+						else
+						{
+							embedCode = reader.GetString(11);
+						}
+						ComboBox.ObjectCollection items = this.modeComboBox.Items;
+						string[] parts = new string[]
+						{
+							valueType,
+							" - ",
+							reader.GetDouble(1).ToString("###0.00"),
+							priceType,
+							" - ",
+							embedCode,
+							" - ",
+							reader.GetString(2),
+							" "
+						};
+						items.Add(string.Concat(parts));
+					}
+				}
+			}
+			this.modeComboBox.Text = "0 - No selection";
+		}
+		private void LoadValues(string productId)
+		{
+			this.cameraComboBox.Items.Clear();
+			this.cameraComboBox.Items.Add("0 - Tare");
+			using (SqlCeCommand command = new SqlCeCommand("SELECT Tara FROM ProductSettings WHERE ProductID = @productId ORDER BY Tara ASC", SettingsBinder.SqlConnection))
+			{
+				command.Parameters.AddWithValue("@productId", (object) productId ?? DBNull.Value);
+				using (SqlCeDataReader reader = command.ExecuteReader())
+				{
+					while (reader.Read())
+					{
+						this.cameraComboBox.Items.Add(reader.GetDouble(0).ToString("###0.00"));
+					}
+				}
+			}
+			this.cameraComboBox.SelectedIndex = 0;
+		}
+	}
+}

@@ -1,0 +1,594 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using System.Data.SqlServerCe;
+using App;
+
+namespace Demo
+{
+    public class FrmErrorComp : Form
+    {
+        string strid;
+        private IContainer components;
+        private Button btnSave;
+        private TextBox txtKey;
+        private DataGridView gridProduct;
+        private Button btnCancel;
+        private Label lblDescription;
+        private Label lblNote;
+        private Label lblCaption;
+        private TextBox txtWeightSample;
+        private Label lblWeightSample;
+        private Label lblKey;
+        private Label lblWeightErrAdjust;
+        private TextBox txtWeightErrAdjust;
+        private Label lblWeightErr;
+        private TextBox txtWeightErr;
+        private Timer timError;
+        private Microsoft.VisualBasic.PowerPacks.ShapeContainer shapeContainer;
+        private Microsoft.VisualBasic.PowerPacks.LineShape lineBottom;
+        private Button btnNext;
+        private Button btnPre;
+        private Microsoft.VisualBasic.PowerPacks.LineShape lineTop;
+        private CheckBox chkAuto_FB;
+        private Label lblScaleUnit;
+        private Label lblScale;
+        private TextBox txtw;
+        private Button btnSetScale;
+
+        public FrmErrorComp()
+        {
+            InitializeComponent();
+        }
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            if (btnCancel.Text == EncodedStringTable.ReadString(9205))
+            {
+                SettingsBinder.EnableBeep = chkAuto_FB.Checked;
+                Close();
+                return;
+            }
+            
+            txtWeightSample.Clear();
+            txtKey.Clear();
+            txtWeightErrAdjust.Clear();
+            strid = "";
+
+            btnNext.Enabled = EmbeddedDataReader.ReadInt(6437) != 0;
+            btnPre.Enabled = EmbeddedDataReader.ReadInt(6441) != 0;
+
+            btnSave.Text = EncodedStringTable.ReadString(6993);
+            btnCancel.Text = EncodedStringTable.ReadString(9205);
+        }
+        private void LoadDataGridViewErrorComp()
+        {
+            gridProduct.RowCount = EmbeddedDataReader.ReadInt(6445);
+            SqlCeCommand com = new SqlCeCommand(EncodedStringTable.ReadString(14921), SettingsBinder.SqlConnection);
+            SqlCeDataReader reader = com.ExecuteReader();
+            com.Dispose();
+            while (reader.Read())
+            {
+                string[] row = new string[EmbeddedDataReader.ReadInt(6449)];
+                row[EmbeddedDataReader.ReadInt(6453)] = reader.GetDouble(EmbeddedDataReader.ReadInt(6457)).ToString(EncodedStringTable.ReadString(15034));
+                row[EmbeddedDataReader.ReadInt(6461)] = reader.GetDouble(EmbeddedDataReader.ReadInt(6465)).ToString(EncodedStringTable.ReadString(15034));
+                gridProduct.Rows.Add(row);
+            }
+            reader.Close();
+        }
+        private void FrmErrorComp_Load(object sender, EventArgs e)
+        {
+            txtw.Text = SettingsBinder.Scale.ToString(EncodedStringTable.ReadString(5304));
+            chkAuto_FB.Checked = SettingsBinder.EnableBeep;
+            gridProduct.RowCount = EmbeddedDataReader.ReadInt(6469);
+            gridProduct.ColumnCount = EmbeddedDataReader.ReadInt(6473);
+            gridProduct.Columns[EmbeddedDataReader.ReadInt(6477)].Name = EncodedStringTable.ReadString(15047);
+            gridProduct.Columns[EmbeddedDataReader.ReadInt(6481)].Width = EmbeddedDataReader.ReadInt(6485);
+            gridProduct.Columns[EmbeddedDataReader.ReadInt(6489)].Name = EncodedStringTable.ReadString(15074);
+            gridProduct.Columns[EmbeddedDataReader.ReadInt(6493)].Width = EmbeddedDataReader.ReadInt(6497);
+
+            LoadDataGridViewErrorComp();
+
+        }
+        private void dgridErrorComp_SelectionChanged(object sender, EventArgs e)
+        {
+            DataGridViewRow dr;
+            float fl_weight;
+
+            if (btnSave.Text == EncodedStringTable.ReadString(6993))
+            {
+                dr = gridProduct.SelectedRows.Count > 0 ? gridProduct.SelectedRows[EmbeddedDataReader.ReadInt(6501)] : null;
+
+                if (dr != null)
+                {
+                    if (dr.Cells[EmbeddedDataReader.ReadInt(6505)].Value != null)
+                    {
+                        strid = dr.Cells[EmbeddedDataReader.ReadInt(6509)].Value.ToString();
+                        txtWeightSample.Text = strid;
+                        txtWeightErrAdjust.Text = (Convert.ToSingle(strid) + SettingsBinder.Threshold).ToString(EncodedStringTable.ReadString(15034));
+                        txtKey.Text = dr.Cells[EmbeddedDataReader.ReadInt(6513)].Value.ToString();
+
+                        btnNext.Enabled = EmbeddedDataReader.ReadInt(6517) != 0;
+                        btnPre.Enabled = EmbeddedDataReader.ReadInt(6521) != 0;
+
+                        btnSave.Text = EncodedStringTable.ReadString(7002);
+                        btnCancel.Text = EncodedStringTable.ReadString(12103);
+                    }
+                    else
+                        txtKey.Text = "";
+                }
+                else
+                    txtKey.Text = "";
+            }
+            else
+            {
+                if (!float.TryParse(txtWeightSample.Text, out fl_weight))
+                {
+                    MessageBox.Show(EncodedStringTable.ReadString(15103));
+                    txtWeightSample.Focus();
+                    return;
+                }
+
+                if (!float.TryParse(txtKey.Text, out fl_weight))
+                {
+                    DialogResult result;
+
+                    result = MessageBox.Show(String.Concat(EncodedStringTable.ReadString(15200), strid, EncodedStringTable.ReadString(15269)));
+                    txtKey.Focus();
+                    return;
+                }
+                string[] strs = new string[EmbeddedDataReader.ReadInt(6525)];
+                strs[EmbeddedDataReader.ReadInt(6529)] = EncodedStringTable.ReadString(15302);
+                strs[EmbeddedDataReader.ReadInt(6533)] = txtWeightSample.Text;
+                strs[EmbeddedDataReader.ReadInt(6537)] = EncodedStringTable.ReadString(15389);
+                strs[EmbeddedDataReader.ReadInt(6541)] = txtKey.Text;
+                strs[EmbeddedDataReader.ReadInt(6545)] = EncodedStringTable.ReadString(15420);
+                strs[EmbeddedDataReader.ReadInt(6549)] = strid;
+                SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection);
+                com.ExecuteNonQuery();
+                com.Dispose();
+
+                LoadDataGridViewErrorComp();
+
+                txtWeightSample.Clear();
+                txtKey.Clear();
+                txtWeightErrAdjust.Clear();
+                strid = "";
+
+                btnNext.Enabled = EmbeddedDataReader.ReadInt(6553) != 0;
+                btnPre.Enabled = EmbeddedDataReader.ReadInt(6557) != 0;
+
+                btnSave.Text = EncodedStringTable.ReadString(6993);
+                btnCancel.Text = EncodedStringTable.ReadString(9205);
+            }
+
+        }
+        private void timError_Tick(object sender, EventArgs e)
+        {
+          
+            txtWeightErr.Text = SettingsBinder.DefaultScale.ToString(EncodedStringTable.ReadString(5304));
+        }
+        private void kneText1_TextChanged(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtWeightSample.Text))
+            {
+                txtWeightErrAdjust.Clear();
+                return;
+            }
+
+            float temp;
+
+            if (float.TryParse(txtWeightSample.Text, out temp))
+                txtWeightErrAdjust.Text = (temp + SettingsBinder.Threshold).ToString(EncodedStringTable.ReadString(5304));
+            else
+                txtWeightErrAdjust.Clear();
+        }
+       
+        private void kneAdd_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(txtWeightSample.Text)) return;          
+            if (string.IsNullOrEmpty(txtKey.Text)) return;
+
+            float temp;
+
+            if (!float.TryParse(txtWeightSample.Text, out temp))
+            {
+                DialogResult result;
+
+                result = MessageBox.Show(EncodedStringTable.ReadString(15467));
+                txtWeightSample.Focus();
+                return;
+            }
+
+            if (!float.TryParse(txtKey.Text, out temp))
+            {
+                DialogResult result;
+
+                result = MessageBox.Show(EncodedStringTable.ReadString(15552));
+                txtKey.Focus();
+                return;
+            }        
+                             
+            string[] strs = new string[EmbeddedDataReader.ReadInt(6561)];
+            strs[EmbeddedDataReader.ReadInt(6565)] = EncodedStringTable.ReadString(15621);
+            strs[EmbeddedDataReader.ReadInt(6569)] = txtWeightSample.Text;
+            strs[EmbeddedDataReader.ReadInt(6573)] = EncodedStringTable.ReadString(2119);
+            strs[EmbeddedDataReader.ReadInt(6577)] = txtKey.Text;
+            strs[EmbeddedDataReader.ReadInt(6581)] = EncodedStringTable.ReadString(1345);
+            SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection);
+            com.ExecuteNonQuery();
+            com.Dispose();
+
+            LoadDataGridViewErrorComp();
+
+            txtWeightSample.Clear();
+            txtKey.Clear();
+
+        }
+        private void kneDelete_Click(object sender, EventArgs e)
+        {                      
+            DataGridViewRow dr = gridProduct.SelectedRows.Count > 0 ? gridProduct.SelectedRows[EmbeddedDataReader.ReadInt(6585)] : null;
+            if (dr == null) return;
+            if (dr.Cells[EmbeddedDataReader.ReadInt(6589)].Value == null) return;
+
+            string status = dr.Cells[EmbeddedDataReader.ReadInt(6593)].Value.ToString();
+            string id = dr.Cells[EmbeddedDataReader.ReadInt(6597)].Value.ToString();
+
+            string[] strs = new string[4];
+            strs[0] = EncodedStringTable.ReadString(15692);
+            strs[1] = status;
+            strs[2] = EncodedStringTable.ReadString(15793);
+            strs[3] = id;
+            SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection);
+            com.ExecuteNonQuery();
+            com.Dispose();
+            
+            LoadDataGridViewErrorComp();
+        }
+        private void txtw_TextChanged(object sender, EventArgs e)
+        {
+            float temp;
+
+            if (!float.TryParse(txtw.Text, out temp))
+            {
+                DialogResult result;
+                result = MessageBox.Show(EncodedStringTable.ReadString(15830), EncodedStringTable.ReadString(15943));
+                return;
+            }
+            SettingsBinder.Scale = temp;
+        }
+        private void chkAuto_FB_CheckedChanged(object sender, EventArgs e)
+        {
+            
+        }
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmErrorComp));
+            this.btnSave = new Button();
+            this.txtKey = new TextBox();
+            this.gridProduct = new DataGridView();
+            this.btnCancel = new Button();
+            this.lblDescription = new Label();
+            this.lblNote = new Label();
+            this.lblCaption = new Label();
+            this.txtWeightSample = new TextBox();
+            this.lblWeightSample = new Label();
+            this.lblKey = new Label();
+            this.lblWeightErrAdjust = new Label();
+            this.txtWeightErrAdjust = new TextBox();
+            this.lblWeightErr = new Label();
+            this.txtWeightErr = new TextBox();
+            this.timError = new Timer(this.components);
+            this.shapeContainer = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
+            this.lineTop = new Microsoft.VisualBasic.PowerPacks.LineShape();
+            this.lineBottom = new Microsoft.VisualBasic.PowerPacks.LineShape();
+            this.btnNext = new Button();
+            this.btnPre = new Button();
+            this.chkAuto_FB = new CheckBox();
+            this.lblScaleUnit = new Label();
+            this.lblScale = new Label();
+            this.txtw = new TextBox();
+            this.btnSetScale = new Button();
+            ((ISupportInitialize)(this.gridProduct)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnSave
+            // 
+            this.btnSave.Image = ImageResources.Modify;
+            this.btnSave.Location = new Point(EmbeddedDataReader.ReadInt(6601), EmbeddedDataReader.ReadInt(6605));
+            this.btnSave.Name = EncodedStringTable.ReadString(14287);
+            this.btnSave.Size = new Size(EmbeddedDataReader.ReadInt(6609), EmbeddedDataReader.ReadInt(6613));
+            this.btnSave.TabIndex = EmbeddedDataReader.ReadInt(6617);
+            this.btnSave.Text = EncodedStringTable.ReadString(6993);
+            this.btnSave.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(6621);
+            this.btnSave.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(6625) != 0;
+            this.btnSave.Click += new EventHandler(this.dgridErrorComp_SelectionChanged);
+            // 
+            // txtKey
+            // 
+            this.txtKey.Location = new Point(EmbeddedDataReader.ReadInt(6629), EmbeddedDataReader.ReadInt(6633));
+            this.txtKey.MaxLength = EmbeddedDataReader.ReadInt(6637);
+            this.txtKey.Name = EncodedStringTable.ReadString(15970);
+            this.txtKey.Size = new Size(EmbeddedDataReader.ReadInt(6641), EmbeddedDataReader.ReadInt(6645));
+            this.txtKey.TabIndex = EmbeddedDataReader.ReadInt(6649);
+            // 
+            // gridProduct
+            // 
+            this.gridProduct.AllowUserToAddRows = EmbeddedDataReader.ReadInt(6653) != 0;
+            this.gridProduct.AllowUserToDeleteRows = EmbeddedDataReader.ReadInt(6657) != 0;
+            this.gridProduct.AllowUserToResizeColumns = EmbeddedDataReader.ReadInt(6661) != 0;
+            this.gridProduct.AllowUserToResizeRows = EmbeddedDataReader.ReadInt(6665) != 0;
+            this.gridProduct.ColumnHeadersHeightSizeMode = (DataGridViewColumnHeadersHeightSizeMode)EmbeddedDataReader.ReadInt(6669);
+            this.gridProduct.Location = new Point(EmbeddedDataReader.ReadInt(6673), EmbeddedDataReader.ReadInt(6677));
+            this.gridProduct.MultiSelect = EmbeddedDataReader.ReadInt(6681) != 0;
+            this.gridProduct.Name = EncodedStringTable.ReadString(15997);
+            this.gridProduct.ReadOnly = EmbeddedDataReader.ReadInt(6685) != 0;
+            this.gridProduct.RowHeadersVisible = EmbeddedDataReader.ReadInt(6689) != 0;
+            this.gridProduct.SelectionMode = (DataGridViewSelectionMode)EmbeddedDataReader.ReadInt(6693);
+            this.gridProduct.Size = new Size(EmbeddedDataReader.ReadInt(6697), EmbeddedDataReader.ReadInt(6701));
+            this.gridProduct.TabIndex = EmbeddedDataReader.ReadInt(6705);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Image = ImageResources.Image168;
+            this.btnCancel.Location = new Point(EmbeddedDataReader.ReadInt(6709), EmbeddedDataReader.ReadInt(6713));
+            this.btnCancel.Name = EncodedStringTable.ReadString(9188);
+            this.btnCancel.Size = new Size(EmbeddedDataReader.ReadInt(6717), EmbeddedDataReader.ReadInt(6721));
+            this.btnCancel.TabIndex = EmbeddedDataReader.ReadInt(6725);
+            this.btnCancel.Text = EncodedStringTable.ReadString(9205);
+            this.btnCancel.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(6729);
+            this.btnCancel.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(6733) != 0;
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            // 
+            // lblDescription
+            // 
+            this.lblDescription.Location = new Point(EmbeddedDataReader.ReadInt(6737), EmbeddedDataReader.ReadInt(6741));
+            this.lblDescription.Name = EncodedStringTable.ReadString(7793);
+            this.lblDescription.Size = new Size(EmbeddedDataReader.ReadInt(6745), EmbeddedDataReader.ReadInt(6749));
+            this.lblDescription.TabIndex = EmbeddedDataReader.ReadInt(6753);
+            this.lblDescription.Text = resources.GetString(EncodedStringTable.ReadString(16026));
+            // 
+            // lblNote
+            // 
+            this.lblNote.AutoSize = EmbeddedDataReader.ReadInt(6757) != 0;
+            this.lblNote.ForeColor = Color.Blue;
+            this.lblNote.Location = new Point(EmbeddedDataReader.ReadInt(6761), EmbeddedDataReader.ReadInt(6765));
+            this.lblNote.Name = EncodedStringTable.ReadString(7869);
+            this.lblNote.Size = new Size(EmbeddedDataReader.ReadInt(6769), EmbeddedDataReader.ReadInt(6773));
+            this.lblNote.TabIndex = EmbeddedDataReader.ReadInt(6777);
+            this.lblNote.Text = EncodedStringTable.ReadString(16049);
+            // 
+            // lblCaption
+            // 
+            this.lblCaption.Location = new Point(EmbeddedDataReader.ReadInt(6781), EmbeddedDataReader.ReadInt(6785));
+            this.lblCaption.Name = EncodedStringTable.ReadString(7921);
+            this.lblCaption.Size = new Size(EmbeddedDataReader.ReadInt(6789), EmbeddedDataReader.ReadInt(6793));
+            this.lblCaption.TabIndex = EmbeddedDataReader.ReadInt(6797);
+            this.lblCaption.Text = EncodedStringTable.ReadString(16090);
+            // 
+            // txtWeightSample
+            // 
+            this.txtWeightSample.Location = new Point(EmbeddedDataReader.ReadInt(6801), EmbeddedDataReader.ReadInt(6805));
+            this.txtWeightSample.MaxLength = EmbeddedDataReader.ReadInt(6809);
+            this.txtWeightSample.Name = EncodedStringTable.ReadString(16155);
+            this.txtWeightSample.Size = new Size(EmbeddedDataReader.ReadInt(6813), EmbeddedDataReader.ReadInt(6817));
+            this.txtWeightSample.TabIndex = EmbeddedDataReader.ReadInt(6821);
+            this.txtWeightSample.TextChanged += new EventHandler(this.kneText1_TextChanged);
+            // 
+            // lblWeightSample
+            // 
+            this.lblWeightSample.AutoSize = EmbeddedDataReader.ReadInt(6825) != 0;
+            this.lblWeightSample.Location = new Point(EmbeddedDataReader.ReadInt(6829), EmbeddedDataReader.ReadInt(6833));
+            this.lblWeightSample.Name = EncodedStringTable.ReadString(7961);
+            this.lblWeightSample.Size = new Size(EmbeddedDataReader.ReadInt(6837), EmbeddedDataReader.ReadInt(6841));
+            this.lblWeightSample.TabIndex = EmbeddedDataReader.ReadInt(6845);
+            this.lblWeightSample.Text = EncodedStringTable.ReadString(15047);
+            // 
+            // lblKey
+            // 
+            this.lblKey.AutoSize = EmbeddedDataReader.ReadInt(6849) != 0;
+            this.lblKey.Location = new Point(EmbeddedDataReader.ReadInt(6853), EmbeddedDataReader.ReadInt(6857));
+            this.lblKey.Name = EncodedStringTable.ReadString(8007);
+            this.lblKey.Size = new Size(EmbeddedDataReader.ReadInt(6861), EmbeddedDataReader.ReadInt(6865));
+            this.lblKey.TabIndex = EmbeddedDataReader.ReadInt(6869);
+            this.lblKey.Text = EncodedStringTable.ReadString(16186);
+            // 
+            // lblWeightErrAdjust
+            // 
+            this.lblWeightErrAdjust.AutoSize = EmbeddedDataReader.ReadInt(6873) != 0;
+            this.lblWeightErrAdjust.Location = new Point(EmbeddedDataReader.ReadInt(6877), EmbeddedDataReader.ReadInt(6881));
+            this.lblWeightErrAdjust.Name = EncodedStringTable.ReadString(8045);
+            this.lblWeightErrAdjust.Size = new Size(EmbeddedDataReader.ReadInt(6885), EmbeddedDataReader.ReadInt(6889));
+            this.lblWeightErrAdjust.TabIndex = EmbeddedDataReader.ReadInt(6893);
+            this.lblWeightErrAdjust.Text = EncodedStringTable.ReadString(16209);
+            // 
+            // txtWeightErrAdjust
+            // 
+            this.txtWeightErrAdjust.Location = new Point(EmbeddedDataReader.ReadInt(6897), EmbeddedDataReader.ReadInt(6901));
+            this.txtWeightErrAdjust.MaxLength = EmbeddedDataReader.ReadInt(6905);
+            this.txtWeightErrAdjust.Name = EncodedStringTable.ReadString(16240);
+            this.txtWeightErrAdjust.ReadOnly = EmbeddedDataReader.ReadInt(6909) != 0;
+            this.txtWeightErrAdjust.Size = new Size(EmbeddedDataReader.ReadInt(6913), EmbeddedDataReader.ReadInt(6917));
+            this.txtWeightErrAdjust.TabIndex = EmbeddedDataReader.ReadInt(6921);
+            // 
+            // lblWeightErr
+            // 
+            this.lblWeightErr.AutoSize = EmbeddedDataReader.ReadInt(6925) != 0;
+            this.lblWeightErr.Location = new Point(EmbeddedDataReader.ReadInt(6929), EmbeddedDataReader.ReadInt(6933));
+            this.lblWeightErr.Name = EncodedStringTable.ReadString(8083);
+            this.lblWeightErr.Size = new Size(EmbeddedDataReader.ReadInt(6937), EmbeddedDataReader.ReadInt(6941));
+            this.lblWeightErr.TabIndex = EmbeddedDataReader.ReadInt(6945);
+            this.lblWeightErr.Text = EncodedStringTable.ReadString(16275);
+            // 
+            // txtWeightErr
+            // 
+            this.txtWeightErr.Location = new Point(EmbeddedDataReader.ReadInt(6949), EmbeddedDataReader.ReadInt(6953));
+            this.txtWeightErr.MaxLength = EmbeddedDataReader.ReadInt(6957);
+            this.txtWeightErr.Name = EncodedStringTable.ReadString(16306);
+            this.txtWeightErr.ReadOnly = EmbeddedDataReader.ReadInt(6961) != 0;
+            this.txtWeightErr.Size = new Size(EmbeddedDataReader.ReadInt(6965), EmbeddedDataReader.ReadInt(6969));
+            this.txtWeightErr.TabIndex = EmbeddedDataReader.ReadInt(6973);
+            // 
+            // timError
+            // 
+            this.timError.Enabled = EmbeddedDataReader.ReadInt(6977) != 0;
+            this.timError.Interval = EmbeddedDataReader.ReadInt(6981);
+            this.timError.Tick += new EventHandler(this.timError_Tick);
+            // 
+            // shapeContainer
+            // 
+            this.shapeContainer.Location = new Point(EmbeddedDataReader.ReadInt(6985), EmbeddedDataReader.ReadInt(6989));
+            this.shapeContainer.Margin = new Padding(EmbeddedDataReader.ReadInt(6993));
+            this.shapeContainer.Name = EncodedStringTable.ReadString(16341);
+            Microsoft.VisualBasic.PowerPacks.Shape[] shapes = new Microsoft.VisualBasic.PowerPacks.Shape[EmbeddedDataReader.ReadInt(6997)];
+            shapes[EmbeddedDataReader.ReadInt(7001)] = this.lineTop;
+            shapes[EmbeddedDataReader.ReadInt(7005)] = this.lineBottom;
+            this.shapeContainer.Shapes.AddRange(shapes);
+            this.shapeContainer.Size = new Size(EmbeddedDataReader.ReadInt(7009), EmbeddedDataReader.ReadInt(7013));
+            this.shapeContainer.TabIndex = EmbeddedDataReader.ReadInt(7017);
+            this.shapeContainer.TabStop = EmbeddedDataReader.ReadInt(7021) != 0;
+            // 
+            // lineTop
+            // 
+            this.lineTop.Name = EncodedStringTable.ReadString(16372);
+            this.lineTop.X1 = EmbeddedDataReader.ReadInt(7025);
+            this.lineTop.X2 = EmbeddedDataReader.ReadInt(7029);
+            this.lineTop.Y1 = EmbeddedDataReader.ReadInt(7033);
+            this.lineTop.Y2 = EmbeddedDataReader.ReadInt(7037);
+            // 
+            // lineBottom
+            // 
+            this.lineBottom.Name = EncodedStringTable.ReadString(16393);
+            this.lineBottom.X1 = EmbeddedDataReader.ReadInt(7041);
+            this.lineBottom.X2 = EmbeddedDataReader.ReadInt(7045);
+            this.lineBottom.Y1 = EmbeddedDataReader.ReadInt(7049);
+            this.lineBottom.Y2 = EmbeddedDataReader.ReadInt(7053);
+            // 
+            // btnNext
+            // 
+            this.btnNext.Image = ImageResources.Add;
+            this.btnNext.Location = new Point(EmbeddedDataReader.ReadInt(7057), EmbeddedDataReader.ReadInt(7061));
+            this.btnNext.Name = EncodedStringTable.ReadString(14267);
+            this.btnNext.Size = new Size(EmbeddedDataReader.ReadInt(7065), EmbeddedDataReader.ReadInt(7069));
+            this.btnNext.TabIndex = EmbeddedDataReader.ReadInt(7073);
+            this.btnNext.Text = EncodedStringTable.ReadString(14280);
+            this.btnNext.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7077);
+            this.btnNext.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7081) != 0;
+            this.btnNext.Click += new EventHandler(this.kneAdd_Click);
+            // 
+            // btnPre
+            // 
+            this.btnPre.Image = ImageResources.Erase;
+            this.btnPre.Location = new Point(EmbeddedDataReader.ReadInt(7085), EmbeddedDataReader.ReadInt(7089));
+            this.btnPre.Name = EncodedStringTable.ReadString(14302);
+            this.btnPre.Size = new Size(EmbeddedDataReader.ReadInt(7093), EmbeddedDataReader.ReadInt(7097));
+            this.btnPre.TabIndex = EmbeddedDataReader.ReadInt(7101);
+            this.btnPre.Text = EncodedStringTable.ReadString(14321);
+            this.btnPre.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7105);
+            this.btnPre.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7109) != 0;
+            this.btnPre.Click += new EventHandler(this.kneDelete_Click);
+            // 
+            // chkAuto_FB
+            // 
+            this.chkAuto_FB.AutoSize = EmbeddedDataReader.ReadInt(7113) != 0;
+            this.chkAuto_FB.Location = new Point(EmbeddedDataReader.ReadInt(7117), EmbeddedDataReader.ReadInt(7121));
+            this.chkAuto_FB.Name = EncodedStringTable.ReadString(16414);
+            this.chkAuto_FB.Size = new Size(EmbeddedDataReader.ReadInt(7125), EmbeddedDataReader.ReadInt(7129));
+            this.chkAuto_FB.TabIndex = EmbeddedDataReader.ReadInt(7133);
+            this.chkAuto_FB.Text = EncodedStringTable.ReadString(16455);
+            this.chkAuto_FB.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7137) != 0;
+            this.chkAuto_FB.CheckedChanged += new EventHandler(this.chkAuto_FB_CheckedChanged);
+            // 
+            // lblScaleUnit
+            // 
+            this.lblScaleUnit.AutoSize = EmbeddedDataReader.ReadInt(7141) != 0;
+            this.lblScaleUnit.Location = new Point(EmbeddedDataReader.ReadInt(7145), EmbeddedDataReader.ReadInt(7149));
+            this.lblScaleUnit.Name = EncodedStringTable.ReadString(16492);
+            this.lblScaleUnit.Size = new Size(EmbeddedDataReader.ReadInt(7153), EmbeddedDataReader.ReadInt(7157));
+            this.lblScaleUnit.TabIndex = EmbeddedDataReader.ReadInt(7161);
+            this.lblScaleUnit.Text = EncodedStringTable.ReadString(14238);
+            // 
+            // lblScale
+            // 
+            this.lblScale.AutoSize = EmbeddedDataReader.ReadInt(7165) != 0;
+            this.lblScale.Location = new Point(EmbeddedDataReader.ReadInt(7169), EmbeddedDataReader.ReadInt(7173));
+            this.lblScale.Name = EncodedStringTable.ReadString(8233);
+            this.lblScale.Size = new Size(EmbeddedDataReader.ReadInt(7177), EmbeddedDataReader.ReadInt(7181));
+            this.lblScale.TabIndex = EmbeddedDataReader.ReadInt(7185);
+            this.lblScale.Text = EncodedStringTable.ReadString(16507);
+            // 
+            // txtw
+            // 
+            this.txtw.Location = new Point(EmbeddedDataReader.ReadInt(7189), EmbeddedDataReader.ReadInt(7193));
+            this.txtw.MaxLength = EmbeddedDataReader.ReadInt(7197);
+            this.txtw.Name = EncodedStringTable.ReadString(16540);
+            this.txtw.Size = new Size(EmbeddedDataReader.ReadInt(7201), EmbeddedDataReader.ReadInt(7205));
+            this.txtw.TabIndex = EmbeddedDataReader.ReadInt(7209);
+            this.txtw.TextAlign = (HorizontalAlignment)EmbeddedDataReader.ReadInt(7213);
+            // 
+            // btnSetScale
+            // 
+            this.btnSetScale.Image = ImageResources.Image001_06;
+            this.btnSetScale.Location = new Point(EmbeddedDataReader.ReadInt(7217), EmbeddedDataReader.ReadInt(7221));
+            this.btnSetScale.Name = EncodedStringTable.ReadString(16577);
+            this.btnSetScale.Size = new Size(EmbeddedDataReader.ReadInt(7225), EmbeddedDataReader.ReadInt(7229));
+            this.btnSetScale.TabIndex = EmbeddedDataReader.ReadInt(7233);
+            this.btnSetScale.Text = EncodedStringTable.ReadString(16624);
+            this.btnSetScale.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7237);
+            this.btnSetScale.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7241) != 0;
+            this.btnSetScale.Click += new EventHandler(this.txtw_TextChanged);
+            // 
+            // FrmErrorComp
+            // 
+            this.AutoScaleDimensions = new SizeF(EmbeddedDataReader.ReadFloat(7245), EmbeddedDataReader.ReadFloat(7249));
+            this.AutoScaleMode = (System.Windows.Forms.AutoScaleMode)EmbeddedDataReader.ReadInt(7253);
+            this.ClientSize = new Size(EmbeddedDataReader.ReadInt(7257), EmbeddedDataReader.ReadInt(7261));
+            this.Controls.Add(this.btnSetScale);
+            this.Controls.Add(this.lblScaleUnit);
+            this.Controls.Add(this.lblScale);
+            this.Controls.Add(this.txtw);
+            this.Controls.Add(this.chkAuto_FB);
+            this.Controls.Add(this.btnPre);
+            this.Controls.Add(this.btnNext);
+            this.Controls.Add(this.lblWeightErr);
+            this.Controls.Add(this.txtWeightErr);
+            this.Controls.Add(this.txtWeightErrAdjust);
+            this.Controls.Add(this.lblWeightErrAdjust);
+            this.Controls.Add(this.lblKey);
+            this.Controls.Add(this.lblWeightSample);
+            this.Controls.Add(this.txtWeightSample);
+            this.Controls.Add(this.lblCaption);
+            this.Controls.Add(this.lblNote);
+            this.Controls.Add(this.lblDescription);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.gridProduct);
+            this.Controls.Add(this.txtKey);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.shapeContainer);
+            this.Font = new Font(EncodedStringTable.ReadString(9352), EmbeddedDataReader.ReadFloat(7265), (FontStyle)EmbeddedDataReader.ReadInt(7269), (GraphicsUnit)EmbeddedDataReader.ReadInt(7273), (byte)EmbeddedDataReader.ReadInt(7277));
+            this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)EmbeddedDataReader.ReadInt(7281);
+            this.Margin = new Padding(EmbeddedDataReader.ReadInt(7285));
+            this.MaximizeBox = EmbeddedDataReader.ReadInt(7289) != 0;
+            this.MinimizeBox = EmbeddedDataReader.ReadInt(7293) != 0;
+            this.Name = EncodedStringTable.ReadString(16635);
+            this.Text = EncodedStringTable.ReadString(11972);
+            this.Load += new EventHandler(this.FrmErrorComp_Load);
+            ((ISupportInitialize)(this.gridProduct)).EndInit();
+            this.ResumeLayout(EmbeddedDataReader.ReadInt(7297) != 0);
+            this.PerformLayout();
+        }
+    }
+}

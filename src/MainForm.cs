@@ -1,0 +1,322 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using Microsoft.VisualBasic.PowerPacks;
+using System.Data.SqlServerCe;
+using Touchless.Vision.Camera;
+using Touchless.Vision.Contracts;
+using App;
+namespace Demo
+{
+    public partial class MainForm : Form
+    {
+        #region Members
+        private int paintCount;
+        private float displayValue;
+        private float[,] calibrationTable;
+        private float[,] heatGrid;
+        private short calibrationRows;
+        private double axisScale;
+        private bool confirmOverwrite;
+        private Point lineStartA;
+        private Point lineEndA;
+        private Point lineStartB;
+        private Point lineEndB;
+        private Camera selectedCamera;
+        private Pen curvePen;
+        private int refreshCounter;
+        static Bitmap latestFrame;
+        private  CameraFrameSource frameSource;
+        private bool isPaused;
+
+        SerialDeviceReader configReader;
+        #endregion
+
+        #region Controls
+        private IContainer components;
+        private TextBox valueTextBox;
+        private Timer frameTimer;
+        private Label titleLabel;
+        private TextBox nameTextBox;
+        private Label nameLabel;
+        private Button runButton;
+        private Button stopButton;
+        private Chart resultChart;
+        private PictureBox plotPictureBox;
+        private Label logoCaptionLabel;
+        private Label lengthLabel;
+        private Button calibrateButton;
+        private Button saveButton;
+        private Button loadButton;
+        private DataGridView dataGrid;
+        private GroupBox cameraGroup;
+        private GroupBox settingsGroup;
+        private Label cameraLabel;
+        private ComboBox cameraComboBox;
+        private ComboBox modeComboBox;
+        private Label modeLabel;
+        private Label valueLabel;
+        private TextBox commentBox;
+        private Button applyButton;
+        private Label unitLabel;
+        private Button resetButton;
+        private Button exportButton;
+        private Label hintLabel2;
+        private Label offsetLabel;
+        private TextBox amountTextBox;
+        private GroupBox displayGroup;
+        private ComboBox channelComboBox;
+        private Label channelLabel;
+        private RadioButton primaryModeRadio;
+        private RadioButton filteredRadioButton;
+        private Button clearButton;
+        private Label hintLabel;
+        private Panel controlPanel;
+        private RadioButton manualRadioButton;
+        private RadioButton autoRadioButton;
+        private Button refreshButton;
+        private PictureBox logoBox;
+        private ComboBox operatorCombo;
+        private Label statusLabel;
+        private TextBox commentTextBox;
+        private Button actionButton;
+        #endregion
+
+        public MainForm()
+        {
+           
+            InitializeComponent();
+            
+        }
+
+        #region Events
+        private void OnFormLoad(object sender, EventArgs e)
+        {
+            Text = Text + " " + SettingsBinder.ReportFolder + " " + SettingsBinder.ExportPath;
+            switch (SettingsBinder.TestMode)
+            {
+                case CaptureStep.CompanyLogo:
+                    logoBox.Image = ImageResources.CompanyLogo;
+                    logoBox.Left = 600;
+                    logoBox.Top = 3;
+                    logoBox.Width = 130;
+                    logoBox.Height = 70;
+                    logoCaptionLabel.Left = 745;
+                    logoCaptionLabel.Top = 35;
+                    break;
+                case CaptureStep.UsVersion:
+                    logoBox.Image = ImageResources.Logo;
+                    logoBox.Left = 595;
+                    logoBox.Top = 3;
+                    logoBox.Width = 125;
+                    logoBox.Height = 75;
+                    logoCaptionLabel.Left = 745;
+                    logoCaptionLabel.Top = 35;
+                    break;
+                case CaptureStep.QaVersion:
+                    logoBox.Image = ImageResources.Equinox_Logo;
+                    logoBox.Left = 591;
+                    logoBox.Top = 5;
+                    logoBox.Width = 117;
+                    logoBox.Height = 67;
+                    logoCaptionLabel.Left = 745;
+                    logoCaptionLabel.Top = 35;
+                    break;
+                case CaptureStep.Pv01c:
+                case CaptureStep.Pv01cSimulation:
+                case CaptureStep.Pv01cDebug:
+                case CaptureStep.Pv01cDebugSimulation:
+                case CaptureStep.Pv01cIdMode:
+                case CaptureStep.Pv01cIdModeCl:
+                case CaptureStep.Pv01cIdModeClSimulation:
+                case CaptureStep.Pv01cIdModeSimulation:
+                case CaptureStep.Pv01cCalibration:
+                    break;
+                default:
+                    logoBox.Image = ImageResources.Logo_Created_using_PS;
+                    logoBox.Left = 600;
+                    logoBox.Top = 3;
+                    logoBox.Width = 125;
+                    logoBox.Height = 75;
+                    logoCaptionLabel.Left = 745;
+                    logoCaptionLabel.Top = 35;
+                    break;
+            }
+
+            if ((int)SettingsBinder.InputDevice == clsGenVar._LID2_32)
+            {
+                actionButton.Visible = false;
+            }
+            else
+            {
+                actionButton.Visible = true;
+            }
+
+            heatGrid = new float[3, 30];
+
+            configReader = new SerialDeviceReader();
+            if (configReader.OpenPort(SettingsBinder.ServerAddress, SettingsBinder.SampleCount) == 0)
+            {
+                //Enabling Timer for Read Back
+                frameTimer.Enabled = true;
+                frameTimer.Start();
+                configReader.WriteCommand(clsGenVar._START_WEIGHINGCMD);
+            }
+            else
+            {
+                DialogResult result = MessageBox.Show(clsGenVar._MSG_COM_NOT_AVAILABLE, clsGenVar._TITLE_COM_NOT_AVAILABLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+
+            LoadUnits();
+
+            LoadCalibrationTable();
+
+            LoadValues("");
+
+            LoadRecords();
+
+            operatorCombo.Text = "";
+
+            SettingsBinder.DeviceUnderTest = new ClsDUT();
+            SettingsBinder.DeviceUnderTest.MeasurementUnit = clsGenVar._MU_GRAMS;
+
+            dataGrid.RowCount = 1;
+            dataGrid.ColumnCount = 3;
+            dataGrid.RowHeadersVisible = false;
+            dataGrid.Columns[0].Name = GlobalDataClass.DutWgtHeader1;
+            dataGrid.Columns[0].Width = dataGrid.Size.Width / 3;
+            dataGrid.Columns[1].Name = GlobalDataClass.DutWgtHeader2;
+            dataGrid.Columns[1].Width = dataGrid.Size.Width / 3;
+            dataGrid.Columns[2].Name = GlobalDataClass.DutWgtHeader3;
+            dataGrid.Columns[2].Width = dataGrid.Size.Width / 3;
+
+            curvePen = new Pen(SettingsBinder.HighlightColor);
+
+            selectedCamera = null;
+
+            foreach (Camera cam in CameraService.AvailableCameras)
+            {
+                if (string.Equals(cam.Name, SettingsBinder.OperatorName))
+                {
+                    selectedCamera = cam;
+                    break;
+                }
+            }
+
+            StartCamera();
+        }
+            
+        private void OnFormClosing(object sender, FormClosingEventArgs e)
+        {
+            SettingsBinder.SaveSettings();
+            if (frameSource != null)
+                frameSource.StopFrameCapture();
+
+            frameTimer.Stop();
+            StopCamera();
+
+            configReader.ClosePort();
+        }
+       
+
+        #region StartCameraAndCapture
+
+        /// <summary>
+        /// Wires webcam to the picture box and starts frame captures
+        /// </summary>
+        private void StartCamera()
+        {
+            try
+            {
+                SetFrameSource(new CameraFrameSource(selectedCamera));
+                frameSource.Camera.CaptureWidth = SettingsBinder.Width; // set to a width that you would actually expect to use
+                frameSource.Camera.CaptureHeight = SettingsBinder.Height; // set to width that you would actually expect to use
+                frameSource.Camera.Fps = (int)GlobalDataClass.CameraFps; // set to realistic numbers (if maybe used processing is on) 15 or 30
+
+                frameSource.NewFrame += OnImageCaptured;
+                plotPictureBox.Paint += OnCameraPaint;
+                bool activated = frameSource.StartFrameCapture();
+            }
+            catch (Exception ex)
+            {
+                DialogResult dr = MessageBox.Show(clsGenVar._MSG_WEBCAM_NOT_AVAILABLE + ex.Message);
+            }
+        }
+
+        private void OnCameraPaint(object sender, PaintEventArgs e)
+        {
+            if (refreshCounter > clsGenVar._MAX_NUM_FRAMES_SINCE_CAPTURE)
+            {
+                Font drawFont = new Font(clsGenVar._FONT_NAME, clsGenVar._FONT_SIZE, FontStyle.Bold);
+                SolidBrush drawBrush = new SolidBrush(Color.OrangeRed);
+                e.Graphics.DrawString(clsGenVar._MSG_RESTABLE_WEBCAMERA, drawFont, drawBrush, clsGenVar._DRAW_CAM_NOT_WORK_X, clsGenVar._DRAW_CAM_NOT_WORK_Y);
+                e.Graphics.DrawString(clsGenVar._MSG_RESTABLE_WEBCAMERA_1, drawFont, drawBrush, clsGenVar._DRAW_CAM_NOT_WORK_Ya, clsGenVar._DRAW_CAM_NOT_WORK_Yb);
+                isPaused = false;
+                return;
+            }
+
+
+
+            if (latestFrame != null)
+            {
+                e.Graphics.DrawImage(latestFrame, clsGenVar._DRAW_IMG_X, clsGenVar._DRAW_IMG_Y, plotPictureBox.Width, plotPictureBox.Height);
+                refreshCounter = clsGenVar._FRAME_SINCE_CAPTURE_ZERO;
+            }
+        }
+
+        public void OnImageCaptured(IFrameSource frameSource, Frame frame, double fps)
+        {
+            latestFrame = frame.Image;
+            lineStartA.X = latestFrame.Width / clsGenVar._IMG_SIZE_VAL;
+            lineStartA.Y = clsGenVar._IMG_SIZE_ZERO;
+            lineEndA.X = latestFrame.Width / clsGenVar._IMG_SIZE_VAL;
+            lineEndA.Y = latestFrame.Height;
+            lineStartB.X = clsGenVar._P3_X;
+            lineStartB.Y = latestFrame.Height / clsGenVar._IMG_SIZE_VAL;
+            lineEndB.X = latestFrame.Width;
+            lineEndB.Y = latestFrame.Height / clsGenVar._IMG_SIZE_VAL;
+
+            Graphics G_Eve = Graphics.FromImage(latestFrame);
+            G_Eve.DrawLine(curvePen, lineStartA, lineEndA);
+            G_Eve.DrawLine(curvePen, lineStartB, lineEndB);
+
+            plotPictureBox.Invalidate();
+        }
+
+        private void SetFrameSource(CameraFrameSource frameSource)
+        {
+            if (this.frameSource == frameSource)
+                return;
+
+            this.frameSource = frameSource;
+        }
+
+        /// <summary>
+        /// Stops and de-wires webcam from the picture box
+        /// </summary>
+        private void StopCamera()
+        {
+            try
+            {
+                if (frameSource != null)
+                {
+
+                    frameSource.NewFrame -= OnImageCaptured;
+                   
+                    frameSource.Camera.Dispose();
+                    SetFrameSource(null);
+                    plotPictureBox.Paint -= OnCameraPaint;
+                }
+            }
+            catch (Exception ex)
+            {
+                SettingsBinder.Logger.LogMessage(clsGenVar._MSG_WE_WILL_TRY_AGAIN + ex.Message);
+            }
+        }
+        #endregion
+        #endregion Events
+
+    }
+}
