@@ -154,7 +154,7 @@ namespace Demo
                 actionButton.Visible = true;
             }
 
-            heatGrid = new float[3, 30];
+            heatGrid = new float[30, 3];
 
             configReader = new SerialDeviceReader();
             if (configReader.OpenPort(SettingsBinder.ServerAddress, SettingsBinder.SampleCount) == 0)

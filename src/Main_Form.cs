@@ -77,6 +77,12 @@ namespace Demo
             DialogResult result = certificatesForm.ShowDialog();
         }
 
+        private void OpenSelectDut(object sender, EventArgs e)
+        {
+            FrmSelectDUT selectForm = new FrmSelectDUT();
+            DialogResult result = selectForm.ShowDialog();
+        }
+
         private void OnOptionChanged(object sender, EventArgs e)
         {
             string valueKey = EncodedStringTable.ReadString(12809);

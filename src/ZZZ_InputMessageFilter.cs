@@ -2,8 +2,8 @@ namespace Demo
 {
     public enum __INPUTDEVICE
     {
-        NONE = 0,
-        HALEY = 1,
+        LOADCELL = 0,
+        M1L = 1,
         ELEDRO = 2,
         INNODRO = 3,
         INNODLL = 4,

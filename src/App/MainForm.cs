@@ -77,8 +77,6 @@ namespace Demo
 				SqlCeCommand sqlCeCommand = new SqlCeCommand(string.Concat(connectionString), SettingsBinder.SqlConnection);
 				sqlCeCommand.ExecuteNonQuery();
 				sqlCeCommand.Dispose();
-				this.LoadRecords();
-				ComboBox comboBox = this.modeComboBox;
 				string[] obj = new string[EmbeddedDataReader.ReadInt(11689)];
 				obj[EmbeddedDataReader.ReadInt(11693)] = text;
 				obj[EmbeddedDataReader.ReadInt(11697)] = EncodedStringTable.ReadString(2371);
@@ -87,7 +85,7 @@ namespace Demo
 				obj[EmbeddedDataReader.ReadInt(11709)] = EncodedStringTable.ReadString(21710);
 				obj[EmbeddedDataReader.ReadInt(11713)] = text4;
 				obj[EmbeddedDataReader.ReadInt(11717)] = EncodedStringTable.ReadString(1345);
-				comboBox.Text = string.Concat(obj);
+				text3 = string.Concat(obj);
 			}
 			else
 			{
@@ -302,6 +300,11 @@ namespace Demo
 						}
 					}
 				}
+			}
+			if (this.modeComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11613))
+			{
+				this.LoadRecords();
+				this.modeComboBox.Text = text3;
 			}
 			this.confirmOverwrite = EmbeddedDataReader.ReadInt(12221) != 0;
 			MessageBox.Show(EncodedStringTable.ReadString(22767), EncodedStringTable.ReadString(22822), (MessageBoxButtons)EmbeddedDataReader.ReadInt(12225), (MessageBoxIcon)EmbeddedDataReader.ReadInt(12229));

@@ -91,7 +91,7 @@ namespace Demo
                 var idReport = dtrQuery.GetString(0);
                 SqlCeCommand cmdQuery2;
                 cmdQuery2 = new SqlCeCommand(
-                    "SELECT ind_user_pass, ind_user_seguimiento, num_user_division FROM progress_reportDefinition WHERE id_reportdef = @idReport",
+                    "SELECT ind_user_pass, ind_user_seguimiento, num_user_division, num_report_type FROM progress_reportDefinition WHERE id_reportdef = @idReport",
                     SettingsBinder.SqlConnection);
                 cmdQuery2.Parameters.AddWithValue("@idReport", idReport);
 

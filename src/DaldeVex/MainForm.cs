@@ -63,7 +63,6 @@ namespace Demo
 				if (this.refreshCounter > 25)
 				{
 					this.plotPictureBox.Invalidate();
-					this.refreshCounter = 0;
 				}
 			}
 			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2)
@@ -151,10 +150,17 @@ namespace Demo
 		private void LoadUnits()
 		{
 			this.channelComboBox.Items.Clear();
-			this.channelComboBox.Items.Add("kg");
-			this.channelComboBox.Items.Add("lb");
-			this.channelComboBox.Items.Add("oz");
-			this.channelComboBox.Items.Add("N");
+			this.channelComboBox.Items.Add("Select");
+			using (SqlCeCommand command = new SqlCeCommand("SELECT DISTINCT Weight FROM DUTManagement ORDER BY Weight", SettingsBinder.SqlConnection))
+			{
+				using (SqlCeDataReader reader = command.ExecuteReader())
+				{
+					while (reader.Read())
+					{
+						this.channelComboBox.Items.Add(reader.GetDouble(0).ToString("#.##"));
+					}
+				}
+			}
 			this.channelComboBox.SelectedIndex = 0;
 		}
 		private void LoadRecords()
@@ -170,46 +176,46 @@ namespace Demo
 						string valueType;
 						if (reader.GetInt16(3) == 1)
 						{
-							valueType = "Parts";
+							valueType = "Tape";
 						}
 						else if (reader.GetInt16(4) == 1)
 						{
-							valueType = "GrossW";
+							valueType = "Scale";
 						}
 						else
 						{
-							valueType = "NetW";
+							valueType = "Unknown";
 						}
 						string embedCode;
 						string priceType;
 						if (reader.GetInt16(5) == 1)
 						{
-							priceType = "(Each)";
+							priceType = "mtr";
 						}
 						else
 						{
-							priceType = "(Bulk)";
+							priceType = "ft";
 						}
-						if (reader.IsDBNull(11))
+						if (reader.IsDBNull(6))
 						{
 							embedCode = "NetW";
 						}
 						else
 						{
-							embedCode = reader.GetString(11);
+							embedCode = reader.GetString(6);
 						}
 						ComboBox.ObjectCollection items = this.modeComboBox.Items;
 						string[] parts = new string[]
 						{
 							valueType,
-							" - ",
+							" ",
 							reader.GetDouble(1).ToString("###0.00"),
 							priceType,
-							" - ",
+							" (",
 							embedCode,
-							" - ",
+							")",
 							reader.GetString(2),
-							" "
+							""
 						};
 						items.Add(string.Concat(parts));
 					}
@@ -220,7 +226,7 @@ namespace Demo
 		private void LoadValues(string productId)
 		{
 			this.cameraComboBox.Items.Clear();
-			this.cameraComboBox.Items.Add("0 - Tare");
+			this.cameraComboBox.Items.Add("Please select");
 			using (SqlCeCommand command = new SqlCeCommand("SELECT Tara FROM ProductSettings WHERE ProductID = @productId ORDER BY Tara ASC", SettingsBinder.SqlConnection))
 			{
 				command.Parameters.AddWithValue("@productId", (object) productId ?? DBNull.Value);

@@ -172,7 +172,7 @@ namespace Demo
 
         private void OnModuleSelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.ItemListBox.SelectedIndex < 1)
+            if (this.ItemListBox.SelectedIndex < 0)
             {
                 this.certificateNumberBox.Clear();
                 this.isLocked = false;
@@ -231,13 +231,13 @@ namespace Demo
                 this.certificateNumberBox.Text = EncodedStringTable.ReadString(4914);
                 if (SettingsBinder.AutoConnect)
                 {
-                    this.certificateNumberBox.ReadOnly = true;
+                    this.certificateNumberBox.ReadOnly = false;
                 }
                 else
                 {
-                    this.certificateNumberBox.ReadOnly = false;
+                    this.certificateNumberBox.ReadOnly = true;
                 }
-                this.isLocked = false;
+                this.isLocked = true;
                 this.descriptionTextBox.Clear();
                 this.codeBox.Clear();
                 this.issuerTextBox.Clear();
@@ -249,6 +249,7 @@ namespace Demo
             this.addButton.Text = EncodedStringTable.ReadString(6993);
             this.currentCode = "";
             this.currentName = "";
+            this.currentRecordId = str1;
         }
     }
 }

@@ -311,18 +311,18 @@ namespace App {
     }
     internal enum CaptureStep : int {
         Step0 = 0,
-        Step1 = 1,
-        Step2 = 2,
-        Step3 = 3,
-        Step4 = 4,
-        Step5 = 5,
-        Step6 = 6,
-        Step7 = 7,
-        Step8 = 8,
-        Step9 = 9,
-        Step10 = 10,
-        Step11 = 11,
-        Step12 = 12,
+        CompanyLogo = 1,
+        UsVersion = 2,
+        QaVersion = 3,
+        Pv01c = 4,
+        Pv01cSimulation = 5,
+        Pv01cDebug = 6,
+        Pv01cDebugSimulation = 7,
+        Pv01cIdMode = 8,
+        Pv01cIdModeCl = 9,
+        Pv01cIdModeClSimulation = 10,
+        Pv01cIdModeSimulation = 11,
+        Pv01cCalibration = 12,
     }
     internal sealed class CameraHolder {
         internal static Touchless.Vision.Camera.Camera Value;

@@ -66,7 +66,7 @@ namespace Demo
                 }
                 else
                 {
-                    typeComboBox.Text = SqlDr.GetInt16(10).ToString() + "°C";
+                    typeComboBox.SelectedIndex = typeComboBox.FindString(SqlDr.GetInt16(10).ToString() + "-");
                 }
 
                 if (SqlDr.IsDBNull(3))
@@ -115,23 +115,23 @@ namespace Demo
 
                 string StrLigne = "";
                 exporter.WriteLine(StrLigne);
-                for (int j = 0; j < certificatesGrid.RowCount - 1; j = j + 2)
+                for (int j = 0; j < certificatesGrid.RowCount; j++)
                 {
                     DataGridViewRow dgv = certificatesGrid.Rows[j];
                     if (dgv.Cells[0].Value != null)
                     {
                         string[] MyList = new string[12];
-                        MyList[0] = dgv.Cells[1].Value.ToString();
+                        MyList[0] = dgv.Cells[0].Value.ToString();
                         MyList[1] = ";";
-                        MyList[2] = dgv.Cells[2].Value.ToString();
+                        MyList[2] = dgv.Cells[1].Value.ToString();
                         MyList[3] = ";";
-                        MyList[4] = dgv.Cells[3].Value.ToString();
+                        MyList[4] = dgv.Cells[2].Value.ToString();
                         MyList[5] = ";";
-                        MyList[6] = dgv.Cells[4].Value.ToString();
+                        MyList[6] = dgv.Cells[3].Value.ToString();
                         MyList[7] = ";";
-                        MyList[8] = dgv.Cells[5].Value.ToString();
+                        MyList[8] = dgv.Cells[4].Value.ToString();
                         MyList[9] = ";";
-                        MyList[10] = dgv.Cells[6].Value.ToString();
+                        MyList[10] = dgv.Cells[5].Value.ToString();
                         MyList[11] = "\r\n";
                         StrLigne = string.Concat(MyList);
                         exporter.WriteLine(StrLigne);

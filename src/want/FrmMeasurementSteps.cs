@@ -216,7 +216,7 @@ namespace Demo
             }
             SqlCeCommand SQLCmd = new SqlCeCommand("DELETE FROM SCALES WHERE FACTOR = @factor AND SCLVALUE = @value AND SCLGRADSYSTEM = @unit", SettingsBinder.SqlConnection);
             SQLCmd.Parameters.AddWithValue("@factor", text);
-            SQLCmd.Parameters.AddWithValue("@value", stepValue);
+            SQLCmd.Parameters.AddWithValue("@value", double.Parse(stepValue));
             SQLCmd.Parameters.AddWithValue("@unit", unitOfMeasure);
             int num = SQLCmd.ExecuteNonQuery();
             SQLCmd.Dispose();

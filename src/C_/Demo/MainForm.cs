@@ -40,7 +40,7 @@ namespace Demo
                         while (reader.Read())
                         {
                             var row = dataGrid.Rows.Add(
-                                new object[] {reader.GetDouble(3).ToString("0.00")});
+                                new object[] {null, reader.GetDouble(3).ToString("0.00")});
                             heatGrid[j, 0] = (float) reader.GetDouble(2);
                             heatGrid[j, 1] = 0F;
                             j++;
@@ -144,7 +144,7 @@ namespace Demo
                 return;
             }
 
-            confirmOverwrite = false;
+            confirmOverwrite = true;
             dataGrid.Rows[index].Cells[0].Value = valueTextBox.Text;
             float num3;
             if (SettingsBinder.DeviceUnderTest.MeasurementUnit == MeasurementUnits.MilimetersUnit)
@@ -227,7 +227,7 @@ namespace Demo
                     break;
                 }
             }
-            dataGrid.Rows[index].Selected = true;
+            dataGrid.ClearSelection();
             if (index < (dataGrid.RowCount - 1))
             {
                 dataGrid.Rows[index + 1].Selected = true;

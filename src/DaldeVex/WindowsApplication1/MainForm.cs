@@ -21,20 +21,20 @@ namespace Demo
                 this.cameraComboBox.SelectedIndex = 0;
                 this.channelComboBox.Text = "Select";
                 this.commentBox.Clear();
-                this.primaryModeRadio.Enabled = false;
-                this.filteredRadioButton.Enabled = false;
-                this.autoRadioButton.Enabled = false;
-                this.manualRadioButton.Enabled = false;
-                this.cameraComboBox.Enabled = false;
-                this.clearButton.Enabled = false;
-                this.channelComboBox.Enabled = false;
-                this.commentBox.Enabled = false;
+                this.primaryModeRadio.Enabled = true;
+                this.filteredRadioButton.Enabled = true;
+                this.autoRadioButton.Enabled = true;
+                this.manualRadioButton.Enabled = true;
+                this.cameraComboBox.Enabled = true;
+                this.clearButton.Enabled = true;
+                this.channelComboBox.Enabled = true;
+                this.commentBox.Enabled = true;
             }
             else
             {
                 SettingsBinder.DeviceUnderTest.DUTID = SettingsBinder.ExtractBetween(this.modeComboBox.Text);
                 SqlCeCommand command = new SqlCeCommand("SELECT MeasurementMethod,MeasurementUnit,Length," +
-                                                                "MaximumWeight,Tolerance,USLTolerance," +
+                                                                "MaximumWeight,Tolerance,DUTName,USLTolerance," +
                                                                  "LSLTolerance from measurementmethod " +
                                                                          "where DUTID = @DUTID", SettingsBinder.SqlConnection);
                 command.Parameters.AddWithValue("@DUTID", SettingsBinder.DeviceUnderTest.DUTID);
@@ -60,7 +60,7 @@ namespace Demo
                         this.manualRadioButton.Checked = true;
                     }
                     SettingsBinder.DeviceUnderTest.Length = (float) reader.GetDouble(2);
-                    this.cameraComboBox.Text = reader.GetDouble(3).ToString("#.##");
+                    this.cameraComboBox.Text = reader.GetDouble(3).ToString("###0.00");
                     this.channelComboBox.Text = reader.GetDouble(4).ToString("#.##");
                     this.commentBox.Text = reader.GetString(5);
                     SettingsBinder.DeviceUnderTest.UpperTolerance = (float) reader.GetDouble(6);

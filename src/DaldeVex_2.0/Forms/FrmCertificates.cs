@@ -19,7 +19,7 @@ namespace Demo
                 return;
             }
             //檢查元件有無被選擇。
-            if (CertificateListBox.SelectedIndex < 1)
+            if (CertificateListBox.SelectedIndex < 0)
             {
                 var result = MessageBox.Show("請確認果體品質以及元件有無選擇!");
                 return;
@@ -86,7 +86,6 @@ namespace Demo
                 perWeihgImformation.ExecuteNonQuery();
                 perWeihgImformation.Dispose();
                 perProductString = string.Concat(EncodedStringTable.ReadString(5853), strPublickey, EncodedStringTable.ReadString(4907), calculationTotalPrice, EncodedStringTable.ReadString(5926), timeOfCreation, EncodedStringTable.ReadString(5933), EscapeSql(strAllSourceInformation), EncodedStringTable.ReadString(5933), EscapeSql(codeBox.Text), EncodedStringTable.ReadString(5933), EscapeSql(issuerTextBox.Text), EncodedStringTable.ReadString(5933), EscapeSql(amountTextBox.Text), EncodedStringTable.ReadString(5933), datePicker.Value.ToString("yyyy-MM-dd HH:mm:ss"), EncodedStringTable.ReadString(5933), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), EncodedStringTable.ReadString(4907), EscapeSql(ExtractCode(typeComboBox.Text)), EncodedStringTable.ReadString(2374), strAccountA, EncodedStringTable.ReadString(5926), EscapeSql(perBlendProductionTraceabilityIdentification), EncodedStringTable.ReadString(5933), EscapeSql(notesTextBox.Text), EncodedStringTable.ReadString(5933), EscapeSql(remarkTextBox.Text), EncodedStringTable.ReadString(5942));
-                FillItemList(perBlendProductionTraceabilityIdentification);
                 saveButton.Enabled = true;
             }
             else
@@ -105,6 +104,7 @@ namespace Demo
             var perProduct = new SqlCeCommand(perProductString, SettingsBinder.SqlConnection);
             perProduct.ExecuteNonQuery();
             perProduct.Dispose();
+            FillItemList(perBlendProductionTraceabilityIdentification);
         }
         private static string EscapeSql(string value)
         {
@@ -112,7 +112,7 @@ namespace Demo
         }
         private string ExtractCode(string perProductionUnitCode)
         {
-            var index = perProductionUnitCode.IndexOf(" ");
+            var index = perProductionUnitCode.IndexOf("-");
             if (index < 0)
             {
                 return "0";

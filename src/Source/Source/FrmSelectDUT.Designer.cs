@@ -63,7 +63,7 @@ namespace Demo
             this.GroupBox1.Controls.Add(this.Label_Phantom);
             this.GroupBox1.Controls.Add(this.TextBox_Phantom);
             this.GroupBox1.Controls.Add(this.Panel2);
-            this.GroupBox1.Controls.Add(this.Button_Copy);
+            this.Controls.Add(this.Button_Copy);
             this.GroupBox1.Controls.Add(this.RadioButton_Thickness);
             this.GroupBox1.Controls.Add(this.RadioButton_NoThickness);
             this.GroupBox1.Controls.Add(this.Label_Tolerance);

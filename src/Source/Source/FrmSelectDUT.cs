@@ -68,7 +68,7 @@ namespace Demo
                 else
                     RadioButton_Thickness.Checked = true;
                 SettingsBinder.DeviceUnderTest.MeasurementUnit = dr.GetInt16(5);
-                if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 1)
+                if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 0)
                     RadioButton_Large.Checked = true;
                 else
                     RadioButton_Small.Checked = true;
@@ -78,7 +78,7 @@ namespace Demo
                 this.TextBox_DoseUnit.Text = dr.GetString(7);
                 SettingsBinder.DeviceUnderTest.UpperTolerance = (float)dr.GetDouble(8);
                 SettingsBinder.DeviceUnderTest.LowerTolerance = (float)dr.GetDouble(9);
-                if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 1)
+                if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 0)
                 {
                     Label_PPMUnit.Text = EncodedStringTable.ReadString(17932);
                     Label_Tolerance.Text = EncodedStringTable.ReadString(14238);

@@ -51,7 +51,7 @@ namespace Demo
 			if(dr.IsDBNull(EmbeddedDataReader.ReadInt(981))){custno="";}else{custno=dr.GetString(EmbeddedDataReader.ReadInt(985));}
 			if(dr.IsDBNull(EmbeddedDataReader.ReadInt(989))){siteno="";}else{siteno=dr.GetString(EmbeddedDataReader.ReadInt(993));}
 			
-			SqlCeCommand cmd24=new SqlCeCommand("SELECT OwnerID, OwnerIndicator,iNumberofCalibrationMonths,iNumberOfAdditionalCalibrationMonths FROM  tScaleTest WHERE RecordId=@RecordId",SettingsBinder.SqlConnection);
+			SqlCeCommand cmd24=new SqlCeCommand("SELECT OwnerID, OwnerIndicator,iNumberofCalibrationMonths,iNumberOfAdditionalCalibrationMonths, ReceivedOn, CalibratedOn, Spec, Unit, Length, Make, Remark FROM  tScaleTest WHERE RecordId=@RecordId",SettingsBinder.SqlConnection);
 			cmd24.Parameters.AddWithValue("@RecordId",recordid ?? "");
 			dr1=cmd24.ExecuteReader();
 			cmd24.Dispose();
@@ -94,15 +94,15 @@ namespace Demo
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3142)]).Text=dr1.GetDateTime(EmbeddedDataReader.ReadInt(1009)).ToString("dd-MMM-yyyy");
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3181)]).Text=certdt.ToString("dd-MMM-yyyy");
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3210)]).Text=certdt.ToString("dd-MMM-yyyy");
-			((TextObject)obj.ReportDefinition.ReportObjects["txtValidTo"]).Text=certdt.AddMonths(dr.GetInt16(EmbeddedDataReader.ReadInt(1013))).ToString("dd-MMM-yyyy");
+			((TextObject)obj.ReportDefinition.ReportObjects["txtValidTo"]).Text=certdt.AddMonths(dr1.GetInt16(EmbeddedDataReader.ReadInt(1013))).ToString("dd-MMM-yyyy");
 			
-			if(dr.GetInt16(EmbeddedDataReader.ReadInt(1017))==0)
+			if(dr1.GetInt16(EmbeddedDataReader.ReadInt(1017))==0)
 			{
 				((TextObject)obj.ReportDefinition.ReportObjects["txtValidTo1"]).Text="";
 			}
 			else
 			{
-				((TextObject)obj.ReportDefinition.ReportObjects["txtValidTo1"]).Text=certdt.AddMonths(dr.GetInt16(EmbeddedDataReader.ReadInt(1021))).ToString("dd-MMM-yyyy");
+				((TextObject)obj.ReportDefinition.ReportObjects["txtValidTo1"]).Text=certdt.AddMonths(dr1.GetInt16(EmbeddedDataReader.ReadInt(1021))).ToString("dd-MMM-yyyy");
 			}
 			
 			((TextObject)obj.ReportDefinition.ReportObjects["txtStAuth"]).Text=authorityTextBox.Text;

@@ -50,9 +50,9 @@ namespace Demo {
             // 
             this.CertificateListBox.FormattingEnabled = true;
             this.CertificateListBox.ItemHeight = 16;
-            this.CertificateListBox.Location = new System.Drawing.Point(211, 57);
+            this.CertificateListBox.Location = new System.Drawing.Point(5, 345);
             this.CertificateListBox.Name = "Box2";
-            this.CertificateListBox.Size = new System.Drawing.Size(1, 4);
+            this.CertificateListBox.Size = new System.Drawing.Size(781, 84);
             this.CertificateListBox.TabIndex = 0;
             this.CertificateListBox.SelectedIndexChanged += new System.EventHandler(this.OnCertificateSelected);
             // 
@@ -63,14 +63,14 @@ namespace Demo {
             this.certificatesGrid.AllowUserToResizeColumns = false;
             this.certificatesGrid.AllowUserToResizeRows = false;
             this.certificatesGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.certificatesGrid.Location = new System.Drawing.Point(315, 297);
+            this.certificatesGrid.Location = new System.Drawing.Point(300, 6);
             this.certificatesGrid.MultiSelect = false;
             this.certificatesGrid.Name = "gridDuties";
             this.certificatesGrid.ReadOnly = true;
             cellStyle.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(0)))));
             this.certificatesGrid.RowsDefaultCellStyle = cellStyle;
             this.certificatesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.certificatesGrid.Size = new System.Drawing.Size(1, 1);
+            this.certificatesGrid.Size = new System.Drawing.Size(478, 189);
             this.certificatesGrid.TabIndex = 2;
             // 
             // numberLabel
@@ -316,7 +316,7 @@ namespace Demo {
             // 
             this.saveButton2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.saveButton2.Image = global::App.ImageResources.Save;
-            this.saveButton2.Location = new System.Drawing.Point(645, 333);
+            this.saveButton2.Location = new System.Drawing.Point(645, 245);
             this.saveButton2.Margin = new System.Windows.Forms.Padding(2);
             this.saveButton2.Name = "btnSave";
             this.saveButton2.Size = new System.Drawing.Size(139, 42);
@@ -399,15 +399,15 @@ namespace Demo {
             // 
             this.ItemListBox.FormattingEnabled = true;
             this.ItemListBox.ItemHeight = 16;
-            this.ItemListBox.Location = new System.Drawing.Point(5, 109);
+            this.ItemListBox.Location = new System.Drawing.Point(5, 435);
             this.ItemListBox.Name = "Box";
-            this.ItemListBox.Size = new System.Drawing.Size(721, 132);
+            this.ItemListBox.Size = new System.Drawing.Size(781, 84);
             this.ItemListBox.TabIndex = 92;
             this.ItemListBox.SelectedIndexChanged += new System.EventHandler(this.OnModuleSelectedIndexChanged);
             // 
             // pageLabel
             // 
-            this.pageLabel.Location = new System.Drawing.Point(3, 86);
+            this.pageLabel.Location = new System.Drawing.Point(3, 326);
             this.pageLabel.Name = "Label16";
             this.pageLabel.Size = new System.Drawing.Size(106, 16);
             this.pageLabel.TabIndex = 95;
@@ -418,7 +418,7 @@ namespace Demo {
             this.saveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.saveButton.Enabled = false;
             this.saveButton.Image = global::App.ImageResources.Image32;
-            this.saveButton.Location = new System.Drawing.Point(665, 12);
+            this.saveButton.Location = new System.Drawing.Point(645, 527);
             this.saveButton.Margin = new System.Windows.Forms.Padding(2);
             this.saveButton.Name = "btnAdd";
             this.saveButton.Size = new System.Drawing.Size(125, 43);
@@ -432,7 +432,7 @@ namespace Demo {
             // 
             this.closeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.closeButton.Image = global::App.ImageResources.Image168;
-            this.closeButton.Location = new System.Drawing.Point(502, 333);
+            this.closeButton.Location = new System.Drawing.Point(502, 527);
             this.closeButton.Margin = new System.Windows.Forms.Padding(2);
             this.closeButton.Name = "closeButton";
             this.closeButton.Size = new System.Drawing.Size(139, 42);
@@ -447,7 +447,7 @@ namespace Demo {
             this.activeCheckBox.AutoSize = true;
             this.activeCheckBox.Checked = true;
             this.activeCheckBox.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.activeCheckBox.Location = new System.Drawing.Point(18, 0);
+            this.activeCheckBox.Location = new System.Drawing.Point(8, 538);
             this.activeCheckBox.Name = "btnExit";
             this.activeCheckBox.Size = new System.Drawing.Size(128, 22);
             this.activeCheckBox.TabIndex = 98;
@@ -458,7 +458,7 @@ namespace Demo {
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(792, 385);
+            this.ClientSize = new System.Drawing.Size(792, 577);
             this.Controls.Add(this.activeCheckBox);
             this.Controls.Add(this.ItemListBox);
             this.Controls.Add(this.pageLabel);

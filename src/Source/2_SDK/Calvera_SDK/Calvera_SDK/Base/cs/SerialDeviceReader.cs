@@ -76,7 +76,7 @@ namespace App
                 serialPort.Open();
                 isRunning = true; // runningStart
 
-                dataMutex = new Mutex(true);
+                dataMutex = new Mutex(false);
 
                 receiveThread = new Thread(ReceiveLoop);
                 receiveThread.IsBackground = true;
@@ -87,7 +87,7 @@ namespace App
             catch (Exception ee)
             {
                 SettingsBinder.Logger.LogMessage(MessageType.MsgLoadCell.msgErrSerialOpen + ee.Message);
-                return (short)LoadCell.eLoadCell.E_OK;
+                return (short)LoadCell.eLoadCell.E_ERROR;
             }
         }
 
@@ -138,7 +138,7 @@ namespace App
                 try
                 {
                     // buffer data read
-                    readBuffer = (readBuffer + serialPort.ReadExisting());
+                    if (serialPort.BytesToRead > 0) readBuffer = (readBuffer + serialPort.ReadExisting());
 
                     nPos = readBuffer.IndexOf(StringUtils.Separator.sepProtocolMax);
                     if (nPos >= 0)

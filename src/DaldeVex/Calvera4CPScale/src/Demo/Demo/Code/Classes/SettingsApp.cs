@@ -209,11 +209,11 @@ namespace App
 
             html2 = html.Trim();
             int length = html2.Length;
-            if (length >= 2)
+            if (length >= 1)
             {
-                for (int index = 0; index < length; index += 2)
+                for (int index = 0; index < length; index += 1)
                 {
-                    string Xstr = html2.Substring(index, 2);
+                    string Xstr = html2.Substring(index, 1);
                     if (Xstr == EncodedStringTable.ReadString(1339))
                         AllMatch = AllMatch + EncodedStringTable.ReadString(1339);
                     AllMatch = AllMatch + Xstr;

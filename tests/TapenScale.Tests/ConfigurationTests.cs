@@ -1,0 +1,317 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Drawing;
+using System.IO.Ports;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App;
+using Demo;
+using Xunit;
+
+namespace TapenScale.Tests
+{
+    public class ConfigurationTests
+    {
+        public ConfigurationTests()
+        {
+            Bench.OpenDatabase();
+        }
+
+        private static T Show<T>() where T : Form, new()
+        {
+            T form = new T();
+            form.Show();
+            return form;
+        }
+
+        private static string Text(Form form, string control)
+        {
+            return Bench.Get<Control>(form, control).Text;
+        }
+
+        private static void Type(Form form, string control, string text)
+        {
+            Bench.Get<Control>(form, control).Text = text;
+        }
+
+        private static List<string> Press(Form form, string button, Func<Form, bool> answer = null)
+        {
+            return Bench.Run(() => Bench.Get<Button>(form, button).PerformClick(), answer);
+        }
+
+        /// <summary>Keeps the saved settings of the test run as they were.</summary>
+        private static void KeepSettings(Action action)
+        {
+            var saved = Demo.Properties.Settings.Default.Properties.Cast<SettingsProperty>()
+                .ToDictionary(p => p.Name, p => Demo.Properties.Settings.Default[p.Name]);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                foreach (var pair in saved) Demo.Properties.Settings.Default[pair.Key] = pair.Value;
+                Demo.Properties.Settings.Default.Save();
+                SettingsBinder.LoadSettings();
+            }
+        }
+
+        [Fact]
+        public void ConfigurationShowsTheSettingsAndSavesThemBack()
+        {
+            SettingsBinder.ServerAddress = "/dev/ttyS7";
+            SettingsBinder.SampleCount = 19200;
+            SettingsBinder.OperatorName = "Generated Camera";
+            SettingsBinder.HighlightColor = Color.Red;
+            SettingsBinder.Department = "Tape 30 m";
+            SettingsBinder.Firmware = "Traceable";
+            SettingsBinder.PrimaryCalibration.MasterID = "M-1";
+            SettingsBinder.SecondaryCalibration.MasterValidityEndDate = new DateTime(2030, 5, 1);
+            FrmConfiguration form = Show<FrmConfiguration>();
+            var baud = Bench.Get<ComboBox>(form, "cmbUnit");
+            Assert.Equal(new[] { "Select baud rate", "4800", "9600", "19200", "38400", "57600", "115200" }, baud.Items.Cast<string>());
+            Assert.Equal("19200", baud.Text);
+            Assert.Equal("Generated Camera", Text(form, "cmbCameraNames"));
+            Assert.Equal("/dev/ttyS7", Text(form, "cmbComPorts"));
+            Assert.Equal(Color.Red.ToArgb(), Bench.Get<Label>(form, "lblCodebgColor").BackColor.ToArgb());
+            Assert.Equal("Tape 30 m", Text(form, "txtBenchLength"));
+            Assert.Equal("Traceable", Text(form, "txtUpperTolerance"));
+            Assert.Equal("M-1", Text(form, "txtMasterID"));
+            Assert.Equal(new DateTime(2030, 5, 1), Bench.Get<DateTimePicker>(form, "dtpMasterDateRange2").Value);
+
+            // the port list is read again; the colour is picked in the colour dialog
+            var ports = Bench.Get<ComboBox>(form, "cmbComPorts");
+            ports.Items.Add("gone");
+            Bench.Click(form, "btnFlip_Click");
+            Assert.Equal(new[] { "Select serial port" }.Concat(SerialPort.GetPortNames()), ports.Items.Cast<string>());
+            Bench.Run(() => Bench.Click(form, "lblColor_Click"), dialog =>
+            {
+                var colors = (ColorDialog)dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                colors.Color = Color.Lime;
+                Bench.Get<Button>(colors, "okButton").PerformClick();
+                return true;
+            });
+            Assert.Equal(Color.Lime.ToArgb(), Bench.Get<Label>(form, "lblCodebgColor").BackColor.ToArgb());
+
+            ports.Text = "/dev/ttyUSB0";
+            baud.Text = "9600";
+            Type(form, "txtSipLength", " Gauge blocks ");
+            Type(form, "txtMasterDescription4", "Second master");
+            Assert.Empty(Press(form, "btnSave"));
+            Assert.Equal("/dev/ttyUSB0", SettingsBinder.ServerAddress);
+            Assert.Equal(9600, SettingsBinder.SampleCount);
+            Assert.Equal(Color.Lime.ToArgb(), SettingsBinder.HighlightColor.ToArgb());
+            Assert.Equal("Gauge blocks", SettingsBinder.Notes);
+            Assert.Equal("Second master", SettingsBinder.SecondaryCalibration.MasterDescription);
+            Assert.Equal(4, SettingsBinder.SecondaryCalibration.RowNumber);
+            form.Close();
+        }
+
+        [Fact]
+        public void SaveWithoutAPortIsRefusedAndSavesNothing()
+        {
+            SettingsBinder.ServerAddress = "/dev/ttyS7";
+            SettingsBinder.Department = "Tape 30 m";
+            FrmConfiguration form = Show<FrmConfiguration>();
+            Type(form, "txtBenchLength", "Changed");
+            foreach (string port in new[] { "Select serial port", "" })
+            {
+                Type(form, "cmbComPorts", port);
+                Assert.Equal(new[] { "Please select the serial port of the scale." }, Press(form, "btnSave"));
+            }
+            Assert.Equal("/dev/ttyS7", SettingsBinder.ServerAddress);
+            Assert.Equal("Tape 30 m", SettingsBinder.Department);
+            form.Close();
+        }
+
+        [Fact]
+        public void SettingsAreWrittenOnCloseAndReadAtTheNextStart()
+        {
+            KeepSettings(() =>
+            {
+                SettingsBinder.ServerAddress = "/dev/ttyUSB3";
+                SettingsBinder.SampleCount = 38400;
+                SettingsBinder.HighlightColor = Color.Yellow;
+                SettingsBinder.Vendor = "0.15";
+                SettingsBinder.Scale = 0.002f;
+                SettingsBinder.EnableBeep = true;
+                SettingsBinder.PrimaryCalibration.MasterNABLCertNo = "N-9";
+                SettingsBinder.SaveSettings();
+                Demo.Properties.Settings.Default.Reload();
+                SettingsBinder.LoadSettings();
+                Assert.Equal("/dev/ttyUSB3", SettingsBinder.ServerAddress);
+                Assert.Equal(38400, SettingsBinder.SampleCount);
+                Assert.Equal(Color.Yellow.ToArgb(), SettingsBinder.HighlightColor.ToArgb());
+                Assert.Equal("0.15", SettingsBinder.Vendor);
+                Assert.Equal(0.002f, SettingsBinder.Scale);
+                Assert.True(SettingsBinder.EnableBeep);
+                Assert.Equal("N-9", SettingsBinder.PrimaryCalibration.MasterNABLCertNo);
+            });
+        }
+
+        /// <summary>Presses the compensation button; the password box gets the text and OK. Returns the messages.</summary>
+        private static List<string> AskPassword(string password, List<Form> opened)
+        {
+            FrmConfiguration form = Show<FrmConfiguration>();
+            var seen = Press(form, "btnComP", dialog =>
+            {
+                opened.Add(dialog);
+                if (!(dialog is FrmInputBox)) return false;
+                dialog.BeginInvoke((Action)(() =>
+                {
+                    Type(dialog, "txtPassword", password);
+                    Bench.Get<Button>(dialog, "btnOk").PerformClick();
+                    if (dialog.DialogResult != DialogResult.OK) dialog.Close();
+                }));
+                return true;
+            });
+            form.Close();
+            return seen;
+        }
+
+        [Fact]
+        public void OnlyTheRightPasswordOpensTheCompensationAndANewOneIsSetWhenNoneIs()
+        {
+            KeepSettings(() =>
+            {
+                var opened = new List<Form>();
+                SettingsBinder.DatabaseFile = "pw-1";
+                Assert.Empty(AskPassword("pw-1", opened));
+                Assert.Equal(new[] { "Settings password", "Error compensation" }, opened.Select(f => f.Text));
+                Assert.IsType<FrmErrorComp>(opened[1]);
+
+                opened.Clear();
+                SettingsBinder.DatabaseFile = "";
+                Assert.Empty(AskPassword("pw-2", opened));
+                Assert.Equal("Set a settings password", opened[0].Text);
+                Assert.IsType<FrmErrorComp>(opened[1]);
+                Assert.Equal("pw-2", SettingsBinder.DatabaseFile);
+                Demo.Properties.Settings.Default.Reload();
+                Assert.Equal("pw-2", Demo.Properties.Settings.Default.SettingPwd);
+            });
+        }
+
+        [Fact]
+        public void AWrongOrEmptyPasswordIsRefused()
+        {
+            var opened = new List<Form>();
+            SettingsBinder.DatabaseFile = "pw-1";
+            Assert.Equal(new[] { "Wrong password." }, AskPassword("pw-x", opened));
+            Assert.Equal(new[] { "Please enter the password." }, AskPassword("", opened));
+            Assert.DoesNotContain(opened, f => f is FrmErrorComp);
+            Assert.Equal("pw-1", SettingsBinder.DatabaseFile);
+        }
+
+        private static string[] Rows(FrmErrorComp form)
+        {
+            return Bench.Get<DataGridView>(form, "gridProduct").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells[0].Value + " " + r.Cells[1].Value).ToArray();
+        }
+
+        private static void Pick(FrmErrorComp form, int row)
+        {
+            var grid = Bench.Get<DataGridView>(form, "gridProduct");
+            grid.CurrentCell = grid.Rows[row].Cells[0];
+        }
+
+        private static string[] Table()
+        {
+            var command = new System.Data.SqlServerCe.SqlCeCommand("SELECT Load,Tara FROM LoadLevels ORDER BY Tara", SettingsBinder.SqlConnection);
+            var rows = new List<string>();
+            using (var reader = command.ExecuteReader())
+                while (reader.Read()) rows.Add(reader.GetDouble(1) + ":" + reader.GetDouble(0));
+            return rows.ToArray();
+        }
+
+        [Fact]
+        public void CompensationPointsAreListedAddedChangedAndDeleted()
+        {
+            Bench.Sql("INSERT INTO LoadLevels (Tara, Load) VALUES (500, -0.05)");
+            SettingsBinder.Threshold = 0.5f;
+            FrmErrorComp form = Show<FrmErrorComp>();
+            Assert.Equal(new[] { "500.0000 -0.0500" }, Rows(form));
+
+            Type(form, "txtWeightSample", "100");
+            Type(form, "txtKey", "0.02");
+            Assert.Equal("100.500", Text(form, "txtWeightErrAdjust"));
+            Assert.Empty(Press(form, "btnNext"));
+            Assert.Equal(new[] { "100.0000 0.0200", "500.0000 -0.0500" }, Rows(form));
+            Assert.Equal(new[] { "100:0.02", "500:-0.05" }, Table());
+
+            Pick(form, 1);
+            Press(form, "btnSave");
+            Assert.Equal(new[] { "500.0000", "-0.0500", "500.5000", "Save", "Cancel" },
+                new[] { "txtWeightSample", "txtKey", "txtWeightErrAdjust", "btnSave", "btnCancel" }.Select(c => Text(form, c)));
+            Press(form, "btnCancel");
+            Assert.Equal(new[] { "", "Edit", "Exit" }, new[] { "txtKey", "btnSave", "btnCancel" }.Select(c => Text(form, c)));
+
+            Pick(form, 1);
+            Press(form, "btnSave");
+            Type(form, "txtWeightSample", "600");
+            Type(form, "txtKey", "-0.06");
+            Assert.Empty(Press(form, "btnSave"));
+            Assert.Equal(new[] { "100:0.02", "600:-0.06" }, Table());
+            Assert.Equal("Edit", Text(form, "btnSave"));
+
+            Pick(form, 0);
+            Press(form, "btnPre");
+            Assert.Equal(new[] { "600.0000 -0.0600" }, Rows(form));
+            Assert.Equal(new[] { "600:-0.06" }, Table());
+            form.Close();
+            SettingsBinder.Threshold = 0;
+        }
+
+        [Fact]
+        public void TextThatIsNotANumberIsRefused()
+        {
+            Bench.Sql("INSERT INTO LoadLevels (Tara, Load) VALUES (500, -0.05)");
+            SettingsBinder.Scale = 0.001f;
+            FrmErrorComp form = Show<FrmErrorComp>();
+            Type(form, "txtWeightSample", "abc");
+            Type(form, "txtKey", "0.1");
+            Assert.Equal(new[] { "The sample weight must be a number." }, Press(form, "btnNext"));
+            Type(form, "txtWeightSample", "100");
+            Type(form, "txtKey", "x");
+            Assert.Equal(new[] { "The error value must be a number." }, Press(form, "btnNext"));
+
+            Pick(form, 0);
+            Press(form, "btnSave");
+            Type(form, "txtWeightSample", "5OO");
+            Assert.Equal(new[] { "The sample weight is not a number. Please check." }, Press(form, "btnSave"));
+            Type(form, "txtWeightSample", "500");
+            Type(form, "txtKey", "-O.05");
+            Assert.Equal(new[] { "Error value for the sample weight 500.0000 is not a number" }, Press(form, "btnSave"));
+            Assert.Equal(new[] { "500:-0.05" }, Table());
+
+            Type(form, "txtw", "1.2.3");
+            Assert.Equal(new[] { "The probe resolution must be a number, e.g. 0.001." }, Press(form, "btnSetScale"));
+            Assert.Equal(0.001f, SettingsBinder.Scale);
+            form.Close();
+        }
+
+        [Fact]
+        public void ScaleFactorApplyBoxAndLiveReading()
+        {
+            SettingsBinder.Scale = 0.001f;
+            SettingsBinder.EnableBeep = false;
+            SettingsBinder.DefaultScale = 123.4567f;
+            FrmErrorComp form = Show<FrmErrorComp>();
+            Assert.Equal("0.001", Text(form, "txtw"));
+            Type(form, "txtw", "0.002");
+            Assert.Empty(Press(form, "btnSetScale"));
+            Assert.Equal(0.002f, SettingsBinder.Scale);
+
+            var until = DateTime.Now.AddSeconds(3);
+            while (Text(form, "txtWeightErr") == "" && DateTime.Now < until) Application.DoEvents();
+            Assert.Equal("123.457", Text(form, "txtWeightErr"));
+
+            Bench.Get<CheckBox>(form, "chkAuto_FB").Checked = true;
+            Press(form, "btnCancel");
+            Assert.True(SettingsBinder.EnableBeep);
+            Assert.False(form.Visible);
+            SettingsBinder.DefaultScale = 0;
+        }
+    }
+}
