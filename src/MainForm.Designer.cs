@@ -350,8 +350,6 @@ namespace Demo
             chartArea.AxisX.Title = "Distance";
             chartArea.AxisY.Title = "Deviation";
             this.resultChart.ChartAreas.Add(chartArea);
-            series.ChartArea = "ChartArea1";
-            series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
             series.MarkerStyle = System.Windows.Forms.DataVisualization.Charting.MarkerStyle.Circle;
             series.Color = System.Drawing.Color.Blue;
             series.BorderWidth = 2;

@@ -10,9 +10,7 @@ using System.Linq;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum SeriesChartType { Point = 0, FastPoint = 1, Line = 3, Spline = 4, FastLine = 6 }
-
-    public enum MarkerStyle { None = 0, Square = 1, Circle = 2 }
+    public enum MarkerStyle { None = 0, Circle = 2 }
 
     public class Axis
     {
@@ -98,20 +96,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             foreach (Series s in series)
             {
                 PointF[] pts = s.Points.Xs.Zip(s.Points.Ys, (x, y) => new PointF(px(x), py(y))).ToArray();
-                using (var pen = new Pen(s.DrawColor, s.BorderWidth))
-                using (var brush = new SolidBrush(s.DrawColor))
+                using (var pen = new Pen(s.Color, s.BorderWidth))
+                using (var brush = new SolidBrush(s.Color))
                 {
-                    bool points = s.ChartType == SeriesChartType.Point || s.ChartType == SeriesChartType.FastPoint;
-                    if (!points && pts.Length > 1)
-                    {
-                        if (s.ChartType == SeriesChartType.Spline) g.DrawCurve(pen, pts); else g.DrawLines(pen, pts);
-                    }
-                    MarkerStyle m = s.MarkerStyle == MarkerStyle.None && points ? MarkerStyle.Circle : s.MarkerStyle;
-                    foreach (PointF q in pts)
-                    {
-                        if (m == MarkerStyle.Square) g.FillRectangle(brush, q.X - 3, q.Y - 3, 6, 6);
-                        if (m == MarkerStyle.Circle) g.FillEllipse(brush, q.X - 3, q.Y - 3, 6, 6);
-                    }
+                    if (pts.Length > 1) g.DrawLines(pen, pts);
+                    if (s.MarkerStyle == MarkerStyle.Circle)
+                        foreach (PointF q in pts) g.FillEllipse(brush, q.X - 3, q.Y - 3, 6, 6);
                 }
             }
             g.Restore(state);
@@ -155,7 +145,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Series
     {
-        private static readonly Color[] Palette = { Color.FromArgb(65, 140, 240), Color.FromArgb(252, 180, 65), Color.FromArgb(224, 64, 10), Color.FromArgb(5, 100, 146) };
         internal Chart Chart;
 
         public Series(string name)
@@ -165,17 +154,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public string Name { get; set; }
-        public SeriesChartType ChartType { get; set; } = SeriesChartType.Line;
-        public string ChartArea { get; set; } = "";
-        public Color Color { get; set; }
+        public Color Color { get; set; } = Color.Black;
         public int BorderWidth { get; set; } = 1;
         public MarkerStyle MarkerStyle { get; set; }
         public DataPointCollection Points { get; }
-
-        internal Color DrawColor
-        {
-            get { return Color.IsEmpty ? Palette[Math.Max(0, Chart?.Series.IndexOf(this) ?? 0) % Palette.Length] : Color; }
-        }
     }
 
     public class SeriesCollection : Collection<Series>
@@ -215,13 +197,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            int n = ChartAreas.Count;
-            for (int a = 0; a < n; a++)
-            {
-                ChartArea area = ChartAreas[a];
-                var box = new Rectangle(0, Height * a / n, Width, Height / n);
-                area.Draw(e.Graphics, box, Series.Where(s => s.ChartArea == area.Name || a == 0 && !ChartAreas.Any(c => c.Name == s.ChartArea)).ToList(), Font);
-            }
+            if (ChartAreas.Count > 0) ChartAreas[0].Draw(e.Graphics, ClientRectangle, Series.ToList(), Font);
         }
     }
 }

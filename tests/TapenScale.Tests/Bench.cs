@@ -38,6 +38,22 @@ namespace TapenScale.Tests
             new System.Data.SqlServerCe.SqlCeCommand(sql, SettingsBinder.SqlConnection).ExecuteNonQuery();
         }
 
+        public static T Show<T>() where T : Form, new()
+        {
+            T form = new T();
+            form.Show();
+            return form;
+        }
+
+        /// <summary>The rows of a query, each as its first columns joined by "|" (NULL for a null).</summary>
+        public static List<string> Rows(string sql, int columns = 1)
+        {
+            var rows = new List<string>();
+            var reader = new System.Data.SqlServerCe.SqlCeCommand(sql, SettingsBinder.SqlConnection).ExecuteReader();
+            while (reader.Read()) rows.Add(string.Join("|", Enumerable.Range(0, columns).Select(i => reader.IsDBNull(i) ? "NULL" : reader.GetString(i))));
+            return rows;
+        }
+
         public static T Get<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, All).GetValue(owner);

@@ -43,14 +43,6 @@ namespace TapenScale.Tests
             return Get<ListBox>(list).Items.Cast<object>().Select(o => o.ToString()).ToList();
         }
 
-        private static List<string> Rows(string sql, int columns)
-        {
-            var rows = new List<string>();
-            SqlCeDataReader r = new SqlCeCommand(sql, SettingsBinder.SqlConnection).ExecuteReader();
-            while (r.Read()) rows.Add(string.Join("|", Enumerable.Range(0, columns).Select(i => r.IsDBNull(i) ? "NULL" : r.GetString(i))));
-            return rows;
-        }
-
         private List<string> Grid()
         {
             return Get<DataGridView>("certificatesGrid").Rows.Cast<DataGridViewRow>()
@@ -144,11 +136,11 @@ namespace TapenScale.Tests
             DateTime now = DateTime.Now;
             int fy = now.Month > 3 ? now.Year : now.Year - 1;
             string number = "0001/" + now.ToString("MM") + "/" + fy + "-" + (fy + 1).ToString().Substring(2);
-            string id = Rows("SELECT CertificateNo FROM Certificates", 1).Single();
+            string id = Bench.Rows("SELECT CertificateNo FROM Certificates", 1).Single();
             Assert.Matches(@"^CRT-1\d{6}\.\d{4}$", id);
             Assert.Equal(new[] { number + "|ACME|1 Main St|J. Smith|84|O'Neil|DUT-1|2024-05-02" },
-                Rows("SELECT IssueNo, Customer, Address, Signatory, TypeCode, CustomerNo, DUTID, ReceivedOn FROM Certificates", 8));
-            Assert.Equal(new[] { id, id, id }, Rows("SELECT CertificateNo FROM MeasurementReadings", 1));
+                Bench.Rows("SELECT IssueNo, Customer, Address, Signatory, TypeCode, CustomerNo, DUTID, ReceivedOn FROM Certificates", 8));
+            Assert.Equal(new[] { id, id, id }, Bench.Rows("SELECT CertificateNo FROM MeasurementReadings", 1));
             Assert.Equal(new[] { number + " (" + id + ")" }, Items("ItemListBox"));
 
             Bench.Sql("INSERT INTO CertificateSettings VALUES ('CAL')");
@@ -158,7 +150,7 @@ namespace TapenScale.Tests
             Get<TextBox>("codeBox").Text = "ACME Ltd";
             Get<ComboBox>("typeComboBox").SelectedIndex = 2;
             Assert.Empty(Save());
-            Assert.Equal(new[] { number + "|ACME Ltd|87" }, Rows("SELECT IssueNo, Customer, TypeCode FROM Certificates", 3));
+            Assert.Equal(new[] { number + "|ACME Ltd|87" }, Bench.Rows("SELECT IssueNo, Customer, TypeCode FROM Certificates", 3));
         }
 
         [Fact]
@@ -175,12 +167,12 @@ namespace TapenScale.Tests
             Assert.Equal(new[] { "請確定用水構成是否是水及單價是否有填?" }, Save());
             Fill("ACME", "1 Main St", "J. Smith", -1);
             Assert.Equal(new[] { "請確定產品品質及水質是否有點選!" }, Save());
-            Assert.Empty(Rows("SELECT * FROM Certificates", 1));
+            Assert.Empty(Bench.Rows("SELECT * FROM Certificates", 1));
 
             Fill("ACME", "1 Main St", "J. Smith", 0);
             Get<TextBox>("certificateNumberBox").Text = "LAB-77";
             Assert.Empty(Save());
-            Assert.Equal(new[] { "LAB-77|82" }, Rows("SELECT IssueNo, TypeCode FROM Certificates", 2));
+            Assert.Equal(new[] { "LAB-77|82" }, Bench.Rows("SELECT IssueNo, TypeCode FROM Certificates", 2));
         }
 
         [Fact]
@@ -200,7 +192,7 @@ namespace TapenScale.Tests
             Assert.Empty(Bench.Run(() => Bench.Click(form, "OnSaveClick")));
             Assert.Equal(new[] { "1.000|1.001|1.003|||", "2.000|2.004|2.003|||" }, Grid());
             Assert.Equal("Edit", Get<Button>("addButton").Text);
-            Assert.Equal(new[] { "1|1.001", "2|2.004", "3|3.001" }, Rows("SELECT NominalLength, MeasuredValue1 FROM MeasurementReadings", 2));
+            Assert.Equal(new[] { "1|1.001", "2|2.004", "3|3.001" }, Bench.Rows("SELECT NominalLength, MeasuredValue1 FROM MeasurementReadings", 2));
         }
 
         [Fact]
@@ -233,7 +225,7 @@ namespace TapenScale.Tests
                     "txtCustomerNo", "txtSiteNo", "txtStAuth" }.Select(Text)));
             Assert.Equal("Tape standard|Tape procedure|M-01|NA|± 0.2 mm per 1 Mtr.",
                 string.Join("|", new[] { "txtRefStandard", "txtPhotoName", "txtMasterID1", "txtMasterID2", "txtUncertainty" }.Select(Text)));
-            Assert.Equal(new[] { "CRT-1|1|1.002", "CRT-1|2|2.002" }, Rows("SELECT CONo, NominalLength, Average FROM tFirms", 3));
+            Assert.Equal(new[] { "CRT-1|1|1.002", "CRT-1|2|2.002" }, Bench.Rows("SELECT CONo, NominalLength, Average FROM tFirms", 3));
         }
 
         [Fact]

@@ -19,13 +19,6 @@ namespace TapenScale.Tests
             Bench.OpenDatabase();
         }
 
-        private static T Show<T>() where T : Form, new()
-        {
-            T form = new T();
-            form.Show();
-            return form;
-        }
-
         private static string Text(Form form, string control)
         {
             return Bench.Get<Control>(form, control).Text;
@@ -69,7 +62,7 @@ namespace TapenScale.Tests
             SettingsBinder.Firmware = "Traceable";
             SettingsBinder.PrimaryCalibration.MasterID = "M-1";
             SettingsBinder.SecondaryCalibration.MasterValidityEndDate = new DateTime(2030, 5, 1);
-            FrmConfiguration form = Show<FrmConfiguration>();
+            FrmConfiguration form = Bench.Show<FrmConfiguration>();
             var baud = Bench.Get<ComboBox>(form, "cmbUnit");
             Assert.Equal(new[] { "Select baud rate", "4800", "9600", "19200", "38400", "57600", "115200" }, baud.Items.Cast<string>());
             Assert.Equal("19200", baud.Text);
@@ -114,7 +107,7 @@ namespace TapenScale.Tests
         {
             SettingsBinder.ServerAddress = "/dev/ttyS7";
             SettingsBinder.Department = "Tape 30 m";
-            FrmConfiguration form = Show<FrmConfiguration>();
+            FrmConfiguration form = Bench.Show<FrmConfiguration>();
             Type(form, "txtBenchLength", "Changed");
             foreach (string port in new[] { "Select serial port", "" })
             {
@@ -154,7 +147,7 @@ namespace TapenScale.Tests
         /// <summary>Presses the compensation button; the password box gets the text and OK. Returns the messages.</summary>
         private static List<string> AskPassword(string password, List<Form> opened)
         {
-            FrmConfiguration form = Show<FrmConfiguration>();
+            FrmConfiguration form = Bench.Show<FrmConfiguration>();
             var seen = Press(form, "btnComP", dialog =>
             {
                 opened.Add(dialog);
@@ -230,7 +223,7 @@ namespace TapenScale.Tests
         {
             Bench.Sql("INSERT INTO LoadLevels (Tara, Load) VALUES (500, -0.05)");
             SettingsBinder.Threshold = 0.5f;
-            FrmErrorComp form = Show<FrmErrorComp>();
+            FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Assert.Equal(new[] { "500.0000 -0.0500" }, Rows(form));
 
             Type(form, "txtWeightSample", "100");
@@ -268,7 +261,7 @@ namespace TapenScale.Tests
         {
             Bench.Sql("INSERT INTO LoadLevels (Tara, Load) VALUES (500, -0.05)");
             SettingsBinder.Scale = 0.001f;
-            FrmErrorComp form = Show<FrmErrorComp>();
+            FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Type(form, "txtWeightSample", "abc");
             Type(form, "txtKey", "0.1");
             Assert.Equal(new[] { "The sample weight must be a number." }, Press(form, "btnNext"));
@@ -297,7 +290,7 @@ namespace TapenScale.Tests
             SettingsBinder.Scale = 0.001f;
             SettingsBinder.EnableBeep = false;
             SettingsBinder.DefaultScale = 123.4567f;
-            FrmErrorComp form = Show<FrmErrorComp>();
+            FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Assert.Equal("0.001", Text(form, "txtw"));
             Type(form, "txtw", "0.002");
             Assert.Empty(Press(form, "btnSetScale"));

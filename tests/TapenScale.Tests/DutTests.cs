@@ -16,13 +16,6 @@ namespace TapenScale.Tests
             Bench.Sql("INSERT INTO SCALES VALUES (30, 1000, 'CM'); INSERT INTO SCALES VALUES (30, 2000, 'CM'); INSERT INTO SCALES VALUES (100, 12, 'IN')");
         }
 
-        private static T Show<T>() where T : Form, new()
-        {
-            T form = new T();
-            form.Show();
-            return form;
-        }
-
         private static void Type(Form form, params string[] pairs)
         {
             for (int i = 0; i < pairs.Length; i += 2) Bench.Get<Control>(form, pairs[i]).Text = pairs[i + 1];
@@ -32,14 +25,6 @@ namespace TapenScale.Tests
         {
             return Bench.Run(() => Bench.Get<Button>(form, button).PerformClick(),
                 f => { if (answer == DialogResult.None) return false; f.DialogResult = answer; return true; });
-        }
-
-        private static List<string> Rows(string sql, int columns = 1)
-        {
-            var rows = new List<string>();
-            SqlCeDataReader r = new SqlCeCommand(sql, SettingsBinder.SqlConnection).ExecuteReader();
-            while (r.Read()) rows.Add(string.Join("|", Enumerable.Range(0, columns).Select(i => r.IsDBNull(i) ? "NULL" : r.GetString(i))));
-            return rows;
         }
 
         private static void Pick(FrmDUTManagement form, int row)
@@ -63,7 +48,7 @@ namespace TapenScale.Tests
         [Fact]
         public void AddStoresTheDutAndListsItNumberedWithItsUnit()
         {
-            var form = Show<FrmDUTManagement>();
+            var form = Bench.Show<FrmDUTManagement>();
             Assert.Equal(new object[] { "Please select", "30", "100" }, Bench.Get<ComboBox>(form, "cmbWeight").Items.Cast<object>());
             Type(form, "cmbWeight", "30", "txtWeight", "1", "txtName", "T-01", "txtModel", "Freemans", "txtSpec", "Steel tape",
                 "txtRemark", "O'Brien's", "txtLength", "1.5", "txtWidth", "-1.5");
@@ -71,7 +56,7 @@ namespace TapenScale.Tests
 
             Assert.Equal("1:Tape|30 mtr|T-01|O'Brien's|Steel tape", Cells(form, 1));
             Assert.Equal(new[] { "0|30|Freemans|T-01|O'Brien's|NULL|1|Steel tape|0|1.5|-1.5" },
-                Rows("SELECT DUTType, Capacity, Model, Name, Remark, ModifiedOn, Weight, Spec, Unit, UpperTolerance, LowerTolerance FROM DUTManagement", 11));
+                Bench.Rows("SELECT DUTType, Capacity, Model, Name, Remark, ModifiedOn, Weight, Spec, Unit, UpperTolerance, LowerTolerance FROM DUTManagement", 11));
             Assert.Equal("", Bench.Get<TextBox>(form, "txtName").Text);
             form.Close();
         }
@@ -79,7 +64,7 @@ namespace TapenScale.Tests
         [Fact]
         public void AddRefusesEachMissingOrWrongFieldInTurn()
         {
-            var form = Show<FrmDUTManagement>();
+            var form = Bench.Show<FrmDUTManagement>();
             var steps = new[]
             {
                 new[] { "txtName", "", "Please select the length of the DUT." },
@@ -97,7 +82,7 @@ namespace TapenScale.Tests
                 Type(form, step[0], step[1]);
                 Assert.Equal(new[] { step[2] }, Press(form, "btnAdd"));
             }
-            Assert.Empty(Rows("SELECT Name FROM DUTManagement"));
+            Assert.Empty(Bench.Rows("SELECT Name FROM DUTManagement"));
             form.Close();
         }
 
@@ -105,7 +90,7 @@ namespace TapenScale.Tests
         public void EditLoadsTheDutAndSaveWritesTheChanges()
         {
             AddDut("DUT-1", 1, 100, "S-7", 1);
-            var form = Show<FrmDUTManagement>();
+            var form = Bench.Show<FrmDUTManagement>();
             Pick(form, 1);
             Press(form, "btnModify");
             Assert.True(Bench.Get<RadioButton>(form, "rdoOut").Checked && Bench.Get<RadioButton>(form, "rdoUnitB").Checked);
@@ -116,7 +101,7 @@ namespace TapenScale.Tests
             Type(form, "txtName", "S-8", "txtRemark", "Re-checked", "txtLength", "2");
             Bench.Get<RadioButton>(form, "rdoUnitA").Checked = true;
             Assert.Empty(Press(form, "btnModify"));
-            Assert.Equal(new[] { "S-8|Re-checked|0|2" }, Rows("SELECT Name, Remark, Unit, UpperTolerance FROM DUTManagement", 4));
+            Assert.Equal(new[] { "S-8|Re-checked|0|2" }, Bench.Rows("SELECT Name, Remark, Unit, UpperTolerance FROM DUTManagement", 4));
             Assert.Equal("1:Scale|100 mtr|S-8|Re-checked|Spec", Cells(form, 1));
             Assert.Equal("Edit|Exit||True", Bench.Get<Button>(form, "btnModify").Text + "|" + Bench.Get<Button>(form, "btnExit").Text + "|" + Bench.Get<TextBox>(form, "txtName").Text + "|" + Bench.Get<Button>(form, "btnAdd").Enabled);
             form.Close();
@@ -126,13 +111,13 @@ namespace TapenScale.Tests
         public void CancelClearsTheEditAndExitCloses()
         {
             AddDut("DUT-1", 0, 30, "T-01", 0);
-            var form = Show<FrmDUTManagement>();
+            var form = Bench.Show<FrmDUTManagement>();
             Pick(form, 1);
             Press(form, "btnModify");
             Press(form, "btnExit");
             Assert.Equal("Please select||Edit|Exit|True|True", string.Join("|", new[] { "cmbWeight", "txtName", "btnModify", "btnExit" }
                 .Select(c => Bench.Get<Control>(form, c).Text)) + "|" + Bench.Get<Button>(form, "btnAdd").Enabled + "|" + Bench.Get<Button>(form, "btnDelete").Enabled);
-            Assert.Equal(new[] { "T-01" }, Rows("SELECT Name FROM DUTManagement"));
+            Assert.Equal(new[] { "T-01" }, Bench.Rows("SELECT Name FROM DUTManagement"));
             Press(form, "btnExit");
             Assert.False(form.Visible);
         }
@@ -143,14 +128,14 @@ namespace TapenScale.Tests
             AddDut("DUT-1", 0, 30, "T-01", 0);
             AddDut("DUT-2", 0, 30, "T-02", 0);
             Bench.Sql("INSERT INTO MeasurementReadings VALUES ('DUT-1', 1, 1, 1, 1, 1, 1, NULL); INSERT INTO MeasurementReadings VALUES ('DUT-2', 1, 1, 1, 1, 1, 1, NULL)");
-            var form = Show<FrmDUTManagement>();
+            var form = Bench.Show<FrmDUTManagement>();
             Pick(form, 1);
             Assert.Equal(new[] { "Are you sure you want to delete the selected DUT?" }, Press(form, "btnDelete", DialogResult.No));
-            Assert.Equal(2, Rows("SELECT DUTID FROM DUTManagement").Count);
+            Assert.Equal(2, Bench.Rows("SELECT DUTID FROM DUTManagement").Count);
 
             Press(form, "btnDelete", DialogResult.Yes);
-            Assert.Equal(new[] { "DUT-2" }, Rows("SELECT DUTID FROM DUTManagement"));
-            Assert.Equal(new[] { "DUT-2" }, Rows("SELECT DUTID FROM MeasurementReadings"));
+            Assert.Equal(new[] { "DUT-2" }, Bench.Rows("SELECT DUTID FROM DUTManagement"));
+            Assert.Equal(new[] { "DUT-2" }, Bench.Rows("SELECT DUTID FROM MeasurementReadings"));
             Assert.Equal("1:Tape|30 mtr|T-02||Spec", Cells(form, 1));
             form.Close();
         }
@@ -158,7 +143,7 @@ namespace TapenScale.Tests
         [Fact]
         public void UnitButtonsSwitchTheUnitLabels()
         {
-            var form = Show<FrmDUTManagement>();
+            var form = Bench.Show<FrmDUTManagement>();
             string[] labels = { "lblWeightUnit", "lblUnit1", "lblUnit2", "lblUnit3" };
             Bench.Get<RadioButton>(form, "rdoUnitB").Checked = true;
             Assert.Equal("ft inch inch inch", string.Join(" ", labels.Select(l => Bench.Get<Label>(form, l).Text)));
@@ -173,7 +158,7 @@ namespace TapenScale.Tests
             AddDut("DUT-1", 0, 30, "T-01", 0);
             AddDut("DUT-2", 1, 100, "S-7", 1);
             SettingsBinder.DeviceUnderTest = new ClsDUT();
-            var form = Show<FrmSelectDUT>();
+            var form = Bench.Show<FrmSelectDUT>();
             var list = Bench.Get<ComboBox>(form, "ComboBox1");
             Assert.Equal(new object[] { "0 - No selection", "Tape 30mtr, T-01 (DUT-1)", "Scale 100ft, S-7 (DUT-2)" }, list.Items.Cast<object>());
             string Shown() => string.Join("|", new[] { "ComboBox_TGR", "ComboBox_TED", "TextBox_DoseUnit", "Label_PPMUnit", "Label_Tolerance" }

@@ -61,14 +61,6 @@ namespace TapenScale.Tests
             C<Button>("loadButton").PerformClick();
         }
 
-        private static string[] Rows(string sql, int columns)
-        {
-            var rows = new List<string>();
-            SqlCeDataReader r = new SqlCeCommand(sql, SettingsBinder.SqlConnection).ExecuteReader();
-            while (r.Read()) rows.Add(string.Join("|", Enumerable.Range(0, columns).Select(i => r.IsDBNull(i) ? "NULL" : r.GetString(i))));
-            return rows.ToArray();
-        }
-
         [Fact]
         public void OpensWithVersionCompanyLogoListsGridAndCalibrationTable()
         {
@@ -192,11 +184,11 @@ namespace TapenScale.Tests
             Take(500.12f);
             Take(1000.45f);
             Assert.Equal(new[] { "Readings saved successfully" }, save());
-            string id = Rows("SELECT DUTID FROM DUTManagement WHERE Name = 'New tape'", 1).Single();
-            Assert.Equal(new[] { "0|5|0.5|0|0|0" }, Rows("SELECT DUTType, Capacity, Weight, Unit, UpperTolerance, LowerTolerance FROM DUTManagement WHERE DUTID = '" + id + "'", 6));
+            string id = Bench.Rows("SELECT DUTID FROM DUTManagement WHERE Name = 'New tape'", 1).Single();
+            Assert.Equal(new[] { "0|5|0.5|0|0|0" }, Bench.Rows("SELECT DUTType, Capacity, Weight, Unit, UpperTolerance, LowerTolerance FROM DUTManagement WHERE DUTID = '" + id + "'", 6));
             Assert.Equal("Tape 5.00mtr (" + id + ")", Box("modeComboBox").Text);
             Assert.Equal(3, Box("modeComboBox").SelectedIndex);
-            Assert.Equal(new[] { "500|500.12|NULL", "1000|1000.45|NULL" }, Rows("SELECT NominalLength, MeasuredValue1, MeasuredValue2 FROM MeasurementReadings WHERE DUTID = '" + id + "' ORDER BY NominalLength", 3));
+            Assert.Equal(new[] { "500|500.12|NULL", "1000|1000.45|NULL" }, Bench.Rows("SELECT NominalLength, MeasuredValue1, MeasuredValue2 FROM MeasurementReadings WHERE DUTID = '" + id + "' ORDER BY NominalLength", 3));
 
             Box("modeComboBox").SelectedIndex = 1;
             Take(500.12f);
@@ -206,8 +198,8 @@ namespace TapenScale.Tests
             Grid.Rows[1].Selected = true;
             Take(500.2f);
             Assert.Equal(new[] { "Readings saved successfully" }, save());
-            Assert.Equal(new[] { "500|500.12|500.2|NULL|NULL|NULL|NULL" }, Rows("SELECT NominalLength, MeasuredValue1, MeasuredValue2, MeasuredValue3, MeasuredValue4, MeasuredValue5, CertificateNo FROM MeasurementReadings WHERE DUTID = 'DUT-1'", 7));
-            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Rows("SELECT ModifiedOn FROM DUTManagement WHERE DUTID = 'DUT-1'", 1).Single());
+            Assert.Equal(new[] { "500|500.12|500.2|NULL|NULL|NULL|NULL" }, Bench.Rows("SELECT NominalLength, MeasuredValue1, MeasuredValue2, MeasuredValue3, MeasuredValue4, MeasuredValue5, CertificateNo FROM MeasurementReadings WHERE DUTID = 'DUT-1'", 7));
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Bench.Rows("SELECT ModifiedOn FROM DUTManagement WHERE DUTID = 'DUT-1'", 1).Single());
             Box("operatorCombo").Text = "";
             Assert.Equal((short)1, Bench.Call(form, "ResolveCode"));
             Close();
