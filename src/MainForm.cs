@@ -28,6 +28,7 @@ namespace Demo
         private Pen curvePen;
         private int refreshCounter;
         static Bitmap latestFrame;
+        static readonly object frameLock = new object();
         private  CameraFrameSource frameSource;
         private bool isPaused;
 
@@ -253,34 +254,43 @@ namespace Demo
                 SolidBrush drawBrush = new SolidBrush(Color.OrangeRed);
                 e.Graphics.DrawString(clsGenVar._MSG_RESTABLE_WEBCAMERA, drawFont, drawBrush, clsGenVar._DRAW_CAM_NOT_WORK_X, clsGenVar._DRAW_CAM_NOT_WORK_Y);
                 e.Graphics.DrawString(clsGenVar._MSG_RESTABLE_WEBCAMERA_1, drawFont, drawBrush, clsGenVar._DRAW_CAM_NOT_WORK_Ya, clsGenVar._DRAW_CAM_NOT_WORK_Yb);
+                drawFont.Dispose();
+                drawBrush.Dispose();
                 isPaused = false;
                 return;
             }
 
 
 
-            if (latestFrame != null)
+            lock (frameLock)
             {
-                e.Graphics.DrawImage(latestFrame, clsGenVar._DRAW_IMG_X, clsGenVar._DRAW_IMG_Y, plotPictureBox.Width, plotPictureBox.Height);
-                refreshCounter = clsGenVar._FRAME_SINCE_CAPTURE_ZERO;
+                if (latestFrame != null)
+                {
+                    e.Graphics.DrawImage(latestFrame, clsGenVar._DRAW_IMG_X, clsGenVar._DRAW_IMG_Y, plotPictureBox.Width, plotPictureBox.Height);
+                    refreshCounter = clsGenVar._FRAME_SINCE_CAPTURE_ZERO;
+                }
             }
         }
 
         public void OnImageCaptured(IFrameSource frameSource, Frame frame, double fps)
         {
-            latestFrame = frame.Image;
-            lineStartA.X = latestFrame.Width / clsGenVar._IMG_SIZE_VAL;
-            lineStartA.Y = clsGenVar._IMG_SIZE_ZERO;
-            lineEndA.X = latestFrame.Width / clsGenVar._IMG_SIZE_VAL;
-            lineEndA.Y = latestFrame.Height;
-            lineStartB.X = clsGenVar._P3_X;
-            lineStartB.Y = latestFrame.Height / clsGenVar._IMG_SIZE_VAL;
-            lineEndB.X = latestFrame.Width;
-            lineEndB.Y = latestFrame.Height / clsGenVar._IMG_SIZE_VAL;
+            lock (frameLock)
+            {
+                latestFrame = frame.Image;
+                lineStartA.X = latestFrame.Width / clsGenVar._IMG_SIZE_VAL;
+                lineStartA.Y = clsGenVar._IMG_SIZE_ZERO;
+                lineEndA.X = latestFrame.Width / clsGenVar._IMG_SIZE_VAL;
+                lineEndA.Y = latestFrame.Height;
+                lineStartB.X = clsGenVar._P3_X;
+                lineStartB.Y = latestFrame.Height / clsGenVar._IMG_SIZE_VAL;
+                lineEndB.X = latestFrame.Width;
+                lineEndB.Y = latestFrame.Height / clsGenVar._IMG_SIZE_VAL;
 
-            Graphics G_Eve = Graphics.FromImage(latestFrame);
-            G_Eve.DrawLine(curvePen, lineStartA, lineEndA);
-            G_Eve.DrawLine(curvePen, lineStartB, lineEndB);
+                Graphics G_Eve = Graphics.FromImage(latestFrame);
+                G_Eve.DrawLine(curvePen, lineStartA, lineEndA);
+                G_Eve.DrawLine(curvePen, lineStartB, lineEndB);
+                G_Eve.Dispose();
+            }
 
             plotPictureBox.Invalidate();
         }

@@ -75,12 +75,14 @@ namespace Demo
         {
             FrmCertificates certificatesForm = new FrmCertificates();
             DialogResult result = certificatesForm.ShowDialog();
+            certificatesForm.Dispose();
         }
 
         private void OpenSelectDut(object sender, EventArgs e)
         {
             FrmSelectDUT selectForm = new FrmSelectDUT();
             DialogResult result = selectForm.ShowDialog();
+            selectForm.Dispose();
         }
 
         private void OnOptionChanged(object sender, EventArgs e)

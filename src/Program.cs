@@ -69,14 +69,20 @@ namespace Demo
         internal static SqlCeConnection OpenDatabase(string databaseFile)
         {
             bool create = !File.Exists(databaseFile);
+            if (create)
+            {
+                using (SqlCeEngine engine = new SqlCeEngine("Data Source=" + databaseFile))
+                    engine.CreateDatabase();
+            }
             SqlCeConnection connection = new SqlCeConnection("Data Source=" + databaseFile);
             connection.Open();
             if (create)
             {
-                string schema = new StreamReader(typeof(Program).Assembly.GetManifestResourceStream("TapenScale.schema.sql")).ReadToEnd();
-                SqlCeCommand command = new SqlCeCommand(schema, connection);
-                command.ExecuteNonQuery();
-                command.Dispose();
+                string schema;
+                using (StreamReader reader = new StreamReader(typeof(Program).Assembly.GetManifestResourceStream("TapenScale.schema.sql")))
+                    schema = reader.ReadToEnd();
+                using (SqlCeCommand command = new SqlCeCommand(schema, connection))
+                    command.ExecuteNonQuery();
             }
             return connection;
         }

@@ -1,5 +1,6 @@
 // Stand-in for SQL Server Compact (System.Data.SqlServerCe), which runs only on Windows: hands the work to
-// Mono.Data.Sqlite on a SQLite file. A reader holds its rows in memory, so several readers, commands run while a
+// Mono.Data.Sqlite on a SQLite file. As with SQL Server Compact, a connection opens only a file that exists and
+// SqlCeEngine.CreateDatabase creates one. A reader holds its rows in memory, so several readers, commands run while a
 // reader is open and commands disposed before their reader is read all work on one connection.
 using System;
 using System.Collections.Generic;
@@ -13,11 +14,25 @@ namespace System.Data.SqlServerCe
     {
         internal readonly SqliteConnection Inner;
 
-        public SqlCeConnection(string connectionString) { Inner = new SqliteConnection(connectionString); }
+        public SqlCeConnection(string connectionString) { Inner = new SqliteConnection(connectionString + ";FailIfMissing=True"); }
 
         public void Open() { Inner.Open(); }
         public void Close() { Inner.Close(); }
         public void Dispose() { Inner.Dispose(); }
+    }
+
+    public class SqlCeEngine : IDisposable
+    {
+        private readonly string connectionString;
+
+        public SqlCeEngine(string connectionString) { this.connectionString = connectionString; }
+
+        public void CreateDatabase()
+        {
+            using (var connection = new SqliteConnection(connectionString)) connection.Open();
+        }
+
+        public void Dispose() { }
     }
 
     public class SqlCeParameterCollection

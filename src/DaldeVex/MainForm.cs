@@ -65,11 +65,11 @@ namespace Demo
 					this.plotPictureBox.Invalidate();
 				}
 			}
-			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2)
+			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2 && inputDevice < __INPUTDEVICE.INNODRO)
 			{
 				SettingsBinder.DefaultScale = SettingsBinder.DefaultScale * 0.06857143f;
 			}
-			if (SettingsBinder.EnableBeep)
+			if (SettingsBinder.EnableBeep && inputDevice < __INPUTDEVICE.INNODRO)
 			{
 				SettingsBinder.DefaultScale = this.Interpolate(SettingsBinder.DefaultScale, SettingsBinder.DeviceUnderTest.MeasurementUnit);
 			}

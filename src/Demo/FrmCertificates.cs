@@ -64,6 +64,7 @@ namespace Demo
             {
                 prefix = StringHolder.Value;
             }
+            sqlCeDataReader.Close();
             if (prefix == null)
             {
                 string[] parts = new string[EmbeddedDataReader.ReadInt(1729)];

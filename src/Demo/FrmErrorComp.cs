@@ -143,14 +143,18 @@ namespace Demo
                 }
                 string[] strs = new string[EmbeddedDataReader.ReadInt(6525)];
                 strs[EmbeddedDataReader.ReadInt(6529)] = EncodedStringTable.ReadString(15302);
-                strs[EmbeddedDataReader.ReadInt(6533)] = txtWeightSample.Text;
+                strs[EmbeddedDataReader.ReadInt(6533)] = "@Tara";
                 strs[EmbeddedDataReader.ReadInt(6537)] = EncodedStringTable.ReadString(15389);
-                strs[EmbeddedDataReader.ReadInt(6541)] = txtKey.Text;
+                strs[EmbeddedDataReader.ReadInt(6541)] = "@Load";
                 strs[EmbeddedDataReader.ReadInt(6545)] = EncodedStringTable.ReadString(15420);
-                strs[EmbeddedDataReader.ReadInt(6549)] = strid;
-                SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection);
-                com.ExecuteNonQuery();
-                com.Dispose();
+                strs[EmbeddedDataReader.ReadInt(6549)] = "@OldTara";
+                using (SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection))
+                {
+                    com.Parameters.AddWithValue("@Tara", Convert.ToDouble(txtWeightSample.Text));
+                    com.Parameters.AddWithValue("@Load", Convert.ToDouble(txtKey.Text));
+                    com.Parameters.AddWithValue("@OldTara", Convert.ToDouble(strid));
+                    com.ExecuteNonQuery();
+                }
 
                 LoadDataGridViewErrorComp();
 
@@ -215,13 +219,16 @@ namespace Demo
                              
             string[] strs = new string[EmbeddedDataReader.ReadInt(6561)];
             strs[EmbeddedDataReader.ReadInt(6565)] = EncodedStringTable.ReadString(15621);
-            strs[EmbeddedDataReader.ReadInt(6569)] = txtWeightSample.Text;
+            strs[EmbeddedDataReader.ReadInt(6569)] = "@Tara";
             strs[EmbeddedDataReader.ReadInt(6573)] = EncodedStringTable.ReadString(2119);
-            strs[EmbeddedDataReader.ReadInt(6577)] = txtKey.Text;
+            strs[EmbeddedDataReader.ReadInt(6577)] = "@Load";
             strs[EmbeddedDataReader.ReadInt(6581)] = EncodedStringTable.ReadString(1345);
-            SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection);
-            com.ExecuteNonQuery();
-            com.Dispose();
+            using (SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection))
+            {
+                com.Parameters.AddWithValue("@Tara", Convert.ToDouble(txtWeightSample.Text));
+                com.Parameters.AddWithValue("@Load", Convert.ToDouble(txtKey.Text));
+                com.ExecuteNonQuery();
+            }
 
             LoadDataGridViewErrorComp();
 
@@ -240,12 +247,15 @@ namespace Demo
 
             string[] strs = new string[4];
             strs[0] = EncodedStringTable.ReadString(15692);
-            strs[1] = status;
+            strs[1] = "@Tara";
             strs[2] = EncodedStringTable.ReadString(15793);
-            strs[3] = id;
-            SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection);
-            com.ExecuteNonQuery();
-            com.Dispose();
+            strs[3] = "@Load";
+            using (SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection))
+            {
+                com.Parameters.AddWithValue("@Tara", Convert.ToDouble(status));
+                com.Parameters.AddWithValue("@Load", Convert.ToDouble(id));
+                com.ExecuteNonQuery();
+            }
             
             LoadDataGridViewErrorComp();
         }

@@ -110,6 +110,7 @@ namespace Demo
             {
                 cmbWeight.Items.Add(rdr.GetDouble(EmbeddedDataReader.ReadInt(4793)).ToString(EncodedStringTable.ReadString(12358)));
             }
+            rdr.Close();
             cmbWeight.Text = EncodedStringTable.ReadString(12116);
         }
 

@@ -81,11 +81,14 @@ namespace Demo
                 if (SqlDr.IsDBNull(9))
                 {
                     remarkTextBox.Clear();
+                    SqlDr.Close();
                     return;
                 }
                 remarkTextBox.Text = SqlDr.GetString(9);
+                SqlDr.Close();
                 return;
             }
+            SqlDr.Close();
             descriptionTextBox.Clear();
             codeBox.Clear();
             issuerTextBox.Clear();
@@ -139,7 +142,7 @@ namespace Demo
                 }
 
                 exporter.Close();
-                MessageBox.Show("Exportation terminée", "Message", MessageBoxButtons.OK,MessageBoxIcon.Hand);
+                MessageBox.Show("Exportation terminée", "Message", MessageBoxButtons.OK,MessageBoxIcon.Information);
             }
         }
 

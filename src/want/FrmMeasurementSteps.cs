@@ -165,11 +165,14 @@ namespace Demo
             SQLCmd.Parameters.AddWithValue("@value", stepValue);
             SQLCmd.Parameters.AddWithValue("@unit", unitOfMeasure);
             SqlCeDataReader SQLReader = SQLCmd.ExecuteReader();
+            SQLCmd.Dispose();
             if (SQLReader.Read())
             {
+                SQLReader.Close();
                 DialogResult result = MessageBox.Show("There is already a step with that alias", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
+            SQLReader.Close();
 
             string[] SQLSTMT2 =
                 {
@@ -281,6 +284,7 @@ namespace Demo
                 double factor = SQLReader.GetDouble(0);
                 scaleFactorComboBox.Items.Add(factor.ToString("###,##0.00########"));
             }
+            SQLReader.Close();
             scaleFactorComboBox.Text = string.Empty;
         }
 

@@ -38,6 +38,21 @@ namespace TapenScale.Tests
             new System.Data.SqlServerCe.SqlCeCommand(sql, SettingsBinder.SqlConnection).ExecuteNonQuery();
         }
 
+        /// <summary>Runs the action under the culture of the given name.</summary>
+        public static void InCulture(string name, Action action)
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         public static T Show<T>() where T : Form, new()
         {
             T form = new T();

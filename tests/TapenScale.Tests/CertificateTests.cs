@@ -226,6 +226,11 @@ namespace TapenScale.Tests
             Assert.Equal("Tape standard|Tape procedure|M-01|NA|± 0.2 mm per 1 Mtr.",
                 string.Join("|", new[] { "txtRefStandard", "txtPhotoName", "txtMasterID1", "txtMasterID2", "txtUncertainty" }.Select(Text)));
             Assert.Equal(new[] { "CRT-1|1|1.002", "CRT-1|2|2.002" }, Bench.Rows("SELECT CONo, NominalLength, Average FROM tFirms", 3));
+
+            // where the decimal separator is a comma, the means are stored all the same
+            Bench.InCulture("de-DE", () => Assert.Empty(Bench.Run(() => Get<Button>("saveButton").PerformClick())));
+            Application.OpenForms.OfType<FrmPrintPreview>().Single().Close();
+            Assert.Equal(new[] { "CRT-1|1|1.002", "CRT-1|2|2.002" }, Bench.Rows("SELECT CONo, NominalLength, Average FROM tFirms", 3));
         }
 
         [Fact]

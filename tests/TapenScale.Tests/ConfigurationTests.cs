@@ -89,6 +89,9 @@ namespace TapenScale.Tests
             Assert.Equal(Color.Lime.ToArgb(), Bench.Get<Label>(form, "lblCodebgColor").BackColor.ToArgb());
 
             ports.Text = "/dev/ttyUSB0";
+            baud.Text = "Select baud rate";
+            Assert.Empty(Press(form, "btnSave"));
+            Assert.Equal(19200, SettingsBinder.SampleCount);
             baud.Text = "9600";
             Type(form, "txtSipLength", " Gauge blocks ");
             Type(form, "txtMasterDescription4", "Second master");
@@ -214,7 +217,7 @@ namespace TapenScale.Tests
             var command = new System.Data.SqlServerCe.SqlCeCommand("SELECT Load,Tara FROM LoadLevels ORDER BY Tara", SettingsBinder.SqlConnection);
             var rows = new List<string>();
             using (var reader = command.ExecuteReader())
-                while (reader.Read()) rows.Add(reader.GetDouble(1) + ":" + reader.GetDouble(0));
+                while (reader.Read()) rows.Add(reader.GetDouble(1).ToString(System.Globalization.CultureInfo.InvariantCulture) + ":" + reader.GetDouble(0).ToString(System.Globalization.CultureInfo.InvariantCulture));
             return rows.ToArray();
         }
 
@@ -252,6 +255,28 @@ namespace TapenScale.Tests
             Press(form, "btnPre");
             Assert.Equal(new[] { "600.0000 -0.0600" }, Rows(form));
             Assert.Equal(new[] { "600:-0.06" }, Table());
+
+            // typed numbers reach the table as numbers: with a thousands separator, and where the decimal separator is a comma
+            Type(form, "txtWeightSample", "1,000");
+            Type(form, "txtKey", "0.1");
+            Assert.Empty(Press(form, "btnNext"));
+            Assert.Equal(new[] { "600:-0.06", "1000:0.1" }, Table());
+            Bench.InCulture("de-DE", () =>
+            {
+                Type(form, "txtWeightSample", "700,5");
+                Type(form, "txtKey", "-0,07");
+                Assert.Empty(Press(form, "btnNext"));
+                Assert.Equal(new[] { "600:-0.06", "700.5:-0.07", "1000:0.1" }, Table());
+                Pick(form, 1);
+                Press(form, "btnSave");
+                Type(form, "txtWeightSample", "700,25");
+                Type(form, "txtKey", "0,3");
+                Assert.Empty(Press(form, "btnSave"));
+                Assert.Equal(new[] { "600:-0.06", "700.25:0.3", "1000:0.1" }, Table());
+                Pick(form, 1);
+                Press(form, "btnPre");
+            });
+            Assert.Equal(new[] { "600:-0.06", "1000:0.1" }, Table());
             form.Close();
             SettingsBinder.Threshold = 0;
         }

@@ -166,6 +166,8 @@ namespace TapenScale.Tests
 
             list.SelectedIndex = 1;
             Assert.Equal("30|0.500|T-01|Meter|mm|True", Shown());
+            Bench.Get<RadioButton>(form, "RadioButton_Small").Checked = true;
+            Assert.Equal("30|0.500|T-01|ft|inch|True", Shown());
             Assert.Equal("DUT-1 0 30 1.2 -1.2", string.Join(" ", SettingsBinder.DeviceUnderTest.DUTID, SettingsBinder.DeviceUnderTest.MeasurementUnit,
                 SettingsBinder.DeviceUnderTest.Length, SettingsBinder.DeviceUnderTest.UpperTolerance, SettingsBinder.DeviceUnderTest.LowerTolerance));
             list.SelectedIndex = 2;

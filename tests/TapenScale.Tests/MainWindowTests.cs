@@ -115,6 +115,10 @@ namespace TapenScale.Tests
         {
             Open();
             Box("modeComboBox").SelectedIndex = 1;
+            Grid.ClearSelection();
+            Take(500.12f);
+            Assert.Equal("", Cell(1, 0));
+            Grid.Rows[1].Selected = true;
             Take(500.12f);
             Assert.Equal("500.12|500.00", Cell(1, 0) + "|" + Cell(1, 1));
             Assert.Equal(120.0, double.Parse(Cell(1, 2)), 1);
@@ -138,6 +142,15 @@ namespace TapenScale.Tests
             Assert.Equal(Color.LightCoral, Grid.Rows[3].DefaultCellStyle.BackColor);
             Assert.Equal("-7505|7505|100", Axis(true).Minimum + "|" + Axis(true).Maximum + "|" + Axis(true).Interval);
             Assert.Equal(4, Grid.SelectedRows.Cast<DataGridViewRow>().Single().Index);
+
+            // a device that sends no value keeps its reading: ticks do not convert it to the second unit again and again
+            SettingsBinder.DeviceUnderTest.MeasurementUnit = 2;
+            SettingsBinder.DefaultScale = 35f;
+            SettingsBinder.Threshold = 0f;
+            Bench.Call(form, "UpdateReading", form, EventArgs.Empty);
+            Bench.Call(form, "UpdateReading", form, EventArgs.Empty);
+            Assert.Equal("35.00", C<TextBox>("valueTextBox").Text);
+            SettingsBinder.DeviceUnderTest.MeasurementUnit = 0;
             Close();
         }
 

@@ -129,6 +129,10 @@ namespace Demo
 
         private void UpdateSelectedRow()
         {
+            if (dataGrid.SelectedRows.Count == 0)
+            {
+                return;
+            }
             var index = dataGrid.SelectedRows[0].Index;
             if (dataGrid.Rows[index] == null)
             {

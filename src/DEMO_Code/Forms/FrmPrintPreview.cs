@@ -33,6 +33,7 @@ namespace Demo
       }
       catch (System.Exception ex)
       {
+        MessageBox.Show(ex.Message);
       }
     }
 

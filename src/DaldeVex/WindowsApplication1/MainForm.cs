@@ -89,6 +89,7 @@ namespace Demo
                     this.channelComboBox.Enabled = false;
                     this.commentBox.Enabled = false;
                 }
+                reader.Close();
             }
         }
 
@@ -96,7 +97,12 @@ namespace Demo
         {
             FrmConfiguration configuration = new FrmConfiguration();
             DialogResult result = configuration.ShowDialog(this);
-            this.curvePen = new Pen(SettingsBinder.HighlightColor);
+            configuration.Dispose();
+            lock (frameLock)
+            {
+                this.curvePen.Dispose();
+                this.curvePen = new Pen(SettingsBinder.HighlightColor);
+            }
         }
 
         private void RunMeasurement(object sender, EventArgs e)
@@ -146,12 +152,14 @@ namespace Demo
         {
             FrmMeasurementSteps steps = new FrmMeasurementSteps();
              DialogResult result = steps.ShowDialog();
+            steps.Dispose();
         }
 
         private void OpenDutManagement(object sender, EventArgs e)
         {
             FrmDUTManagement management = new FrmDUTManagement();
             DialogResult result = management.ShowDialog();
+            management.Dispose();
         }
     }
 }

@@ -35,6 +35,7 @@ namespace Demo
             var selectCommand = new SqlCeCommand("SELECT * FROM PerProductionTraceabilityEvents " + "WHERE ProductionTraceabilityIdentification=@id", SettingsBinder.SqlConnection);
             selectCommand.Parameters.AddWithValue("@id", perBlendProductionTraceabilityIdentification ?? "");
             sqlCeReader = selectCommand.ExecuteReader();
+            selectCommand.Dispose();
             string timeOfCreation, strPublickey, strAllSourceInformation, strAccountA, calculationTotalPrice, perProductString;
             if (sqlCeReader.Read())
             {
@@ -51,8 +52,10 @@ namespace Demo
             }
             else
             {
+                sqlCeReader.Close();
                 return;
             }
+            sqlCeReader.Close();
             calculationTotalPrice = descriptionTextBox.Text.Trim();
             if (string.IsNullOrEmpty(calculationTotalPrice))
             {

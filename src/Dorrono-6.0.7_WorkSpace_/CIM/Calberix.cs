@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using App;
@@ -32,7 +33,7 @@ namespace Demo
             {
                 var total = EmbeddedDataReader.ReadDouble(1133);
                 var count = EmbeddedDataReader.ReadInt(1141);
-                var value = sqlCeDataReader.GetDouble(EmbeddedDataReader.ReadInt(1145)).ToString();
+                var value = sqlCeDataReader.GetDouble(EmbeddedDataReader.ReadInt(1145)).ToString(CultureInfo.InvariantCulture);
 
                 if (!sqlCeDataReader.IsDBNull(EmbeddedDataReader.ReadInt(1149)))
                 {
@@ -71,7 +72,7 @@ namespace Demo
                 updateParts[EmbeddedDataReader.ReadInt(1221)] = EncodedStringTable.ReadString(4907);
                 updateParts[EmbeddedDataReader.ReadInt(1225)] = value;
                 updateParts[EmbeddedDataReader.ReadInt(1229)] = EncodedStringTable.ReadString(2374);
-                updateParts[EmbeddedDataReader.ReadInt(1233)] = total.ToString();
+                updateParts[EmbeddedDataReader.ReadInt(1233)] = total.ToString(CultureInfo.InvariantCulture);
                 updateParts[EmbeddedDataReader.ReadInt(1237)] = EncodedStringTable.ReadString(1345);
                 command = new SqlCeCommand(StringArrayConcat.Concat(updateParts), SettingsBinder.SqlConnection);
                 command.ExecuteNonQuery();
@@ -202,10 +203,12 @@ namespace Demo
             var sqlCeDataReader = command.ExecuteReader();
             command.Dispose();
 
+            string name = null;
             if (sqlCeDataReader.Read())
-                return sqlCeDataReader.GetString(EmbeddedDataReader.ReadInt(1361));
+                name = sqlCeDataReader.GetString(EmbeddedDataReader.ReadInt(1361));
 
-            return null;
+            sqlCeDataReader.Close();
+            return name;
         }
 
         private static string EscapeSqlText(string value)

@@ -26,7 +26,7 @@ namespace Demo
 
         private void RadioButton_Small_CheckedChanged(object sender, EventArgs e)
         {
-            if (ComboBox1.Text == EncodedStringTable.ReadString(18941))
+            if (ComboBox1.Text != EncodedStringTable.ReadString(18941))
             {
                 if (RadioButton_Small.Checked)
                 {
@@ -98,6 +98,7 @@ namespace Demo
                 ComboBox_TED.Enabled = true;
                 TextBox_DoseUnit.Enabled = true;
             }
+            dr.Close();
         }
 
         private void FrmSelectDUT_Load(object sender, EventArgs e)
@@ -156,6 +157,7 @@ namespace Demo
 
                 ComboBox1.Items.Add(string.Concat(SProfileName, EncodedStringTable.ReadString(2371), dr.GetDouble(8).ToString(), MUnit, EncodedStringTable.ReadString(2374), ProfileName, EncodedStringTable.ReadString(2379), dr.GetString(9), EncodedStringTable.ReadString(1345)));
             }
+            dr.Close();
             ComboBox1.Text = EncodedStringTable.ReadString(18941);
         }
 
@@ -170,6 +172,7 @@ namespace Demo
             {
                 ComboBox_TED.Items.Add(dr.GetDouble(8).ToString(EncodedStringTable.ReadString(5304)));
             }
+            dr.Close();
             this.ComboBox_TED.Text = EncodedStringTable.ReadString(18976);
         }
 
@@ -184,6 +187,7 @@ namespace Demo
             {
                 ComboBox_TGR.Items.Add(dr.GetDouble(2).ToString(EncodedStringTable.ReadString(12490)));
             }
+            dr.Close();
             ComboBox_TGR.Text = EncodedStringTable.ReadString(12116);
         }
 

@@ -58,6 +58,8 @@ namespace Demo
 			
 			if(!dr1.Read())
 			{
+				dr.Close();
+				dr1.Close();
 				Cursor=Cursors.Default;
 				return;
 			}

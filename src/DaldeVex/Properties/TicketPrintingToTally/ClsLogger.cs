@@ -41,7 +41,7 @@ namespace Demo
         {
             if (SettingsBinder.AllowOverride)
             {
-                m_SW.WriteLine(String.Format("{0}\t{1}\t{2}", (DateTime.Now.ToString("dd-MM-yyyy [hh:mm:ss]")), "TimeTallyLogger", MessageStr));
+                m_SW.WriteLine(String.Format("{0}\t{1}\t{2}", (DateTime.Now.ToString("dd-MM-yyyy [HH:mm:ss]")), "TimeTallyLogger", MessageStr));
                 m_SW.Flush();
             }
         }

@@ -101,7 +101,8 @@ namespace Demo
             else
             {
                 SettingsBinder.ServerAddress = cmbComPorts.Text;
-                SettingsBinder.SampleCount = Convert.ToInt32(cmbUnit.Text);
+                int baudRate;
+                if (int.TryParse(cmbUnit.Text, out baudRate)) SettingsBinder.SampleCount = baudRate;
                 SettingsBinder.ShowGrid = chkUnitColumnEnable.Checked;
                 SettingsBinder.OperatorName = cmbCameraNames.Text;
                 SettingsBinder.HighlightColor = lblCodebgColor.BackColor;
@@ -168,10 +169,12 @@ namespace Demo
                 frmInputBox = new FrmInputBox(EncodedStringTable.ReadString(9927), EncodedStringTable.ReadString(9962));
             }
             bool flag = frmInputBox.ShowDialog(this) == DialogResult.OK;
+            frmInputBox.Dispose();
             if (flag)
             {
                 FrmErrorComp frmErrorComp = new FrmErrorComp();
                 DialogResult dialogResult = frmErrorComp.ShowDialog();
+                frmErrorComp.Dispose();
             }
         }
 

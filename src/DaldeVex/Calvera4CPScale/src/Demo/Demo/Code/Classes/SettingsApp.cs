@@ -121,10 +121,12 @@ namespace App
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(170)] = ResultTemplate;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(201)] = ServerAddress;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(218)] = SampleCount;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)] = OperatorName;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(303)] = PageSize;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(235)] = EnableBeep;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(270)] = Scale;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)] = ShowGrid;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(361)] = AutoConnect;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(410)] = (int)InputDevice;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)] = OperatorName;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)] = Width;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)] = Height;
@@ -193,7 +195,7 @@ namespace App
             int First = html.IndexOf(EncodedStringTable.ReadString(1342));
             int Last = html.IndexOf(EncodedStringTable.ReadString(1345));
             if (First < 0) return "";
-            if (Last < 0) return "";
+            if (Last < First) return "";
 
             return html.Substring(First + EmbeddedDataReader.ReadInt(109), (Last - First - EmbeddedDataReader.ReadInt(113)));
         }
