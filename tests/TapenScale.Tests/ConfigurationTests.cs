@@ -217,7 +217,7 @@ namespace TapenScale.Tests
             var command = new System.Data.SqlServerCe.SqlCeCommand("SELECT Load,Tara FROM LoadLevels ORDER BY Tara", SettingsBinder.SqlConnection);
             var rows = new List<string>();
             using (var reader = command.ExecuteReader())
-                while (reader.Read()) rows.Add(reader.GetDouble(1).ToString(System.Globalization.CultureInfo.InvariantCulture) + ":" + reader.GetDouble(0).ToString(System.Globalization.CultureInfo.InvariantCulture));
+                while (reader.Read()) rows.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0}:{1}", reader.GetDouble(1), reader.GetDouble(0)));
             return rows.ToArray();
         }
 
