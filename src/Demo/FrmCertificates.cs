@@ -1,256 +1,172 @@
+#region
+
 using System;
+using System.ComponentModel;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using App;
+
+#endregion
 
 namespace Demo
 {
     public partial class FrmCertificates : Form
     {
-        private string GenerateCertificateNumber()
-        {
-            SqlCeDataReader sqlCeDataReader;
-            string yearCode;
-            string prefix;
-            DateTime now;
-            int year;
-            short num = (short)EmbeddedDataReader.ReadInt(1661);
-            string[] sQuery = new string[EmbeddedDataReader.ReadInt(1665)];
-            sQuery[EmbeddedDataReader.ReadInt(1669)] = EncodedStringTable.ReadString(6735);
-            now = DateTime.Now;
-            sQuery[EmbeddedDataReader.ReadInt(1673)] = now.ToString(EncodedStringTable.ReadString(6850));
-            sQuery[EmbeddedDataReader.ReadInt(1677)] = EncodedStringTable.ReadString(6869);
-            now = DateTime.Now;
-            sQuery[EmbeddedDataReader.ReadInt(1681)] = now.ToString(EncodedStringTable.ReadString(5696));
-            sQuery[EmbeddedDataReader.ReadInt(1685)] = EncodedStringTable.ReadString(1339);
-            SqlCeCommand sqlCeCommand = new SqlCeCommand(string.Concat(sQuery), SettingsBinder.SqlConnection);
-            sqlCeDataReader = sqlCeCommand.ExecuteReader();
-            sqlCeCommand.Dispose();
-            while (sqlCeDataReader.Read())
-            {
-                num = (short)(num + EmbeddedDataReader.ReadInt(1689));
-            }
-            if (DateTime.Now.Month > EmbeddedDataReader.ReadInt(1693))
-            {
-                string str = DateTime.Now.Year.ToString(EncodedStringTable.ReadString(6884));
-                string str1 = EncodedStringTable.ReadString(6893);
-                year = DateTime.Now.Year + EmbeddedDataReader.ReadInt(1697);
-                yearCode = string.Concat(str, str1, year.ToString(EncodedStringTable.ReadString(6884)).Substring(EmbeddedDataReader.ReadInt(1701), EmbeddedDataReader.ReadInt(1705)));
-            }
-            else
-            {
-                year = DateTime.Now.Year - EmbeddedDataReader.ReadInt(1709);
-                string str2 = year.ToString(EncodedStringTable.ReadString(6884));
-                string str3 = EncodedStringTable.ReadString(6893);
-                year = DateTime.Now.Year;
-                yearCode = string.Concat(str2, str3, year.ToString(EncodedStringTable.ReadString(6884)).Substring(EmbeddedDataReader.ReadInt(1713), EmbeddedDataReader.ReadInt(1717)));
-            }
-            sqlCeDataReader.Close();
-            sqlCeCommand = new SqlCeCommand(EncodedStringTable.ReadString(6896), SettingsBinder.SqlConnection);
-            sqlCeDataReader = sqlCeCommand.ExecuteReader();
-            sqlCeCommand.Dispose();
-            if (sqlCeDataReader.Read())
-            {
-                if (sqlCeDataReader.IsDBNull(EmbeddedDataReader.ReadInt(1721)))
-                {
-                    prefix = StringHolder.Value;
-                }
-                else
-                {
-                    prefix = sqlCeDataReader.GetString(EmbeddedDataReader.ReadInt(1725));
-                }
-            }
-            else
-            {
-                prefix = StringHolder.Value;
-            }
-            sqlCeDataReader.Close();
-            if (prefix == null)
-            {
-                string[] parts = new string[EmbeddedDataReader.ReadInt(1729)];
-                parts[EmbeddedDataReader.ReadInt(1733)] = num.ToString(EncodedStringTable.ReadString(6884));
-                parts[EmbeddedDataReader.ReadInt(1737)] = EncodedStringTable.ReadString(6983);
-                now = DateTime.Now;
-                parts[EmbeddedDataReader.ReadInt(1741)] = now.ToString(EncodedStringTable.ReadString(6986));
-                parts[EmbeddedDataReader.ReadInt(1745)] = EncodedStringTable.ReadString(6983);
-                parts[EmbeddedDataReader.ReadInt(1749)] = yearCode;
-                return string.Concat(parts);
-            }
-            string[] prefixedParts = new string[EmbeddedDataReader.ReadInt(1753)];
-            prefixedParts[EmbeddedDataReader.ReadInt(1757)] = prefix;
-            prefixedParts[EmbeddedDataReader.ReadInt(1761)] = EncodedStringTable.ReadString(6983);
-            prefixedParts[EmbeddedDataReader.ReadInt(1765)] = num.ToString(EncodedStringTable.ReadString(6884));
-            prefixedParts[EmbeddedDataReader.ReadInt(1769)] = EncodedStringTable.ReadString(6983);
-            now = DateTime.Now;
-            prefixedParts[EmbeddedDataReader.ReadInt(1773)] = now.ToString(EncodedStringTable.ReadString(6986));
-            prefixedParts[EmbeddedDataReader.ReadInt(1777)] = EncodedStringTable.ReadString(6983);
-            prefixedParts[EmbeddedDataReader.ReadInt(1781)] = yearCode;
-            return string.Concat(prefixedParts);
-        }
+        #region Vars
+        private string currentCode;
+        private string currentName;
+        private string currentRecordId;
+        private bool isLocked;
+        private IContainer components;
+        private Button closeButton;
+        private ListBox CertificateListBox;
+        private DataGridView certificatesGrid;
+        private Button saveButton;
+        private Label numberLabel;
+        private Label nameLabel;
+        private TextBox codeBox;
+        private Label dateLabel;
+        private Label statusLabel;
+        private Label typeLabel;
+        private Label issuerLabel;
+        private Label amountLabel;
+        private TextBox issuerTextBox;
+        private TextBox authorityTextBox;
+        private TextBox amountTextBox;
+        private DateTimePicker datePicker;
+        private ComboBox typeComboBox;
+        private Label descriptionLabel;
+        private TextBox descriptionTextBox;
+        private Label referenceLabel;
+        private Button saveButton2;
+        private Label searchLabel;
+        private Button addButton;
+        private TextBox attachmentTextBox;
+        private Label attachmentLabel;
+        private Label notesLabel;
+        private TextBox notesTextBox;
+        private TextBox remarkTextBox;
+        private TabControl mainTabs;
+        private TabPage listTab;
+        private TabPage detailTab;
+        private ComboBox statusComboBox;
+        private Label statusFilterLabel;
+        private ListBox ItemListBox;
+        private Label pageLabel;
+        private TextBox certificateNumberBox;
+        private Button browseButton;
+        private CheckBox activeCheckBox;
+        #endregion
 
-        private static string EscapeSqlValue(string value)
+        #region CTOR
+        public FrmCertificates()
         {
-            return value == null ? null : value.Replace("'", "''");
+            InitializeComponent();
         }
+        #endregion
 
-        private void OnSaveClick(object sender, EventArgs e)
+        #region Events
+        private void OnCloseClicked(object sender, EventArgs e)
         {
-            SqlCeCommand sqlCeCommand;
-            if (addButton.Text == EncodedStringTable.ReadString(6993))
+            Close();
+        }
+        #endregion
+
+        #region Metodos Privados
+        private void LoadCertificates()
+        {
+            CertificateListBox.Items.Clear();
+
+            var cmdQuery =
+                new SqlCeCommand(
+                    "SELECT id_report, name_report FROM progress_Reports WHERE id_type = 2",
+                    SettingsBinder.SqlConnection);
+
+            var dtrQuery = cmdQuery.ExecuteReader();
+
+            cmdQuery.Dispose();
+
+            while (dtrQuery.Read())
             {
-                currentCode = SettingsBinder.ExtractBetween(CertificateListBox.Text);
-                if (currentCode == "")
+                var idReport = dtrQuery.GetString(0);
+                SqlCeCommand cmdQuery2;
+                cmdQuery2 = new SqlCeCommand(
+                    "SELECT ind_user_pass, ind_user_seguimiento, num_user_division, num_report_type FROM progress_reportDefinition WHERE id_reportdef = @idReport",
+                    SettingsBinder.SqlConnection);
+                cmdQuery2.Parameters.AddWithValue("@idReport", idReport);
+
+                var dtrQuery2 = cmdQuery2.ExecuteReader();
+
+                cmdQuery2.Dispose();
+
+
+                string trackingInd, passInd, division = string.Empty;
+
+                if (dtrQuery2.Read())
                 {
-                    return;
-                }
-                if (certificatesGrid.SelectedRows.Count == 0)
-                {
-                    attachmentTextBox.Clear();
-                    return;
-                }
-                DataGridViewRow SelectedRow = certificatesGrid.SelectedRows[EmbeddedDataReader.ReadInt(1785)];
-                if (SelectedRow != null)
-                {
-                    if (SelectedRow.Cells[EmbeddedDataReader.ReadInt(1789)].Value != null)
+                    trackingInd = dtrQuery2.GetInt16(1) == 1 ? "YES" : dtrQuery2.GetInt16(1) == 2 ? "NO" : "---";
+
+                    passInd = dtrQuery2.GetInt16(0) == 1 ? "YES" : "NO";
+
+                    division = dtrQuery2.IsDBNull(2) ? "---" : dtrQuery2.GetString(2);
+
+                    var items = CertificateListBox.Items;
+                    var value = new[]
                     {
-                        currentName = SelectedRow.Cells[EmbeddedDataReader.ReadInt(1793)].Value.ToString();
-                        attachmentTextBox.Text = SelectedRow.Cells[EmbeddedDataReader.ReadInt(1797)].Value.ToString();
-                        addButton.Text = EncodedStringTable.ReadString(7002);
-                        return;
-                    }
-                    attachmentTextBox.Clear();
-                    return;
+                        trackingInd, "REPORT TYPE: ",
+                        dtrQuery2.GetDouble(3).ToString(),
+                        passInd, "REPORT DIVISION: ", division, "REPORT NAME: ", idReport, string.Empty
+                    };
+                    items.Add(string.Concat(value));
                 }
-                attachmentTextBox.Clear();
-                return;
+
+                dtrQuery2.Close();
             }
-            if (string.IsNullOrEmpty(attachmentTextBox.Text))
-            {
-                MessageBox.Show(EncodedStringTable.ReadString(7011));
-                attachmentTextBox.Focus();
-                return;
-            }
-            if (!SettingsBinder.IsNumeric(attachmentTextBox.Text))
-            {
-                MessageBox.Show(EncodedStringTable.ReadString(7011));
-                attachmentTextBox.Focus();
-                return;
-            }
-            if (currentRecordId == null)
-            {
-                string[] strArrays = new string[EmbeddedDataReader.ReadInt(1801)];
-                strArrays[EmbeddedDataReader.ReadInt(1805)] = EncodedStringTable.ReadString(7106);
-                strArrays[EmbeddedDataReader.ReadInt(1809)] = EscapeSqlValue(attachmentTextBox.Text);
-                strArrays[EmbeddedDataReader.ReadInt(1813)] = EncodedStringTable.ReadString(7203);
-                strArrays[EmbeddedDataReader.ReadInt(1817)] = EscapeSqlValue(currentCode);
-                strArrays[EmbeddedDataReader.ReadInt(1821)] = EncodedStringTable.ReadString(7238);
-                strArrays[EmbeddedDataReader.ReadInt(1825)] = EscapeSqlValue(currentName);
-                strArrays[EmbeddedDataReader.ReadInt(1829)] = EncodedStringTable.ReadString(7283);
-                sqlCeCommand = new SqlCeCommand(string.Concat(strArrays), SettingsBinder.SqlConnection);
-            }
-            else
-            {
-                string[] strArrays = new string[EmbeddedDataReader.ReadInt(1833)];
-                strArrays[EmbeddedDataReader.ReadInt(1837)] = EncodedStringTable.ReadString(7106);
-                strArrays[EmbeddedDataReader.ReadInt(1841)] = EscapeSqlValue(attachmentTextBox.Text);
-                strArrays[EmbeddedDataReader.ReadInt(1845)] = EncodedStringTable.ReadString(7203);
-                strArrays[EmbeddedDataReader.ReadInt(1849)] = EscapeSqlValue(currentCode);
-                strArrays[EmbeddedDataReader.ReadInt(1853)] = EncodedStringTable.ReadString(7238);
-                strArrays[EmbeddedDataReader.ReadInt(1857)] = EscapeSqlValue(currentName);
-                strArrays[EmbeddedDataReader.ReadInt(1861)] = EncodedStringTable.ReadString(7336);
-                strArrays[EmbeddedDataReader.ReadInt(1865)] = EscapeSqlValue(currentRecordId);
-                strArrays[EmbeddedDataReader.ReadInt(1869)] = EncodedStringTable.ReadString(1339);
-                sqlCeCommand = new SqlCeCommand(string.Concat(strArrays), SettingsBinder.SqlConnection);
-            }
-            sqlCeCommand.ExecuteNonQuery();
-            sqlCeCommand.Dispose();
-            FillDetailGrid(currentCode, currentRecordId);
-            attachmentTextBox.Clear();
-            currentCode = "";
-            currentName = "";
-            addButton.Text = EncodedStringTable.ReadString(6993);
+
+            dtrQuery.Close();
         }
 
-        private void OnModuleSelectedIndexChanged(object sender, EventArgs e)
+        private void OnFormLoad(object sender, EventArgs e)
         {
-            if (this.ItemListBox.SelectedIndex < 0)
+            if (SettingsBinder.EnableAutoSave)
             {
-                this.certificateNumberBox.Clear();
-                this.isLocked = false;
-                this.descriptionTextBox.Clear();
-                this.codeBox.Clear();
-                this.issuerTextBox.Clear();
-                this.authorityTextBox.Clear();
-                this.amountTextBox.Clear();
-                this.notesTextBox.Clear();
-                this.remarkTextBox.Clear();
-                this.typeComboBox.SelectedIndex = -1;
-                this.saveButton.Enabled = false;
-                return;
-            }
-            string str = SettingsBinder.ExtractBetween(this.CertificateListBox.Text);
-            if (str == "")
-            {
-                this.certificateNumberBox.Clear();
-                this.isLocked = false;
-                this.descriptionTextBox.Clear();
-                this.codeBox.Clear();
-                this.issuerTextBox.Clear();
-                this.authorityTextBox.Clear();
-                this.amountTextBox.Clear();
-                this.notesTextBox.Clear();
-                this.remarkTextBox.Clear();
-                this.typeComboBox.SelectedIndex = -1;
-                this.saveButton.Enabled = false;
-                return;
-            }
-            string str1 = SettingsBinder.ExtractBetween(this.ItemListBox.Text);
-            if (str1 == "")
-            {
-                this.certificateNumberBox.Clear();
-                this.isLocked = false;
-                this.descriptionTextBox.Clear();
-                this.codeBox.Clear();
-                this.issuerTextBox.Clear();
-                this.authorityTextBox.Clear();
-                this.amountTextBox.Clear();
-                this.notesTextBox.Clear();
-                this.remarkTextBox.Clear();
-                this.typeComboBox.SelectedIndex = -1;
-                str1 = StringHolder.Value;
-                this.saveButton.Enabled = false;
-            }
-            this.FillDetailGrid(str, str1);
-            if (str1 != null)
-            {
-                this.LoadCertificate(str1);
-                this.saveButton.Enabled = true;
+                statusFilterLabel.Visible = statusComboBox.Visible = attachmentTextBox.Visible = addButton.Visible = true;
             }
             else
             {
-                this.saveButton.Enabled = false;
-                this.certificateNumberBox.Text = EncodedStringTable.ReadString(4914);
-                if (SettingsBinder.AutoConnect)
-                {
-                    this.certificateNumberBox.ReadOnly = false;
-                }
-                else
-                {
-                    this.certificateNumberBox.ReadOnly = true;
-                }
-                this.isLocked = true;
-                this.descriptionTextBox.Clear();
-                this.codeBox.Clear();
-                this.issuerTextBox.Clear();
-                this.amountTextBox.Clear();
-                this.authorityTextBox.Clear();
-                this.typeComboBox.SelectedIndex = -1;
+                statusFilterLabel.Visible = statusComboBox.Visible = attachmentTextBox.Visible = addButton.Visible = false;
             }
-            this.attachmentTextBox.Clear();
-            this.addButton.Text = EncodedStringTable.ReadString(6993);
-            this.currentCode = "";
-            this.currentName = "";
-            this.currentRecordId = str1;
+
+            LoadCertificates();
+
+            typeComboBox.Items.Clear();
+            var numData = typeComboBox.Items.Add("82-Certificate Of Analysis");
+            var numData2 = typeComboBox.Items.Add("84-Sample Reception");
+            var numData3 = typeComboBox.Items.Add("87-Reference Material");
+            var numData4 = typeComboBox.Items.Add("79-Open Hood");
+            var numData5 = typeComboBox.Items.Add("81-tracability - time of buil");
+            var numData6 = typeComboBox.Items.Add("83-Reception Order - Supplier");
+            var numData7 = typeComboBox.Items.Add("86-tracability - commercial product");
+            typeComboBox.Items.Add("88-Inventory Product");
+            typeComboBox.SelectedIndex = 0;
+
+            certificatesGrid.RowCount = 12;
+            certificatesGrid.ColumnCount = 6;
+            certificatesGrid.RowHeadersVisible = false;
+            certificatesGrid.Columns[0].Name = "Areas";
+            certificatesGrid.Columns[0].Width = 130;
+            certificatesGrid.Columns[1].Name = "NumberData";
+            certificatesGrid.Columns[1].Width = 50;
+            certificatesGrid.Columns[2].Name = "NumberData2";
+            certificatesGrid.Columns[2].Width = 50;
+            certificatesGrid.Columns[3].Name = "NumberData3";
+            certificatesGrid.Columns[3].Width = 50;
+            certificatesGrid.Columns[4].Name = "NumberData4";
+            certificatesGrid.Columns[4].Width = 50;
+            certificatesGrid.Columns[5].Name = "NumberData5";
+            certificatesGrid.Columns[5].Width = 50;
+            statusComboBox.Text = @"CALVERA-MSQ-PO25-F17-00-V1";
         }
+        #endregion
     }
 }
