@@ -53,7 +53,7 @@ namespace Demo
             {
                 if (sqlCeDataReader.IsDBNull(EmbeddedDataReader.ReadInt(1721)))
                 {
-                    prefix = StringHolder.Value;
+                    prefix = null;
                 }
                 else
                 {
@@ -62,7 +62,7 @@ namespace Demo
             }
             else
             {
-                prefix = StringHolder.Value;
+                prefix = null;
             }
             sqlCeDataReader.Close();
             if (prefix == null)
@@ -217,7 +217,7 @@ namespace Demo
                 this.notesTextBox.Clear();
                 this.remarkTextBox.Clear();
                 this.typeComboBox.SelectedIndex = -1;
-                str1 = StringHolder.Value;
+                str1 = null;
                 this.saveButton.Enabled = false;
             }
             this.FillDetailGrid(str, str1);

@@ -10,21 +10,21 @@ namespace Demo
     {
         private void SaveCertificate(string source, string certificate)
         {
-            var command = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(4534), EscapeSqlText(certificate), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
+            var command = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(4534), EscapeSqlText(certificate), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
             command.ExecuteNonQuery();
             command.Dispose();
 
             if (certificate == null)
-                command = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(4625), EscapeSqlText(source), EncodedStringTable.ReadString(4728)), SettingsBinder.SqlConnection);
+                command = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(4625), EscapeSqlText(source), EncodedStringTable.ReadString(4728)), SettingsBinder.SqlConnection);
             else
             {
-                var parts = StringArrayFactory.CreateArray(EmbeddedDataReader.ReadInt(1109));
+                var parts = new string[EmbeddedDataReader.ReadInt(1109)];
                 parts[EmbeddedDataReader.ReadInt(1113)] = EncodedStringTable.ReadString(4625);
                 parts[EmbeddedDataReader.ReadInt(1117)] = EscapeSqlText(source);
                 parts[EmbeddedDataReader.ReadInt(1121)] = EncodedStringTable.ReadString(4783);
                 parts[EmbeddedDataReader.ReadInt(1125)] = EscapeSqlText(certificate);
                 parts[EmbeddedDataReader.ReadInt(1129)] = EncodedStringTable.ReadString(1339);
-                command = new SqlCeCommand(StringArrayConcat.Concat(parts), SettingsBinder.SqlConnection);
+                command = new SqlCeCommand(string.Concat(parts), SettingsBinder.SqlConnection);
             }
             var sqlCeDataReader = command.ExecuteReader();
             command.Dispose();
@@ -66,7 +66,7 @@ namespace Demo
                 }
 
                 total /= count;
-                var updateParts = StringArrayFactory.CreateArray(EmbeddedDataReader.ReadInt(1209));
+                var updateParts = new string[EmbeddedDataReader.ReadInt(1209)];
                 updateParts[EmbeddedDataReader.ReadInt(1213)] = EncodedStringTable.ReadString(4830);
                 updateParts[EmbeddedDataReader.ReadInt(1217)] = EscapeSqlText(certificate);
                 updateParts[EmbeddedDataReader.ReadInt(1221)] = EncodedStringTable.ReadString(4907);
@@ -74,7 +74,7 @@ namespace Demo
                 updateParts[EmbeddedDataReader.ReadInt(1229)] = EncodedStringTable.ReadString(2374);
                 updateParts[EmbeddedDataReader.ReadInt(1233)] = total.ToString(CultureInfo.InvariantCulture);
                 updateParts[EmbeddedDataReader.ReadInt(1237)] = EncodedStringTable.ReadString(1345);
-                command = new SqlCeCommand(StringArrayConcat.Concat(updateParts), SettingsBinder.SqlConnection);
+                command = new SqlCeCommand(string.Concat(updateParts), SettingsBinder.SqlConnection);
                 command.ExecuteNonQuery();
                 command.Dispose();
             }
@@ -91,12 +91,12 @@ namespace Demo
 
             var text = SettingsBinder.ExtractBetween(this.CertificateListBox.Text);
 
-            if (StringEquality.Equals(text, ""))
+            if (text == "")
                 return;
 
             this.FillItemList(text);
 
-            var command = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(4625), EscapeSqlText(text), EncodedStringTable.ReadString(4728)), SettingsBinder.SqlConnection);
+            var command = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(4625), EscapeSqlText(text), EncodedStringTable.ReadString(4728)), SettingsBinder.SqlConnection);
             var sqlCeDataReader = command.ExecuteReader();
             command.Dispose();
 
@@ -110,12 +110,12 @@ namespace Demo
         {
             this.ItemListBox.Items.Clear();
 
-            var command = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(4945), EscapeSqlText(certificate), EncodedStringTable.ReadString(5127)), SettingsBinder.SqlConnection);
+            var command = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(4945), EscapeSqlText(certificate), EncodedStringTable.ReadString(5127)), SettingsBinder.SqlConnection);
             var sqlCeDataReader = command.ExecuteReader();
             command.Dispose();
 
             while (sqlCeDataReader.Read())
-                this.ItemListBox.Items.Add(StringConcatFour.Concat(sqlCeDataReader.GetString(EmbeddedDataReader.ReadInt(1245)), EncodedStringTable.ReadString(5190), sqlCeDataReader.GetString(EmbeddedDataReader.ReadInt(1249)), EncodedStringTable.ReadString(1345)));
+                this.ItemListBox.Items.Add(string.Concat(sqlCeDataReader.GetString(EmbeddedDataReader.ReadInt(1245)), EncodedStringTable.ReadString(5190), sqlCeDataReader.GetString(EmbeddedDataReader.ReadInt(1249)), EncodedStringTable.ReadString(1345)));
 
             sqlCeDataReader.Close();
         }
@@ -124,7 +124,7 @@ namespace Demo
         {
             this.certificatesGrid.RowCount = EmbeddedDataReader.ReadInt(1253);
 
-            var command = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(2233), EscapeSqlText(certificate), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
+            var command = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(2233), EscapeSqlText(certificate), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
             var sqlCeDataReader = command.ExecuteReader();
             command.Dispose();
 
@@ -137,16 +137,16 @@ namespace Demo
             sqlCeDataReader.Close();
 
             if (item == null)
-                command = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(4625), EscapeSqlText(certificate), EncodedStringTable.ReadString(5195)), SettingsBinder.SqlConnection);
+                command = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(4625), EscapeSqlText(certificate), EncodedStringTable.ReadString(5195)), SettingsBinder.SqlConnection);
             else
             {
-                var parts = StringArrayFactory.CreateArray(EmbeddedDataReader.ReadInt(1265));
+                var parts = new string[EmbeddedDataReader.ReadInt(1265)];
                 parts[EmbeddedDataReader.ReadInt(1269)] = EncodedStringTable.ReadString(4625);
                 parts[EmbeddedDataReader.ReadInt(1273)] = EscapeSqlText(certificate);
                 parts[EmbeddedDataReader.ReadInt(1277)] = EncodedStringTable.ReadString(4783);
                 parts[EmbeddedDataReader.ReadInt(1281)] = EscapeSqlText(item);
                 parts[EmbeddedDataReader.ReadInt(1285)] = EncodedStringTable.ReadString(2849);
-                command = new SqlCeCommand(StringArrayConcat.Concat(parts), SettingsBinder.SqlConnection);
+                command = new SqlCeCommand(string.Concat(parts), SettingsBinder.SqlConnection);
             }
             sqlCeDataReader = command.ExecuteReader();
             command.Dispose();
@@ -183,7 +183,7 @@ namespace Demo
                 else
                     val5 = sqlCeDataReader.GetDouble(EmbeddedDataReader.ReadInt(1325)).ToString(EncodedStringTable.ReadString(5304));
 
-                var row = StringArrayFactory.CreateArray(EmbeddedDataReader.ReadInt(1329));
+                var row = new string[EmbeddedDataReader.ReadInt(1329)];
                 row[EmbeddedDataReader.ReadInt(1333)] = sqlCeDataReader.GetDouble(EmbeddedDataReader.ReadInt(1337)).ToString(EncodedStringTable.ReadString(5304));
                 row[EmbeddedDataReader.ReadInt(1341)] = val;
                 row[EmbeddedDataReader.ReadInt(1345)] = val2;
@@ -199,7 +199,7 @@ namespace Demo
 
         private string FindCertificateName(string certificate)
         {
-            var command = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(5315), EscapeSqlText(certificate), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
+            var command = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(5315), EscapeSqlText(certificate), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
             var sqlCeDataReader = command.ExecuteReader();
             command.Dispose();
 

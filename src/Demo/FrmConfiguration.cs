@@ -94,7 +94,7 @@ namespace Demo
 
         private void btnSave_Click(System.Object sender, System.EventArgs e)
         {
-            if (StringEquality.Equals(cmbComPorts.Text, EncodedStringTable.ReadString(9547)) || StringEquality.Equals(cmbComPorts.Text, ""))
+            if (cmbComPorts.Text == EncodedStringTable.ReadString(9547) || cmbComPorts.Text == "")
             {
                 DialogResult dialogResult = MessageBox.Show(EncodedStringTable.ReadString(9584), EncodedStringTable.ReadString(9675), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }

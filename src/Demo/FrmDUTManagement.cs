@@ -56,7 +56,7 @@ namespace Demo
 
         private void BtnExit_Click(object sender, EventArgs e)
         {
-            if (StringEquality.Equals(btnExit.Text, EncodedStringTable.ReadString(12103)))
+            if (btnExit.Text == EncodedStringTable.ReadString(12103))
             {
                 cmbWeight.Text = EncodedStringTable.ReadString(12116);
                 txtWeight.Clear();
@@ -166,10 +166,10 @@ namespace Demo
                     unit = EncodedStringTable.ReadString(12483);
                 }
 
-                string[] orderInfo = StringArrayFactory.CreateArray(EmbeddedDataReader.ReadInt(4853));
+                string[] orderInfo = new string[EmbeddedDataReader.ReadInt(4853)];
                 orderInfo[EmbeddedDataReader.ReadInt(4857)] = rdr.GetString(EmbeddedDataReader.ReadInt(4861));
                 orderInfo[EmbeddedDataReader.ReadInt(4865)] = inOut;
-                orderInfo[EmbeddedDataReader.ReadInt(4869)] = StringConcatTwo.Concat(rdr.GetDouble(EmbeddedDataReader.ReadInt(4873)).ToString(EncodedStringTable.ReadString(12490)), unit);
+                orderInfo[EmbeddedDataReader.ReadInt(4869)] = string.Concat(rdr.GetDouble(EmbeddedDataReader.ReadInt(4873)).ToString(EncodedStringTable.ReadString(12490)), unit);
                 orderInfo[EmbeddedDataReader.ReadInt(4877)] = remark;
                 orderInfo[EmbeddedDataReader.ReadInt(4881)] = rdr.GetString(EmbeddedDataReader.ReadInt(4885));
                 orderInfo[EmbeddedDataReader.ReadInt(4889)] = description;
@@ -185,7 +185,7 @@ namespace Demo
         {
             int index = dgv.SelectedRows[EmbeddedDataReader.ReadInt(4901)].Index;
             string sValue = dgv.Rows[index].Cells[EmbeddedDataReader.ReadInt(4905)].Value.ToString();
-            if (StringEquality.Equals(sValue, ""))
+            if (sValue == "")
             {
                 return;
             }
@@ -194,13 +194,13 @@ namespace Demo
             {
                 return;
             }
-            SqlCeCommand cmd2 = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(4534), EscapeSql(sValue), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
+            SqlCeCommand cmd2 = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(4534), EscapeSql(sValue), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
             cmd2.ExecuteNonQuery();
             cmd2.Dispose();
-            SqlCeCommand cmd3 = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(12633), EscapeSql(sValue), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
+            SqlCeCommand cmd3 = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(12633), EscapeSql(sValue), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
             cmd3.ExecuteNonQuery();
             cmd3.Dispose();
-            SqlCeCommand cmd4 = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(12722), EscapeSql(sValue), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
+            SqlCeCommand cmd4 = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(12722), EscapeSql(sValue), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
             cmd4.ExecuteNonQuery();
             cmd4.Dispose();
 
@@ -211,7 +211,7 @@ namespace Demo
         {
             string unit;
             string inOut;
-            if (StringEquality.Equals(EncodedStringTable.ReadString(7002), btnModify.Text))
+            if (EncodedStringTable.ReadString(7002) == btnModify.Text)
             {
                 if (Check() == false)
                 {
@@ -238,7 +238,7 @@ namespace Demo
                     inOut = EncodedStringTable.ReadString(1624);
                 }
 
-                string[] sql = StringArrayFactory.CreateArray(EmbeddedDataReader.ReadInt(4921));
+                string[] sql = new string[EmbeddedDataReader.ReadInt(4921)];
                 sql[EmbeddedDataReader.ReadInt(4925)] = EncodedStringTable.ReadString(12815);
                 sql[EmbeddedDataReader.ReadInt(4929)] = inOut;
                 sql[EmbeddedDataReader.ReadInt(4933)] = EncodedStringTable.ReadString(12890);
@@ -262,7 +262,7 @@ namespace Demo
                 sql[EmbeddedDataReader.ReadInt(5005)] = EncodedStringTable.ReadString(13179);
                 sql[EmbeddedDataReader.ReadInt(5009)] = EscapeSql(guid);
                 sql[EmbeddedDataReader.ReadInt(5013)] = EncodedStringTable.ReadString(1339);
-                SqlCeCommand cmd = new SqlCeCommand(StringArrayConcat.Concat(sql), SettingsBinder.SqlConnection);
+                SqlCeCommand cmd = new SqlCeCommand(string.Concat(sql), SettingsBinder.SqlConnection);
                 cmd.ExecuteNonQuery();
                 cmd.Dispose();
                 guid = "";
@@ -273,12 +273,12 @@ namespace Demo
 
             int index = dgv.SelectedRows[EmbeddedDataReader.ReadInt(5017)].Index;
             guid = dgv.Rows[index].Cells[EmbeddedDataReader.ReadInt(5021)].Value.ToString();
-            if (StringEquality.Equals(guid, ""))
+            if (guid == "")
             {
                 return;
             }
 
-            SqlCeCommand selectCmd = new SqlCeCommand(StringConcatThree.Concat(EncodedStringTable.ReadString(2233), EscapeSql(guid), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
+            SqlCeCommand selectCmd = new SqlCeCommand(string.Concat(EncodedStringTable.ReadString(2233), EscapeSql(guid), EncodedStringTable.ReadString(1339)), SettingsBinder.SqlConnection);
             SqlCeDataReader rdr = selectCmd.ExecuteReader();
             selectCmd.Dispose();
             if (rdr.Read())
@@ -391,16 +391,16 @@ namespace Demo
             string model = txtModel.Text.Trim();
             string name = txtName.Text.Trim();
             string remark;
-            if (StringEquality.Equals(txtRemark.Text.Trim(), ""))
+            if (txtRemark.Text.Trim() == "")
             {
                 remark = EncodedStringTable.ReadString(1667);
             }
             else
             {
-                remark = StringConcatThree.Concat(EncodedStringTable.ReadString(1339), SettingsBinder.InterleaveSeparator(txtRemark.Text), EncodedStringTable.ReadString(1339));
+                remark = string.Concat(EncodedStringTable.ReadString(1339), SettingsBinder.InterleaveSeparator(txtRemark.Text), EncodedStringTable.ReadString(1339));
             }
 
-            string[] sql = StringArrayFactory.CreateArray(EmbeddedDataReader.ReadInt(5133));
+            string[] sql = new string[EmbeddedDataReader.ReadInt(5133)];
             sql[EmbeddedDataReader.ReadInt(5137)] = EncodedStringTable.ReadString(13214);
             sql[EmbeddedDataReader.ReadInt(5141)] = newId;
             sql[EmbeddedDataReader.ReadInt(5145)] = EncodedStringTable.ReadString(4907);
@@ -426,7 +426,7 @@ namespace Demo
             sql[EmbeddedDataReader.ReadInt(5225)] = EncodedStringTable.ReadString(2374);
             sql[EmbeddedDataReader.ReadInt(5229)] = EscapeSql(txtWidth.Text);
             sql[EmbeddedDataReader.ReadInt(5233)] = EncodedStringTable.ReadString(1345);
-            SqlCeCommand cmd = new SqlCeCommand(StringArrayConcat.Concat(sql), SettingsBinder.SqlConnection);
+            SqlCeCommand cmd = new SqlCeCommand(string.Concat(sql), SettingsBinder.SqlConnection);
             cmd.ExecuteNonQuery();
             cmd.Dispose();
             cmbWeight.Text = EncodedStringTable.ReadString(12116);
@@ -442,12 +442,12 @@ namespace Demo
 
         private bool Check()
         {
-            if (StringEquality.Equals(cmbWeight.Text, EncodedStringTable.ReadString(12116)) || StringEquality.Equals(cmbWeight.Text, ""))
+            if (cmbWeight.Text == EncodedStringTable.ReadString(12116) || cmbWeight.Text == "")
             {
                 MessageBox.Show(EncodedStringTable.ReadString(13304));
                 return EmbeddedDataReader.ReadInt(5237) != 0;
             }
-            if (StringEquality.Equals(txtWeight.Text, ""))
+            if (txtWeight.Text == "")
             {
                 MessageBox.Show(EncodedStringTable.ReadString(13381));
                 return EmbeddedDataReader.ReadInt(5241) != 0;
@@ -458,12 +458,12 @@ namespace Demo
                 MessageBox.Show(EncodedStringTable.ReadString(13468));
                 return EmbeddedDataReader.ReadInt(5245) != 0;
             }
-            if (StringEquality.Equals(txtName.Text.Trim(), ""))
+            if (txtName.Text.Trim() == "")
             {
                 MessageBox.Show(EncodedStringTable.ReadString(13553));
                 return EmbeddedDataReader.ReadInt(5249) != 0;
             }
-            if (StringEquality.Equals(txtLength.Text.Trim(), ""))
+            if (txtLength.Text.Trim() == "")
             {
                 MessageBox.Show(EncodedStringTable.ReadString(13654));
                 return EmbeddedDataReader.ReadInt(5253) != 0;
@@ -473,7 +473,7 @@ namespace Demo
                 MessageBox.Show(EncodedStringTable.ReadString(13769));
                 return EmbeddedDataReader.ReadInt(5257) != 0;
             }
-            if (StringEquality.Equals(txtWidth.Text.Trim(), ""))
+            if (txtWidth.Text.Trim() == "")
             {
                 MessageBox.Show(EncodedStringTable.ReadString(13880));
                 return EmbeddedDataReader.ReadInt(5261) != 0;

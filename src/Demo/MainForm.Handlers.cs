@@ -11,23 +11,23 @@ namespace Demo
     {
         private short ResolveCode()
         {
-            if (StringEquality.Equals(operatorCombo.Text, EncodedStringTable.ReadString(2618)))
+            if (operatorCombo.Text == EncodedStringTable.ReadString(2618))
             {
                 return (short)EmbeddedDataReader.ReadInt(12233);
             }
-            if (StringEquality.Equals(operatorCombo.Text, EncodedStringTable.ReadString(8697)))
+            if (operatorCombo.Text == EncodedStringTable.ReadString(8697))
             {
                 return (short)EmbeddedDataReader.ReadInt(12237);
             }
-            if (StringEquality.Equals(operatorCombo.Text, EncodedStringTable.ReadString(8726)))
+            if (operatorCombo.Text == EncodedStringTable.ReadString(8726))
             {
                 return (short)EmbeddedDataReader.ReadInt(12241);
             }
-            if (StringEquality.Equals(operatorCombo.Text, EncodedStringTable.ReadString(8755)))
+            if (operatorCombo.Text == EncodedStringTable.ReadString(8755))
             {
                 return (short)EmbeddedDataReader.ReadInt(12245);
             }
-            if (StringEquality.Equals(operatorCombo.Text, EncodedStringTable.ReadString(8784)))
+            if (operatorCombo.Text == EncodedStringTable.ReadString(8784))
             {
                 return (short)EmbeddedDataReader.ReadInt(12249);
             }
@@ -36,7 +36,7 @@ namespace Demo
 
         private void OnRowSelected(object sender, EventArgs e)
         {
-            DataGridView dgv = DataGridViewCaster.AsDataGridView(sender);
+            DataGridView dgv = sender as DataGridView;
             if (dgv != null)
             {
                 if (dgv.SelectedRows.Count > EmbeddedDataReader.ReadInt(12257))
@@ -97,7 +97,7 @@ namespace Demo
 
         private void OnModeChanged(object sender, EventArgs e)
         {
-            if (StringEquality.Equals(modeComboBox.Text, EncodedStringTable.ReadString(18941)))
+            if (modeComboBox.Text == EncodedStringTable.ReadString(18941))
             {
                 if (manualRadioButton.Checked)
                 {
