@@ -11,45 +11,45 @@ namespace App
     /// </summary>
     internal static class SettingsBinder
     {
-        public static bool IsDebugMode;
+        public static bool ShowDeviceInfo;
         public static SqlCeConnection SqlConnection;
         public static ClsDUT DeviceUnderTest;
-        public static string ReportFolder;
-        public static bool EnableAutoSave;
-        public static string DatabaseFile;
-        public static string ExportPath;
-        public static string LogFilePath;
-        public static string ExportTemplate;
-        public static string ResultTemplate;
+        public static string Version;
+        public static bool AllowMeasuredValueEdit;
+        public static string SettingPwd;
+        public static string CompanyName;
+        public static string CompanyAddress;
+        public static string CompanyHeadNote;
+        public static string CompanyFootNote;
         public static CaptureStep TestMode;
         public static bool ShowWarnings;
         public static short RetryCount;
         public static string UserName;
         public static bool UseDarkTheme;
-        public static bool AllowOverride;
-        public static bool IsLocked;
-        public static string ServerAddress;
-        public static int SampleCount;
-        public static bool EnableBeep;
-        public static float DefaultScale;
-        public static float Scale;
-        public static float Threshold;
-        public static int PageSize;
-        public static bool ShowGrid;
-        public static bool AutoConnect;
+        public static bool EnableLogger;
+        public static bool AppendLog;
+        public static string PortName;
+        public static int BaudRate;
+        public static bool ApplyCompensation;
+        public static float Reading;
+        public static float ProbeScaleFactor;
+        public static float ZeroOffset;
+        public static int CounterChannel;
+        public static bool IsEnabledRow2;
+        public static bool AllowCustomCertificateNo;
         public static Demo.__INPUTDEVICE InputDevice;
-        public static string OperatorName;
-        public static int Width;
-        public static int Height;
-        public static int Margin;
-        public static Color HighlightColor;
-        public static string Department;
-        public static string Location;
-        public static string Notes;
-        public static string Model;
-        public static string SerialNumber;
-        public static string Vendor;
-        public static string Firmware;
+        public static string CameraName;
+        public static int ImageWidth;
+        public static int ImageHeight;
+        public static int VideoRate;
+        public static Color CrossHairColor;
+        public static string TapeRefStandard;
+        public static string TapeCalProcedure;
+        public static string ScaleRefStandard;
+        public static string ScaleCalProcedure;
+        public static string MeasurementUncertainty;
+        public static string UncertaintyLength;
+        public static string TraceabilityNote;
         public static ClsCalMaster PrimaryCalibration;
         public static ClsCalMaster SecondaryCalibration;
         public static ClsLogger Logger;
@@ -59,9 +59,9 @@ namespace App
         /// </summary>
         static SettingsBinder()
         {
-            IsDebugMode = EmbeddedDataReader.ReadInt(169) != 0;
+            ShowDeviceInfo = EmbeddedDataReader.ReadInt(169) != 0;
             ShowWarnings = EmbeddedDataReader.ReadInt(173) != 0;
-            Threshold = EmbeddedDataReader.ReadFloat(177);
+            ZeroOffset = EmbeddedDataReader.ReadFloat(177);
         }
 
         /// <summary>
@@ -69,32 +69,32 @@ namespace App
         /// </summary>
         public static void LoadSettings()
         {
-            ReportFolder = EncodedStringTable.ReadString(58);
-            DatabaseFile = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(73)].ToString();
-            EnableAutoSave = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(94)];
-            ExportTemplate = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(139)].ToString();
-            ResultTemplate = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(170)].ToString();
-            ServerAddress = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(201)].ToString();
-            SampleCount = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(218)];
-            EnableBeep = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(235)];
-            Scale = (float)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(270)];
-            PageSize = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(303)];
-            ShowGrid = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)];
-            AutoConnect = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(361)];
+            Version = EncodedStringTable.ReadString(58);
+            SettingPwd = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(73)].ToString();
+            AllowMeasuredValueEdit = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(94)];
+            CompanyHeadNote = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(139)].ToString();
+            CompanyFootNote = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(170)].ToString();
+            PortName = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(201)].ToString();
+            BaudRate = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(218)];
+            ApplyCompensation = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(235)];
+            ProbeScaleFactor = (float)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(270)];
+            CounterChannel = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(303)];
+            IsEnabledRow2 = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)];
+            AllowCustomCertificateNo = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(361)];
             InputDevice = (Demo.__INPUTDEVICE)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(410)];
-            OperatorName = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)].ToString();
-            Width = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)];
-            Height = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)];
-            Margin = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(498)];
-            HighlightColor = ArgbToColor((int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(517)]);
-            AllowOverride = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(546)];
-            Department = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(571)].ToString();
-            Location = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(602)].ToString();
-            Notes = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(635)].ToString();
-            Model = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(668)].ToString();
-            SerialNumber = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(703)].ToString();
-            Vendor = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(748)].ToString();
-            Firmware = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(783)].ToString();
+            CameraName = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)].ToString();
+            ImageWidth = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)];
+            ImageHeight = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)];
+            VideoRate = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(498)];
+            CrossHairColor = ArgbToColor((int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(517)]);
+            EnableLogger = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(546)];
+            TapeRefStandard = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(571)].ToString();
+            TapeCalProcedure = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(602)].ToString();
+            ScaleRefStandard = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(635)].ToString();
+            ScaleCalProcedure = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(668)].ToString();
+            MeasurementUncertainty = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(703)].ToString();
+            UncertaintyLength = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(748)].ToString();
+            TraceabilityNote = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(783)].ToString();
             PrimaryCalibration = new ClsCalMaster();
             PrimaryCalibration.RowEnabled = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(816)];
             PrimaryCalibration.MasterID = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(843)].ToString();
@@ -117,29 +117,29 @@ namespace App
         /// </summary>
         public static void SaveSettings()
         {
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(139)] = ExportTemplate;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(170)] = ResultTemplate;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(201)] = ServerAddress;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(218)] = SampleCount;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(303)] = PageSize;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(235)] = EnableBeep;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(270)] = Scale;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)] = ShowGrid;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(361)] = AutoConnect;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(139)] = CompanyHeadNote;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(170)] = CompanyFootNote;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(201)] = PortName;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(218)] = BaudRate;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(303)] = CounterChannel;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(235)] = ApplyCompensation;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(270)] = ProbeScaleFactor;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)] = IsEnabledRow2;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(361)] = AllowCustomCertificateNo;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(410)] = (int)InputDevice;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)] = OperatorName;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)] = Width;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)] = Height;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(498)] = Margin;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(517)] = ColorToArgb(HighlightColor);
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(546)] = AllowOverride;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(571)] = Department;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(602)] = Location;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(635)] = Notes;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(668)] = Model;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(703)] = SerialNumber;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(748)] = Vendor;
-            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(783)] = Firmware;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)] = CameraName;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)] = ImageWidth;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)] = ImageHeight;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(498)] = VideoRate;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(517)] = ColorToArgb(CrossHairColor);
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(546)] = EnableLogger;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(571)] = TapeRefStandard;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(602)] = TapeCalProcedure;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(635)] = ScaleRefStandard;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(668)] = ScaleCalProcedure;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(703)] = MeasurementUncertainty;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(748)] = UncertaintyLength;
+            Demo.Properties.Settings.Default[EncodedStringTable.ReadString(783)] = TraceabilityNote;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(816)] = PrimaryCalibration.RowEnabled;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(843)] = PrimaryCalibration.MasterID;
             Demo.Properties.Settings.Default[EncodedStringTable.ReadString(868)] = PrimaryCalibration.MasterDescription;

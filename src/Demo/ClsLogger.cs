@@ -12,10 +12,10 @@ namespace Demo
 
         public ClsLogger(string LogFileFolder)
         {
-            if (SettingsBinder.IsLocked)
+            if (SettingsBinder.AppendLog)
             {
                 m_LogFile = new FileStream(Path.Combine(LogFileFolder, "TicketTally.log"), FileMode.Append, FileAccess.Write);
-                SettingsBinder.IsLocked = EmbeddedDataReader.ReadInt(189) != 0;
+                SettingsBinder.AppendLog = EmbeddedDataReader.ReadInt(189) != 0;
             }
             else
             {
@@ -39,7 +39,7 @@ namespace Demo
 
         public void LogMessage(string MessageStr)
         {
-            if (SettingsBinder.AllowOverride)
+            if (SettingsBinder.EnableLogger)
             {
                 m_SW.WriteLine(String.Format("{0}\t{1}\t{2}", (DateTime.Now.ToString("dd-MM-yyyy [HH:mm:ss]")), "TimeTallyLogger", MessageStr));
                 m_SW.Flush();

@@ -230,7 +230,7 @@ namespace Demo
             {
                 this.saveButton.Enabled = false;
                 this.certificateNumberBox.Text = EncodedStringTable.ReadString(4914);
-                if (SettingsBinder.AutoConnect)
+                if (SettingsBinder.AllowCustomCertificateNo)
                 {
                     this.certificateNumberBox.ReadOnly = false;
                 }

@@ -29,8 +29,8 @@ namespace Demo
 			Cursor=Cursors.WaitCursor;
 			certno=SettingsBinder.ExtractBetween(ItemListBox.Text);
 				
-				state=SettingsBinder.ExportTemplate;
-				indicator=SettingsBinder.ResultTemplate;
+				state=SettingsBinder.CompanyHeadNote;
+				indicator=SettingsBinder.CompanyFootNote;
 			
 			SqlCeCommand cmd23=new SqlCeCommand("Select RecordId, ScaleTestId, CustomerNo, SiteNo, CertificateNo, CertificateDate from tCertificates where CertificateNo=@CertNo",SettingsBinder.SqlConnection);
 			cmd23.Parameters.AddWithValue("@CertNo",certno ?? "");
@@ -78,8 +78,8 @@ namespace Demo
 			obj.SetDataSource(ds); 
 			if(activeCheckBox.Checked==true)
 			{
-				((TextObject)obj.ReportDefinition.ReportObjects["txtPhone"]).Text=SettingsBinder.ExportPath;
-				((TextObject)obj.ReportDefinition.ReportObjects["txtFax"]).Text=SettingsBinder.LogFilePath;
+				((TextObject)obj.ReportDefinition.ReportObjects["txtPhone"]).Text=SettingsBinder.CompanyName;
+				((TextObject)obj.ReportDefinition.ReportObjects["txtFax"]).Text=SettingsBinder.CompanyAddress;
 				((TextObject)obj.ReportDefinition.ReportObjects["txtEmail"]).Text=state;
 			}
 			else
@@ -108,7 +108,7 @@ namespace Demo
 			}
 			
 			((TextObject)obj.ReportDefinition.ReportObjects["txtStAuth"]).Text=authorityTextBox.Text;
-			if(indicator=="Calvera"){((TextObject)obj.ReportDefinition.ReportObjects["txtPhotoName"]).Text=SettingsBinder.Location;}else{((TextObject)obj.ReportDefinition.ReportObjects["txtPhotoName"]).Text=SettingsBinder.Model;}
+			if(indicator=="Calvera"){((TextObject)obj.ReportDefinition.ReportObjects["txtPhotoName"]).Text=SettingsBinder.TapeCalProcedure;}else{((TextObject)obj.ReportDefinition.ReportObjects["txtPhotoName"]).Text=SettingsBinder.ScaleCalProcedure;}
 			
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3381)]).Text=code;
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3412)]).Text=issuer;
@@ -123,8 +123,8 @@ namespace Demo
 			}
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3542)]).Text=EncodedStringTable.ReadString(3565)+indicator;
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3578)]).Text=EncodedStringTable.ReadString(3601)+dr1.GetString(EmbeddedDataReader.ReadInt(1033));
-			if(indicator=="Calvera"){((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3616)]).Text=SettingsBinder.Department;}else{((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3616)]).Text=SettingsBinder.Notes;}
-			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3645)]).Text=SettingsBinder.Firmware;
+			if(indicator=="Calvera"){((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3616)]).Text=SettingsBinder.TapeRefStandard;}else{((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3616)]).Text=SettingsBinder.ScaleRefStandard;}
+			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(3645)]).Text=SettingsBinder.TraceabilityNote;
 			
 			if(dr1.IsDBNull(EmbeddedDataReader.ReadInt(1037)))
 			{
@@ -201,7 +201,7 @@ namespace Demo
 				((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4357)]).Text=EncodedStringTable.ReadString(4222);
 			}
 			
-			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4388)]).Text=EncodedStringTable.ReadString(4429)+SettingsBinder.SerialNumber.ToString()+EncodedStringTable.ReadString(4436)+SettingsBinder.Vendor.ToString()+EncodedStringTable.ReadString(4463);
+			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4388)]).Text=EncodedStringTable.ReadString(4429)+SettingsBinder.MeasurementUncertainty.ToString()+EncodedStringTable.ReadString(4436)+SettingsBinder.UncertaintyLength.ToString()+EncodedStringTable.ReadString(4463);
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4476)]).Text=custno;
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4507)]).Text=siteno;
 			

@@ -77,7 +77,7 @@ namespace Demo
             if (isLocked)
             {
                 strPublickey = GenerateUniqueId();
-                if (SettingsBinder.AutoConnect)
+                if (SettingsBinder.AllowCustomCertificateNo)
                 {
                     strAllSourceInformation = certificateNumberBox.Text;
                 }

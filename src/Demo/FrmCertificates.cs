@@ -128,7 +128,7 @@ namespace Demo
 
         private void OnFormLoad(object sender, EventArgs e)
         {
-            if (SettingsBinder.EnableAutoSave)
+            if (SettingsBinder.AllowMeasuredValueEdit)
             {
                 statusFilterLabel.Visible = statusComboBox.Visible = attachmentTextBox.Visible = addButton.Visible = true;
             }

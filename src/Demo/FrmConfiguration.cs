@@ -24,7 +24,7 @@ namespace Demo
             index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9485));
             index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9496));
             index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9507));
-            cmbUnit.Text = Convert.ToString(SettingsBinder.SampleCount);
+            cmbUnit.Text = Convert.ToString(SettingsBinder.BaudRate);
 
             cmbCameraNames.Items.Clear();
             cmbCameraNames.Items.Add(EncodedStringTable.ReadString(9520));
@@ -32,8 +32,8 @@ namespace Demo
             {
                 int index1 = cmbCameraNames.Items.Add( camera);
             }
-            cmbCameraNames.Text = SettingsBinder.OperatorName;
-            lblCodebgColor.BackColor = SettingsBinder.HighlightColor;
+            cmbCameraNames.Text = SettingsBinder.CameraName;
+            lblCodebgColor.BackColor = SettingsBinder.CrossHairColor;
             
             cmbComPorts.Items.Clear();
             int num = cmbComPorts.Items.Add(EncodedStringTable.ReadString(9547));
@@ -43,8 +43,8 @@ namespace Demo
                 string c = portNames[i];
                 int index1 = cmbComPorts.Items.Add(c);
             }
-            cmbComPorts.Text = SettingsBinder.ServerAddress;
-            if (SettingsBinder.ShowGrid)
+            cmbComPorts.Text = SettingsBinder.PortName;
+            if (SettingsBinder.IsEnabledRow2)
             {
                 chkUnitColumnEnable.Checked = true;
             }
@@ -52,13 +52,13 @@ namespace Demo
             {
                 chkUnitColumnEnable.Checked = false;
             }
-            txtBenchLength.Text = SettingsBinder.Department;
-            txtLowerBenchTolerance.Text = SettingsBinder.Location;
-            txtSipLength.Text = SettingsBinder.Notes;
-            txtLowerSipTolerance.Text = SettingsBinder.Model;
-            txtInitialBenchNo.Text = SettingsBinder.SerialNumber;
-            txtInitialSipNo.Text = SettingsBinder.Vendor;
-            txtUpperTolerance.Text = SettingsBinder.Firmware;
+            txtBenchLength.Text = SettingsBinder.TapeRefStandard;
+            txtLowerBenchTolerance.Text = SettingsBinder.TapeCalProcedure;
+            txtSipLength.Text = SettingsBinder.ScaleRefStandard;
+            txtLowerSipTolerance.Text = SettingsBinder.ScaleCalProcedure;
+            txtInitialBenchNo.Text = SettingsBinder.MeasurementUncertainty;
+            txtInitialSipNo.Text = SettingsBinder.UncertaintyLength;
+            txtUpperTolerance.Text = SettingsBinder.TraceabilityNote;
             if (SettingsBinder.PrimaryCalibration.RowEnabled)
             {
                 chkMasterDateRange.Checked = true;
@@ -100,19 +100,19 @@ namespace Demo
             }
             else
             {
-                SettingsBinder.ServerAddress = cmbComPorts.Text;
+                SettingsBinder.PortName = cmbComPorts.Text;
                 int baudRate;
-                if (int.TryParse(cmbUnit.Text, out baudRate)) SettingsBinder.SampleCount = baudRate;
-                SettingsBinder.ShowGrid = chkUnitColumnEnable.Checked;
-                SettingsBinder.OperatorName = cmbCameraNames.Text;
-                SettingsBinder.HighlightColor = lblCodebgColor.BackColor;
-                SettingsBinder.Department = txtBenchLength.Text.Trim();
-                SettingsBinder.Location = txtLowerBenchTolerance.Text.Trim();
-                SettingsBinder.Notes = txtSipLength.Text.Trim();
-                SettingsBinder.Model = txtLowerSipTolerance.Text.Trim();
-                SettingsBinder.SerialNumber = txtInitialBenchNo.Text.Trim();
-                SettingsBinder.Vendor = txtInitialSipNo.Text.Trim();
-                SettingsBinder.Firmware = txtUpperTolerance.Text.Trim();
+                if (int.TryParse(cmbUnit.Text, out baudRate)) SettingsBinder.BaudRate = baudRate;
+                SettingsBinder.IsEnabledRow2 = chkUnitColumnEnable.Checked;
+                SettingsBinder.CameraName = cmbCameraNames.Text;
+                SettingsBinder.CrossHairColor = lblCodebgColor.BackColor;
+                SettingsBinder.TapeRefStandard = txtBenchLength.Text.Trim();
+                SettingsBinder.TapeCalProcedure = txtLowerBenchTolerance.Text.Trim();
+                SettingsBinder.ScaleRefStandard = txtSipLength.Text.Trim();
+                SettingsBinder.ScaleCalProcedure = txtLowerSipTolerance.Text.Trim();
+                SettingsBinder.MeasurementUncertainty = txtInitialBenchNo.Text.Trim();
+                SettingsBinder.UncertaintyLength = txtInitialSipNo.Text.Trim();
+                SettingsBinder.TraceabilityNote = txtUpperTolerance.Text.Trim();
                 SettingsBinder.PrimaryCalibration.RowNumber = 1;
                 if (chkMasterDateRange.Checked)
                 {
@@ -154,13 +154,13 @@ namespace Demo
                 string s = portNames[num];
                 cmbComPorts.Items.Add(s);
             }
-            cmbComPorts.Text = SettingsBinder.ServerAddress;
+            cmbComPorts.Text = SettingsBinder.PortName;
         }
 
         private void btnComP_Click(System.Object sender, System.EventArgs e)
         {
             FrmInputBox frmInputBox;
-            if (string.IsNullOrEmpty(SettingsBinder.DatabaseFile))
+            if (string.IsNullOrEmpty(SettingsBinder.SettingPwd))
             {
                 frmInputBox = new FrmInputBox(EncodedStringTable.ReadString(9698), EncodedStringTable.ReadString(9745));
             }
@@ -182,7 +182,7 @@ namespace Demo
         {
             ColorDialog colorDialog = new ColorDialog();
             colorDialog.AllowFullOpen = true;
-            colorDialog.Color = SettingsBinder.HighlightColor;
+            colorDialog.Color = SettingsBinder.CrossHairColor;
             DialogResult dialogResult = colorDialog.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {

@@ -49,7 +49,7 @@ namespace Demo
         {
             if (btnCancel.Text == EncodedStringTable.ReadString(9205))
             {
-                SettingsBinder.EnableBeep = chkAuto_FB.Checked;
+                SettingsBinder.ApplyCompensation = chkAuto_FB.Checked;
                 Close();
                 return;
             }
@@ -82,8 +82,8 @@ namespace Demo
         }
         private void FrmErrorComp_Load(object sender, EventArgs e)
         {
-            txtw.Text = SettingsBinder.Scale.ToString(EncodedStringTable.ReadString(5304));
-            chkAuto_FB.Checked = SettingsBinder.EnableBeep;
+            txtw.Text = SettingsBinder.ProbeScaleFactor.ToString(EncodedStringTable.ReadString(5304));
+            chkAuto_FB.Checked = SettingsBinder.ApplyCompensation;
             gridProduct.RowCount = EmbeddedDataReader.ReadInt(6469);
             gridProduct.ColumnCount = EmbeddedDataReader.ReadInt(6473);
             gridProduct.Columns[EmbeddedDataReader.ReadInt(6477)].Name = EncodedStringTable.ReadString(15047);
@@ -109,7 +109,7 @@ namespace Demo
                     {
                         strid = dr.Cells[EmbeddedDataReader.ReadInt(6509)].Value.ToString();
                         txtWeightSample.Text = strid;
-                        txtWeightErrAdjust.Text = (Convert.ToSingle(strid) + SettingsBinder.Threshold).ToString(EncodedStringTable.ReadString(15034));
+                        txtWeightErrAdjust.Text = (Convert.ToSingle(strid) + SettingsBinder.ZeroOffset).ToString(EncodedStringTable.ReadString(15034));
                         txtKey.Text = dr.Cells[EmbeddedDataReader.ReadInt(6513)].Value.ToString();
 
                         btnNext.Enabled = EmbeddedDataReader.ReadInt(6517) != 0;
@@ -174,7 +174,7 @@ namespace Demo
         private void timError_Tick(object sender, EventArgs e)
         {
           
-            txtWeightErr.Text = SettingsBinder.DefaultScale.ToString(EncodedStringTable.ReadString(5304));
+            txtWeightErr.Text = SettingsBinder.Reading.ToString(EncodedStringTable.ReadString(5304));
         }
         private void kneText1_TextChanged(object sender, EventArgs e)
         {
@@ -187,7 +187,7 @@ namespace Demo
             float temp;
 
             if (float.TryParse(txtWeightSample.Text, out temp))
-                txtWeightErrAdjust.Text = (temp + SettingsBinder.Threshold).ToString(EncodedStringTable.ReadString(5304));
+                txtWeightErrAdjust.Text = (temp + SettingsBinder.ZeroOffset).ToString(EncodedStringTable.ReadString(5304));
             else
                 txtWeightErrAdjust.Clear();
         }
@@ -269,7 +269,7 @@ namespace Demo
                 result = MessageBox.Show(EncodedStringTable.ReadString(15830), EncodedStringTable.ReadString(15943));
                 return;
             }
-            SettingsBinder.Scale = temp;
+            SettingsBinder.ProbeScaleFactor = temp;
         }
         private void chkAuto_FB_CheckedChanged(object sender, EventArgs e)
         {

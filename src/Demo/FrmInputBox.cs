@@ -30,13 +30,13 @@ namespace Demo
                 MessageBox.Show("Please enter the password.", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (string.IsNullOrEmpty(SettingsBinder.DatabaseFile))
+            if (string.IsNullOrEmpty(SettingsBinder.SettingPwd))
             {
-                SettingsBinder.DatabaseFile = txtPassword.Text;
+                SettingsBinder.SettingPwd = txtPassword.Text;
                 Demo.Properties.Settings.Default.SettingPwd = txtPassword.Text;
                 Demo.Properties.Settings.Default.Save();
             }
-            else if (txtPassword.Text != SettingsBinder.DatabaseFile)
+            else if (txtPassword.Text != SettingsBinder.SettingPwd)
             {
                 MessageBox.Show("Wrong password.", Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 txtPassword.Clear();

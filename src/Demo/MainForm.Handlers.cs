@@ -68,7 +68,7 @@ namespace Demo
         private void ApplyAmount()
         {
             float amount;
-            if (float.TryParse(amountTextBox.Text, out amount)) { SettingsBinder.Threshold = amount - SettingsBinder.DefaultScale; }
+            if (float.TryParse(amountTextBox.Text, out amount)) { SettingsBinder.ZeroOffset = amount - SettingsBinder.Reading; }
         }
 
         private void OpenCertificatesDialog(object sender, EventArgs e)

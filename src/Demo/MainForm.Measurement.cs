@@ -101,7 +101,7 @@ namespace Demo
             lock (frameLock)
             {
                 this.curvePen.Dispose();
-                this.curvePen = new Pen(SettingsBinder.HighlightColor);
+                this.curvePen = new Pen(SettingsBinder.CrossHairColor);
             }
         }
 

@@ -14,47 +14,47 @@ namespace Demo
 			switch ((int) inputDevice)
 			{
 			case 0 :
-				if (SettingsBinder.IsDebugMode)
+				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.configReader.WriteCommand("GETVERSIONINFO");
 					if (this.configReader.DeviceTitle.Length > 10)
 					{
 						this.commentTextBox.Text = this.configReader.SerialNumber;
-						SettingsBinder.IsDebugMode = false;
+						SettingsBinder.ShowDeviceInfo = false;
 					}
 				}
-				this.paintCount = this.configReader.ReadIntValue(SettingsBinder.PageSize);
-				if (SettingsBinder.ShowGrid)
+				this.paintCount = this.configReader.ReadIntValue(SettingsBinder.CounterChannel);
+				if (SettingsBinder.IsEnabledRow2)
 				{
-					SettingsBinder.DefaultScale = (float) this.paintCount * SettingsBinder.Scale * 1000;
+					SettingsBinder.Reading = (float) this.paintCount * SettingsBinder.ProbeScaleFactor * 1000;
 				}
 				else
 				{
-					SettingsBinder.DefaultScale = (float) this.paintCount * SettingsBinder.Scale;
+					SettingsBinder.Reading = (float) this.paintCount * SettingsBinder.ProbeScaleFactor;
 				}
 				break;
 			case 2 :
-				if (SettingsBinder.IsDebugMode)
+				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.commentTextBox.Text = "Scale overfull";
-					SettingsBinder.IsDebugMode = false;
+					SettingsBinder.ShowDeviceInfo = false;
 				}
-				SettingsBinder.DefaultScale = this.configReader.ReadMeasurement();
+				SettingsBinder.Reading = this.configReader.ReadMeasurement();
 				break;
 			case 3 :
-				if (SettingsBinder.IsDebugMode)
+				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.commentTextBox.Text = "Scale offline";
-					SettingsBinder.IsDebugMode = false;
+					SettingsBinder.ShowDeviceInfo = false;
 				}
 				break;
 			case 1 :
-				if (SettingsBinder.IsDebugMode)
+				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.commentTextBox.Text = "Scale error";
-					SettingsBinder.IsDebugMode = false;
+					SettingsBinder.ShowDeviceInfo = false;
 				}
-				SettingsBinder.DefaultScale = this.configReader.ReadMeasurement();
+				SettingsBinder.Reading = this.configReader.ReadMeasurement();
 				break;
 			}
 			if (!this.isPaused)
@@ -67,14 +67,14 @@ namespace Demo
 			}
 			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2 && inputDevice < __INPUTDEVICE.INNODRO)
 			{
-				SettingsBinder.DefaultScale = SettingsBinder.DefaultScale * 0.06857143f;
+				SettingsBinder.Reading = SettingsBinder.Reading * 0.06857143f;
 			}
-			if (SettingsBinder.EnableBeep && inputDevice < __INPUTDEVICE.INNODRO)
+			if (SettingsBinder.ApplyCompensation && inputDevice < __INPUTDEVICE.INNODRO)
 			{
-				SettingsBinder.DefaultScale = this.Interpolate(SettingsBinder.DefaultScale, SettingsBinder.DeviceUnderTest.MeasurementUnit);
+				SettingsBinder.Reading = this.Interpolate(SettingsBinder.Reading, SettingsBinder.DeviceUnderTest.MeasurementUnit);
 			}
-			this.displayValue = SettingsBinder.DefaultScale;
-			this.displayValue += SettingsBinder.Threshold;
+			this.displayValue = SettingsBinder.Reading;
+			this.displayValue += SettingsBinder.ZeroOffset;
 			this.valueTextBox.Text = this.displayValue.ToString("###0.00");
 			if (this.configReader.ChannelOnePulsed)
 			{

@@ -95,7 +95,7 @@ namespace Demo
         #region Events
         private void OnFormLoad(object sender, EventArgs e)
         {
-            Text = Text + " " + SettingsBinder.ReportFolder + " " + SettingsBinder.ExportPath;
+            Text = Text + " " + SettingsBinder.Version + " " + SettingsBinder.CompanyName;
             switch (SettingsBinder.TestMode)
             {
                 case CaptureStep.CompanyLogo:
@@ -158,7 +158,7 @@ namespace Demo
             heatGrid = new float[30, 3];
 
             configReader = new SerialDeviceReader();
-            if (configReader.OpenPort(SettingsBinder.ServerAddress, SettingsBinder.SampleCount) == 0)
+            if (configReader.OpenPort(SettingsBinder.PortName, SettingsBinder.BaudRate) == 0)
             {
                 //Enabling Timer for Read Back
                 frameTimer.Enabled = true;
@@ -193,13 +193,13 @@ namespace Demo
             dataGrid.Columns[2].Name = GlobalDataClass.DutWgtHeader3;
             dataGrid.Columns[2].Width = dataGrid.Size.Width / 3;
 
-            curvePen = new Pen(SettingsBinder.HighlightColor);
+            curvePen = new Pen(SettingsBinder.CrossHairColor);
 
             selectedCamera = null;
 
             foreach (Camera cam in CameraService.AvailableCameras)
             {
-                if (string.Equals(cam.Name, SettingsBinder.OperatorName))
+                if (string.Equals(cam.Name, SettingsBinder.CameraName))
                 {
                     selectedCamera = cam;
                     break;
@@ -232,8 +232,8 @@ namespace Demo
             try
             {
                 SetFrameSource(new CameraFrameSource(selectedCamera));
-                frameSource.Camera.CaptureWidth = SettingsBinder.Width; // set to a width that you would actually expect to use
-                frameSource.Camera.CaptureHeight = SettingsBinder.Height; // set to width that you would actually expect to use
+                frameSource.Camera.CaptureWidth = SettingsBinder.ImageWidth; // set to a width that you would actually expect to use
+                frameSource.Camera.CaptureHeight = SettingsBinder.ImageHeight; // set to width that you would actually expect to use
                 frameSource.Camera.Fps = (int)GlobalDataClass.CameraFps; // set to realistic numbers (if maybe used processing is on) 15 or 30
 
                 frameSource.NewFrame += OnImageCaptured;

@@ -57,8 +57,8 @@ namespace Demo
         /// </summary>
         internal static void Start(string registeredCompany, string companyAddress, string databaseFile)
         {
-            SettingsBinder.ExportPath = registeredCompany;
-            SettingsBinder.LogFilePath = companyAddress;
+            SettingsBinder.CompanyName = registeredCompany;
+            SettingsBinder.CompanyAddress = companyAddress;
             SettingsBinder.SqlConnection = OpenDatabase(databaseFile);
             Application.Run(new MainForm());
         }

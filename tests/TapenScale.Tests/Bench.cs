@@ -27,8 +27,8 @@ namespace TapenScale.Tests
             {
                 SettingsBinder.Logger = new ClsLogger(Path.GetTempPath());
             }
-            SettingsBinder.ExportPath = "Test Company";
-            SettingsBinder.LogFilePath = "Test Address";
+            SettingsBinder.CompanyName = "Test Company";
+            SettingsBinder.CompanyAddress = "Test Address";
             string file = Path.Combine(Path.GetTempPath(), "TapenScale-" + Guid.NewGuid().ToString("N") + ".sdf");
             SettingsBinder.SqlConnection = Program.OpenDatabase(file);
         }

@@ -19,7 +19,7 @@ namespace TapenScale.Tests
         public CertificateTests()
         {
             Bench.OpenDatabase();
-            SettingsBinder.EnableAutoSave = true;
+            SettingsBinder.AllowMeasuredValueEdit = true;
             Bench.Sql("INSERT INTO DUTManagement VALUES ('DUT-1', 0, 5, 'Stanley', 'Tape 5m', 'Good', '2024-05-02', '2024-06-03', 0.2, 'Class II', 0, 1.5, 1.5)");
             Bench.Sql("INSERT INTO DUTManagement VALUES ('DUT-2', 1, 1, NULL, 'Scale 1m', NULL, '2024-05-02', NULL, 0.1, NULL, 1, 0.5, 0.5)");
             for (int n = 1; n <= 3; n++)
@@ -156,7 +156,7 @@ namespace TapenScale.Tests
         [Fact]
         public void SavingAsksForEachRequiredFieldAndTakesATypedNumberWhenAllowed()
         {
-            SettingsBinder.AutoConnect = true;
+            SettingsBinder.AllowCustomCertificateNo = true;
             Choose("CertificateListBox", 0);
             Choose("ItemListBox", 0);
             Assert.False(Get<TextBox>("certificateNumberBox").ReadOnly);
@@ -199,11 +199,11 @@ namespace TapenScale.Tests
         public void PrintingShowsTheCertificateFilledFromItsDutSettingsAndReadingMeans()
         {
             Certified();
-            SettingsBinder.ExportTemplate = "Head note";
-            SettingsBinder.Department = "Tape standard";
-            SettingsBinder.Location = "Tape procedure";
-            SettingsBinder.SerialNumber = "0.2";
-            SettingsBinder.Vendor = "1";
+            SettingsBinder.CompanyHeadNote = "Head note";
+            SettingsBinder.TapeRefStandard = "Tape standard";
+            SettingsBinder.TapeCalProcedure = "Tape procedure";
+            SettingsBinder.MeasurementUncertainty = "0.2";
+            SettingsBinder.UncertaintyLength = "1";
             SettingsBinder.PrimaryCalibration.RowEnabled = true;
             SettingsBinder.PrimaryCalibration.MasterID = "M-01";
             Choose("CertificateListBox", 0);

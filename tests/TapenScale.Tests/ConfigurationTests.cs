@@ -54,12 +54,12 @@ namespace TapenScale.Tests
         [Fact]
         public void ConfigurationShowsTheSettingsAndSavesThemBack()
         {
-            SettingsBinder.ServerAddress = "/dev/ttyS7";
-            SettingsBinder.SampleCount = 19200;
-            SettingsBinder.OperatorName = "Generated Camera";
-            SettingsBinder.HighlightColor = Color.Red;
-            SettingsBinder.Department = "Tape 30 m";
-            SettingsBinder.Firmware = "Traceable";
+            SettingsBinder.PortName = "/dev/ttyS7";
+            SettingsBinder.BaudRate = 19200;
+            SettingsBinder.CameraName = "Generated Camera";
+            SettingsBinder.CrossHairColor = Color.Red;
+            SettingsBinder.TapeRefStandard = "Tape 30 m";
+            SettingsBinder.TraceabilityNote = "Traceable";
             SettingsBinder.PrimaryCalibration.MasterID = "M-1";
             SettingsBinder.SecondaryCalibration.MasterValidityEndDate = new DateTime(2030, 5, 1);
             FrmConfiguration form = Bench.Show<FrmConfiguration>();
@@ -91,15 +91,15 @@ namespace TapenScale.Tests
             ports.Text = "/dev/ttyUSB0";
             baud.Text = "Select baud rate";
             Assert.Empty(Press(form, "btnSave"));
-            Assert.Equal(19200, SettingsBinder.SampleCount);
+            Assert.Equal(19200, SettingsBinder.BaudRate);
             baud.Text = "9600";
             Type(form, "txtSipLength", " Gauge blocks ");
             Type(form, "txtMasterDescription4", "Second master");
             Assert.Empty(Press(form, "btnSave"));
-            Assert.Equal("/dev/ttyUSB0", SettingsBinder.ServerAddress);
-            Assert.Equal(9600, SettingsBinder.SampleCount);
-            Assert.Equal(Color.Lime.ToArgb(), SettingsBinder.HighlightColor.ToArgb());
-            Assert.Equal("Gauge blocks", SettingsBinder.Notes);
+            Assert.Equal("/dev/ttyUSB0", SettingsBinder.PortName);
+            Assert.Equal(9600, SettingsBinder.BaudRate);
+            Assert.Equal(Color.Lime.ToArgb(), SettingsBinder.CrossHairColor.ToArgb());
+            Assert.Equal("Gauge blocks", SettingsBinder.ScaleRefStandard);
             Assert.Equal("Second master", SettingsBinder.SecondaryCalibration.MasterDescription);
             Assert.Equal(4, SettingsBinder.SecondaryCalibration.RowNumber);
             form.Close();
@@ -108,8 +108,8 @@ namespace TapenScale.Tests
         [Fact]
         public void SaveWithoutAPortIsRefusedAndSavesNothing()
         {
-            SettingsBinder.ServerAddress = "/dev/ttyS7";
-            SettingsBinder.Department = "Tape 30 m";
+            SettingsBinder.PortName = "/dev/ttyS7";
+            SettingsBinder.TapeRefStandard = "Tape 30 m";
             FrmConfiguration form = Bench.Show<FrmConfiguration>();
             Type(form, "txtBenchLength", "Changed");
             foreach (string port in new[] { "Select serial port", "" })
@@ -117,8 +117,8 @@ namespace TapenScale.Tests
                 Type(form, "cmbComPorts", port);
                 Assert.Equal(new[] { "Please select the serial port of the scale." }, Press(form, "btnSave"));
             }
-            Assert.Equal("/dev/ttyS7", SettingsBinder.ServerAddress);
-            Assert.Equal("Tape 30 m", SettingsBinder.Department);
+            Assert.Equal("/dev/ttyS7", SettingsBinder.PortName);
+            Assert.Equal("Tape 30 m", SettingsBinder.TapeRefStandard);
             form.Close();
         }
 
@@ -127,22 +127,22 @@ namespace TapenScale.Tests
         {
             KeepSettings(() =>
             {
-                SettingsBinder.ServerAddress = "/dev/ttyUSB3";
-                SettingsBinder.SampleCount = 38400;
-                SettingsBinder.HighlightColor = Color.Yellow;
-                SettingsBinder.Vendor = "0.15";
-                SettingsBinder.Scale = 0.002f;
-                SettingsBinder.EnableBeep = true;
+                SettingsBinder.PortName = "/dev/ttyUSB3";
+                SettingsBinder.BaudRate = 38400;
+                SettingsBinder.CrossHairColor = Color.Yellow;
+                SettingsBinder.UncertaintyLength = "0.15";
+                SettingsBinder.ProbeScaleFactor = 0.002f;
+                SettingsBinder.ApplyCompensation = true;
                 SettingsBinder.PrimaryCalibration.MasterNABLCertNo = "N-9";
                 SettingsBinder.SaveSettings();
                 Demo.Properties.Settings.Default.Reload();
                 SettingsBinder.LoadSettings();
-                Assert.Equal("/dev/ttyUSB3", SettingsBinder.ServerAddress);
-                Assert.Equal(38400, SettingsBinder.SampleCount);
-                Assert.Equal(Color.Yellow.ToArgb(), SettingsBinder.HighlightColor.ToArgb());
-                Assert.Equal("0.15", SettingsBinder.Vendor);
-                Assert.Equal(0.002f, SettingsBinder.Scale);
-                Assert.True(SettingsBinder.EnableBeep);
+                Assert.Equal("/dev/ttyUSB3", SettingsBinder.PortName);
+                Assert.Equal(38400, SettingsBinder.BaudRate);
+                Assert.Equal(Color.Yellow.ToArgb(), SettingsBinder.CrossHairColor.ToArgb());
+                Assert.Equal("0.15", SettingsBinder.UncertaintyLength);
+                Assert.Equal(0.002f, SettingsBinder.ProbeScaleFactor);
+                Assert.True(SettingsBinder.ApplyCompensation);
                 Assert.Equal("N-9", SettingsBinder.PrimaryCalibration.MasterNABLCertNo);
             });
         }
@@ -173,17 +173,17 @@ namespace TapenScale.Tests
             KeepSettings(() =>
             {
                 var opened = new List<Form>();
-                SettingsBinder.DatabaseFile = "pw-1";
+                SettingsBinder.SettingPwd = "pw-1";
                 Assert.Empty(AskPassword("pw-1", opened));
                 Assert.Equal(new[] { "Settings password", "Error compensation" }, opened.Select(f => f.Text));
                 Assert.IsType<FrmErrorComp>(opened[1]);
 
                 opened.Clear();
-                SettingsBinder.DatabaseFile = "";
+                SettingsBinder.SettingPwd = "";
                 Assert.Empty(AskPassword("pw-2", opened));
                 Assert.Equal("Set a settings password", opened[0].Text);
                 Assert.IsType<FrmErrorComp>(opened[1]);
-                Assert.Equal("pw-2", SettingsBinder.DatabaseFile);
+                Assert.Equal("pw-2", SettingsBinder.SettingPwd);
                 Demo.Properties.Settings.Default.Reload();
                 Assert.Equal("pw-2", Demo.Properties.Settings.Default.SettingPwd);
             });
@@ -193,11 +193,11 @@ namespace TapenScale.Tests
         public void AWrongOrEmptyPasswordIsRefused()
         {
             var opened = new List<Form>();
-            SettingsBinder.DatabaseFile = "pw-1";
+            SettingsBinder.SettingPwd = "pw-1";
             Assert.Equal(new[] { "Wrong password." }, AskPassword("pw-x", opened));
             Assert.Equal(new[] { "Please enter the password." }, AskPassword("", opened));
             Assert.DoesNotContain(opened, f => f is FrmErrorComp);
-            Assert.Equal("pw-1", SettingsBinder.DatabaseFile);
+            Assert.Equal("pw-1", SettingsBinder.SettingPwd);
         }
 
         private static string[] Rows(FrmErrorComp form)
@@ -225,7 +225,7 @@ namespace TapenScale.Tests
         public void CompensationPointsAreListedAddedChangedAndDeleted()
         {
             Bench.Sql("INSERT INTO LoadLevels (Tara, Load) VALUES (500, -0.05)");
-            SettingsBinder.Threshold = 0.5f;
+            SettingsBinder.ZeroOffset = 0.5f;
             FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Assert.Equal(new[] { "500.0000 -0.0500" }, Rows(form));
 
@@ -278,14 +278,14 @@ namespace TapenScale.Tests
             });
             Assert.Equal(new[] { "600:-0.06", "1000:0.1" }, Table());
             form.Close();
-            SettingsBinder.Threshold = 0;
+            SettingsBinder.ZeroOffset = 0;
         }
 
         [Fact]
         public void TextThatIsNotANumberIsRefused()
         {
             Bench.Sql("INSERT INTO LoadLevels (Tara, Load) VALUES (500, -0.05)");
-            SettingsBinder.Scale = 0.001f;
+            SettingsBinder.ProbeScaleFactor = 0.001f;
             FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Type(form, "txtWeightSample", "abc");
             Type(form, "txtKey", "0.1");
@@ -305,21 +305,21 @@ namespace TapenScale.Tests
 
             Type(form, "txtw", "1.2.3");
             Assert.Equal(new[] { "The probe resolution must be a number, e.g. 0.001." }, Press(form, "btnSetScale"));
-            Assert.Equal(0.001f, SettingsBinder.Scale);
+            Assert.Equal(0.001f, SettingsBinder.ProbeScaleFactor);
             form.Close();
         }
 
         [Fact]
         public void ScaleFactorApplyBoxAndLiveReading()
         {
-            SettingsBinder.Scale = 0.001f;
-            SettingsBinder.EnableBeep = false;
-            SettingsBinder.DefaultScale = 123.4567f;
+            SettingsBinder.ProbeScaleFactor = 0.001f;
+            SettingsBinder.ApplyCompensation = false;
+            SettingsBinder.Reading = 123.4567f;
             FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Assert.Equal("0.001", Text(form, "txtw"));
             Type(form, "txtw", "0.002");
             Assert.Empty(Press(form, "btnSetScale"));
-            Assert.Equal(0.002f, SettingsBinder.Scale);
+            Assert.Equal(0.002f, SettingsBinder.ProbeScaleFactor);
 
             var until = DateTime.Now.AddSeconds(3);
             while (Text(form, "txtWeightErr") == "" && DateTime.Now < until) Application.DoEvents();
@@ -327,9 +327,9 @@ namespace TapenScale.Tests
 
             Bench.Get<CheckBox>(form, "chkAuto_FB").Checked = true;
             Press(form, "btnCancel");
-            Assert.True(SettingsBinder.EnableBeep);
+            Assert.True(SettingsBinder.ApplyCompensation);
             Assert.False(form.Visible);
-            SettingsBinder.DefaultScale = 0;
+            SettingsBinder.Reading = 0;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace TapenScale.Tests
             if (!Preloaded()) return;
             string dir = TempDir();
             SettingsBinder.Logger = new ClsLogger(dir);
-            SettingsBinder.AllowOverride = true;
+            SettingsBinder.EnableLogger = true;
             Assert.Equal(-1, new SerialDeviceReader().OpenPort(dir + "/no-port", 9600));
             using (var scale = new Scale())
             {
@@ -48,7 +48,7 @@ namespace TapenScale.Tests
                 Assert.True(Until(() => reader.ReadMeasurement() == 12.345f));
                 scale.Send("   12,3x kg\n");
                 Thread.Sleep(200);
-                SettingsBinder.AllowOverride = false;
+                SettingsBinder.EnableLogger = false;
                 SettingsBinder.Logger.LogMessage("not written");
                 reader.ClosePort();
             }
@@ -75,15 +75,15 @@ namespace TapenScale.Tests
                     Assert.True(Until(() => scale.Got.StartsWith("STARTGETVERSIONINFO")));
                     scale.Send("$LC:100:15000,00,\nV:TapenScale LC-2000 load cell,SN 0042\n");
                     Assert.True(Until(() => value.Text == "15.00" && comment.Text == "SN 0042"));
-                    SettingsBinder.ShowGrid = true;
+                    SettingsBinder.IsEnabledRow2 = true;
                     Assert.True(Until(() => value.Text == "15000.00"));
-                    SettingsBinder.ShowGrid = false;
+                    SettingsBinder.IsEnabledRow2 = false;
                     SettingsBinder.DeviceUnderTest.MeasurementUnit = 2;
                     Assert.True(Until(() => value.Text == "1.03"));
                     SettingsBinder.DeviceUnderTest.MeasurementUnit = 0;
-                    SettingsBinder.EnableBeep = true;
+                    SettingsBinder.ApplyCompensation = true;
                     Assert.True(Until(() => value.Text == "15.75"));
-                    SettingsBinder.EnableBeep = false;
+                    SettingsBinder.ApplyCompensation = false;
                     Assert.True(Until(() => value.Text == "15.00"));
                     TextBox amount = Bench.Get<TextBox>(form, "amountTextBox");
                     amount.Text = "10";
@@ -114,11 +114,11 @@ namespace TapenScale.Tests
                 Assert.Equal(5.25f, compensated(5f), 4);
                 Assert.Equal(10.5f, compensated(10f), 4);
                 Assert.Equal(15.75f, compensated(15f), 4);
-                SettingsBinder.DefaultScale = 15.75f;
-                SettingsBinder.Threshold = 0f;
+                SettingsBinder.Reading = 15.75f;
+                SettingsBinder.ZeroOffset = 0f;
                 Bench.Get<TextBox>(form, "amountTextBox").Text = "2";
                 Bench.Call(form, "HandleEnterKey", form, new KeyEventArgs(Keys.Tab));
-                Assert.Equal(0f, SettingsBinder.Threshold);
+                Assert.Equal(0f, SettingsBinder.ZeroOffset);
             }
         }
 
@@ -155,9 +155,9 @@ namespace TapenScale.Tests
             ClsLogger logger = SettingsBinder.Logger;
             string dir = TempDir();
             SettingsBinder.Logger = new ClsLogger(dir);
-            SettingsBinder.AllowOverride = true;
-            SettingsBinder.ServerAddress = dir + "/no-port";
-            SettingsBinder.OperatorName = "No such camera";
+            SettingsBinder.EnableLogger = true;
+            SettingsBinder.PortName = dir + "/no-port";
+            SettingsBinder.CameraName = "No such camera";
             MainForm form = null;
             var texts = Bench.Run(() =>
             {
@@ -177,14 +177,14 @@ namespace TapenScale.Tests
         /// <summary>The settings of a scale on the port and of the generated camera.</summary>
         private static void Settings(string port)
         {
-            SettingsBinder.ServerAddress = port;
-            SettingsBinder.SampleCount = 9600;
+            SettingsBinder.PortName = port;
+            SettingsBinder.BaudRate = 9600;
             SettingsBinder.InputDevice = __INPUTDEVICE.LOADCELL;
-            SettingsBinder.PageSize = 1;
-            SettingsBinder.Scale = 0.001f;
-            SettingsBinder.ShowGrid = SettingsBinder.EnableBeep = false;
-            SettingsBinder.OperatorName = "Generated Camera";
-            SettingsBinder.HighlightColor = Color.Lime;
+            SettingsBinder.CounterChannel = 1;
+            SettingsBinder.ProbeScaleFactor = 0.001f;
+            SettingsBinder.IsEnabledRow2 = SettingsBinder.ApplyCompensation = false;
+            SettingsBinder.CameraName = "Generated Camera";
+            SettingsBinder.CrossHairColor = Color.Lime;
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace TapenScale.Tests
         private static void Close(Form form)
         {
             SettingsBinder.LoadSettings();
-            SettingsBinder.Threshold = 0f;
+            SettingsBinder.ZeroOffset = 0f;
             form.Close();
             Application.DoEvents();
         }

@@ -48,7 +48,7 @@ namespace TapenScale.Tests
         private void Close()
         {
             SettingsBinder.LoadSettings();
-            SettingsBinder.Threshold = 0f;
+            SettingsBinder.ZeroOffset = 0f;
             form.Close();
             Application.DoEvents();
         }
@@ -131,9 +131,9 @@ namespace TapenScale.Tests
 
             // the channel-one pulse of the scale takes the reading that UpdateReading shows
             SettingsBinder.InputDevice = __INPUTDEVICE.INNODRO;
-            SettingsBinder.IsDebugMode = SettingsBinder.EnableBeep = false;
-            SettingsBinder.DefaultScale = 0f;
-            SettingsBinder.Threshold = 1501.5f;
+            SettingsBinder.ShowDeviceInfo = SettingsBinder.ApplyCompensation = false;
+            SettingsBinder.Reading = 0f;
+            SettingsBinder.ZeroOffset = 1501.5f;
             var reader = C<SerialDeviceReader>("configReader");
             reader.ChannelOnePulsed = true;
             Bench.Call(form, "UpdateReading", form, EventArgs.Empty);
@@ -145,8 +145,8 @@ namespace TapenScale.Tests
 
             // a device that sends no value keeps its reading: ticks do not convert it to the second unit again and again
             SettingsBinder.DeviceUnderTest.MeasurementUnit = 2;
-            SettingsBinder.DefaultScale = 35f;
-            SettingsBinder.Threshold = 0f;
+            SettingsBinder.Reading = 35f;
+            SettingsBinder.ZeroOffset = 0f;
             Bench.Call(form, "UpdateReading", form, EventArgs.Empty);
             Bench.Call(form, "UpdateReading", form, EventArgs.Empty);
             Assert.Equal("35.00", C<TextBox>("valueTextBox").Text);
