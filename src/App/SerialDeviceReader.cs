@@ -148,7 +148,7 @@ namespace App
 
                         switch (SettingsBinder.InputDevice)
                         {
-                            case Demo.__INPUTDEVICE.LOADCELL:
+                            case Demo.InputDevice.LOADCELL:
                                 if (receiveData.Substring(0, 1) == StringUtils.Separator.sepPort)
                                 {
                                     resultData = ExtractField(ref receiveData, StringUtils.Separator.sepSymbol);
@@ -202,7 +202,7 @@ namespace App
                                 SerialNumber = SplitDeviceName(receiveData, out deviceName).Trim();
                                 DeviceTitle = deviceName;
                                 continue;
-                            case Demo.__INPUTDEVICE.M1L:
+                            case Demo.InputDevice.M1L:
                                 nPos = receiveData.IndexOf(StringUtils.Separator.sepPacket);
                                 if (nPos <= 0) continue;
 

@@ -37,7 +37,7 @@ namespace App
         public static int CounterChannel;
         public static bool IsEnabledRow2;
         public static bool AllowCustomCertificateNo;
-        public static Demo.__INPUTDEVICE InputDevice;
+        public static Demo.InputDevice InputDevice;
         public static string CameraName;
         public static int ImageWidth;
         public static int ImageHeight;
@@ -81,7 +81,7 @@ namespace App
             CounterChannel = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(303)];
             IsEnabledRow2 = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(332)];
             AllowCustomCertificateNo = (bool)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(361)];
-            InputDevice = (Demo.__INPUTDEVICE)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(410)];
+            InputDevice = (Demo.InputDevice)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(410)];
             CameraName = Demo.Properties.Settings.Default[EncodedStringTable.ReadString(433)].ToString();
             ImageWidth = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(454)];
             ImageHeight = (int)Demo.Properties.Settings.Default[EncodedStringTable.ReadString(475)];

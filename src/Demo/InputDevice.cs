@@ -1,6 +1,6 @@
 namespace Demo
 {
-    public enum __INPUTDEVICE
+    public enum InputDevice
     {
         LOADCELL = 0,
         M1L = 1,

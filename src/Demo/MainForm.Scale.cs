@@ -10,7 +10,7 @@ namespace Demo
 	{
 		private void UpdateReading(object sender, EventArgs e)
 		{
-			__INPUTDEVICE inputDevice = SettingsBinder.InputDevice;
+			InputDevice inputDevice = SettingsBinder.InputDevice;
 			switch ((int) inputDevice)
 			{
 			case 0 :
@@ -65,11 +65,11 @@ namespace Demo
 					this.plotPictureBox.Invalidate();
 				}
 			}
-			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2 && inputDevice < __INPUTDEVICE.INNODRO)
+			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2 && inputDevice < InputDevice.INNODRO)
 			{
 				SettingsBinder.Reading = SettingsBinder.Reading * 0.06857143f;
 			}
-			if (SettingsBinder.ApplyCompensation && inputDevice < __INPUTDEVICE.INNODRO)
+			if (SettingsBinder.ApplyCompensation && inputDevice < InputDevice.INNODRO)
 			{
 				SettingsBinder.Reading = this.Interpolate(SettingsBinder.Reading, SettingsBinder.DeviceUnderTest.MeasurementUnit);
 			}

@@ -32,7 +32,7 @@ namespace TapenScale.Tests
             using (var scale = new Scale())
             {
                 var reader = new SerialDeviceReader();
-                SettingsBinder.InputDevice = __INPUTDEVICE.LOADCELL;
+                SettingsBinder.InputDevice = InputDevice.LOADCELL;
                 Assert.Equal(0, reader.OpenPort(scale.Port, 9600));
                 scale.Send("$LC:1234:5678,10,\n");
                 Assert.True(Until(() => reader.ReadIntValue(1) == 5678));
@@ -43,7 +43,7 @@ namespace TapenScale.Tests
                 scale.Send("V:TapenScale LC-2000 load cell,SN 0042\n");
                 Assert.True(Until(() => reader.SerialNumber == "SN 0042"));
                 Assert.Equal("TapenScale LC-2000 load cell", reader.DeviceTitle);
-                SettingsBinder.InputDevice = __INPUTDEVICE.M1L;
+                SettingsBinder.InputDevice = InputDevice.M1L;
                 scale.Send("    12.345 kg\n");
                 Assert.True(Until(() => reader.ReadMeasurement() == 12.345f));
                 scale.Send("   12,3x kg\n");
@@ -89,7 +89,7 @@ namespace TapenScale.Tests
                     amount.Text = "10";
                     Bench.Call(form, "HandleEnterKey", amount, new KeyEventArgs(Keys.Enter));
                     Assert.True(Until(() => value.Text == "10.00"));
-                    SettingsBinder.InputDevice = __INPUTDEVICE.M1L;
+                    SettingsBinder.InputDevice = InputDevice.M1L;
                     scale.Send("     3.250 kg\n");
                     Assert.True(Until(() => value.Text == "-1.75"));
                     Bench.Get<Button>(form, "actionButton").PerformClick();
@@ -179,7 +179,7 @@ namespace TapenScale.Tests
         {
             SettingsBinder.PortName = port;
             SettingsBinder.BaudRate = 9600;
-            SettingsBinder.InputDevice = __INPUTDEVICE.LOADCELL;
+            SettingsBinder.InputDevice = InputDevice.LOADCELL;
             SettingsBinder.CounterChannel = 1;
             SettingsBinder.ProbeScaleFactor = 0.001f;
             SettingsBinder.IsEnabledRow2 = SettingsBinder.ApplyCompensation = false;

@@ -130,7 +130,7 @@ namespace TapenScale.Tests
             Assert.Equal(1000.0, Axis(true).Maximum);
 
             // the channel-one pulse of the scale takes the reading that UpdateReading shows
-            SettingsBinder.InputDevice = __INPUTDEVICE.INNODRO;
+            SettingsBinder.InputDevice = InputDevice.INNODRO;
             SettingsBinder.ShowDeviceInfo = SettingsBinder.ApplyCompensation = false;
             SettingsBinder.Reading = 0f;
             SettingsBinder.ZeroOffset = 1501.5f;
