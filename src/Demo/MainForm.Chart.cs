@@ -17,15 +17,15 @@ namespace Demo
 {
     public partial class MainForm : Form
     {
-        private void OnSampleSelected(object sender, EventArgs e)
+        private void OnLengthSelected(object sender, EventArgs e)
         {
             dataGrid.RowCount = 0;
-                if (cameraComboBox.SelectedIndex > 0)
+                if (lengthComboBox.SelectedIndex > 0)
                 {
-                    if (cameraComboBox.Text != "")
+                    if (lengthComboBox.Text != "")
                     {
                         SqlCeDataReader reader;
-                        var screedId = cameraComboBox.Text;
+                        var screedId = lengthComboBox.Text;
                         var queryStr = QryStrings.ListScreedPoints;
                         queryStr = string.Concat(queryStr, "AND SCREED_ID = @screedId ");
                         queryStr = queryStr + "AND " + DB.MEASUREMENTS_FIELD_IS_DELETED + " = ";
@@ -41,8 +41,8 @@ namespace Demo
                         {
                             var row = dataGrid.Rows.Add(
                                 new object[] {null, reader.GetDouble(3).ToString("0.00")});
-                            heatGrid[j, 0] = (float) reader.GetDouble(2);
-                            heatGrid[j, 1] = 0F;
+                            chartPoints[j, 0] = (float) reader.GetDouble(2);
+                            chartPoints[j, 1] = 0F;
                             j++;
                         }
                         reader.Close();
@@ -122,7 +122,7 @@ namespace Demo
                 }
             }
 
-        private void OnValueChanged(object sender, EventArgs e)
+        private void TakeReading(object sender, EventArgs e)
         {
             UpdateSelectedRow();
         }
@@ -148,7 +148,7 @@ namespace Demo
                 return;
             }
 
-            confirmOverwrite = true;
+            readingsUnsaved = true;
             dataGrid.Rows[index].Cells[0].Value = valueTextBox.Text;
             float num3;
             if (SettingsBinder.DeviceUnderTest.MeasurementUnit == MeasurementUnits.MilimetersUnit)
@@ -209,24 +209,24 @@ namespace Demo
 
             if (SettingsBinder.DeviceUnderTest.MeasurementUnit == MeasurementUnits.MilimetersUnit)
             {
-                heatGrid[index, 0] = result/1000f;
+                chartPoints[index, 0] = result/1000f;
             }
             else
             {
-                heatGrid[index, 0] = result/0.3048f;
+                chartPoints[index, 0] = result/0.3048f;
             }
-            heatGrid[index, 1] = num3;
+            chartPoints[index, 1] = num3;
 
             resultChart.Series[DB.Y_AXE_FIELD].Points.Clear();
             var j = 0;
-            while (heatGrid[j, 0] <= resultChart.ChartAreas[0].AxisX.Maximum)
+            while (chartPoints[j, 0] <= resultChart.ChartAreas[0].AxisX.Maximum)
             {
                 var num5 = resultChart.Series[DB.Y_AXE_FIELD].Points.AddXY(
-                    heatGrid[j, 0],
-                    (double) heatGrid[j, 1]);
+                    chartPoints[j, 0],
+                    (double) chartPoints[j, 1]);
                     
                 j++;
-                if (heatGrid[j, 0] <= heatGrid[j - 1, 0])
+                if (chartPoints[j, 0] <= chartPoints[j - 1, 0])
                 {
                     break;
                 }
@@ -244,12 +244,12 @@ namespace Demo
             {
                 if ((result%1000f) == 0f)
                 {
-                    amountTextBox.Text = valueTextBox.Text;
+                    setValueTextBox.Text = valueTextBox.Text;
                 }
             }
             else if ((result%1000f) == 0f)
             {
-                amountTextBox.Text = valueTextBox.Text;
+                setValueTextBox.Text = valueTextBox.Text;
             }
         }
     }

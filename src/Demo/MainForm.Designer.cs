@@ -11,56 +11,56 @@ namespace Demo
             this.logoBox = new System.Windows.Forms.PictureBox();
             this.logoCaptionLabel = new System.Windows.Forms.Label();
             this.cameraGroup = new System.Windows.Forms.GroupBox();
-            this.plotPictureBox = new System.Windows.Forms.PictureBox();
-            this.displayGroup = new System.Windows.Forms.GroupBox();
+            this.cameraPictureBox = new System.Windows.Forms.PictureBox();
+            this.readingGroup = new System.Windows.Forms.GroupBox();
             this.valueLabel = new System.Windows.Forms.Label();
             this.valueTextBox = new System.Windows.Forms.TextBox();
             this.unitLabel = new System.Windows.Forms.Label();
-            this.offsetLabel = new System.Windows.Forms.Label();
-            this.amountTextBox = new System.Windows.Forms.TextBox();
+            this.setValueLabel = new System.Windows.Forms.Label();
+            this.setValueTextBox = new System.Windows.Forms.TextBox();
             this.hintLabel = new System.Windows.Forms.Label();
-            this.actionButton = new System.Windows.Forms.Button();
-            this.nameLabel = new System.Windows.Forms.Label();
-            this.nameTextBox = new System.Windows.Forms.TextBox();
+            this.tareButton = new System.Windows.Forms.Button();
+            this.selectedPointLabel = new System.Windows.Forms.Label();
+            this.selectedPointTextBox = new System.Windows.Forms.TextBox();
             this.lengthLabel = new System.Windows.Forms.Label();
-            this.commentTextBox = new System.Windows.Forms.TextBox();
-            this.settingsGroup = new System.Windows.Forms.GroupBox();
-            this.modeLabel = new System.Windows.Forms.Label();
-            this.modeComboBox = new System.Windows.Forms.ComboBox();
-            this.filteredRadioButton = new System.Windows.Forms.RadioButton();
-            this.primaryModeRadio = new System.Windows.Forms.RadioButton();
-            this.controlPanel = new System.Windows.Forms.Panel();
-            this.autoRadioButton = new System.Windows.Forms.RadioButton();
-            this.manualRadioButton = new System.Windows.Forms.RadioButton();
-            this.cameraLabel = new System.Windows.Forms.Label();
-            this.cameraComboBox = new System.Windows.Forms.ComboBox();
+            this.deviceInfoTextBox = new System.Windows.Forms.TextBox();
+            this.dutGroup = new System.Windows.Forms.GroupBox();
+            this.dutCaptionLabel = new System.Windows.Forms.Label();
+            this.dutComboBox = new System.Windows.Forms.ComboBox();
+            this.tapeRadioButton = new System.Windows.Forms.RadioButton();
+            this.scaleRadioButton = new System.Windows.Forms.RadioButton();
+            this.unitPanel = new System.Windows.Forms.Panel();
+            this.metricRadioButton = new System.Windows.Forms.RadioButton();
+            this.imperialRadioButton = new System.Windows.Forms.RadioButton();
+            this.lengthCaptionLabel = new System.Windows.Forms.Label();
+            this.lengthComboBox = new System.Windows.Forms.ComboBox();
             this.hintLabel2 = new System.Windows.Forms.Label();
-            this.channelComboBox = new System.Windows.Forms.ComboBox();
+            this.weightComboBox = new System.Windows.Forms.ComboBox();
             this.channelLabel = new System.Windows.Forms.Label();
-            this.commentBox = new System.Windows.Forms.TextBox();
-            this.statusLabel = new System.Windows.Forms.Label();
-            this.operatorCombo = new System.Windows.Forms.ComboBox();
+            this.dutNameTextBox = new System.Windows.Forms.TextBox();
+            this.seriesCaptionLabel = new System.Windows.Forms.Label();
+            this.seriesComboBox = new System.Windows.Forms.ComboBox();
             this.resultChart = new System.Windows.Forms.DataVisualization.Charting.Chart();
             this.dataGrid = new System.Windows.Forms.DataGridView();
-            this.applyButton = new System.Windows.Forms.Button();
-            this.loadButton = new System.Windows.Forms.Button();
+            this.startButton = new System.Windows.Forms.Button();
+            this.takeReadingButton = new System.Windows.Forms.Button();
             this.saveButton = new System.Windows.Forms.Button();
             this.refreshButton = new System.Windows.Forms.Button();
-            this.clearButton = new System.Windows.Forms.Button();
-            this.runButton = new System.Windows.Forms.Button();
-            this.resetButton = new System.Windows.Forms.Button();
-            this.calibrateButton = new System.Windows.Forms.Button();
-            this.exportButton = new System.Windows.Forms.Button();
-            this.stopButton = new System.Windows.Forms.Button();
-            this.frameTimer = new System.Windows.Forms.Timer(this.components);
+            this.selectDutButton = new System.Windows.Forms.Button();
+            this.dutsButton = new System.Windows.Forms.Button();
+            this.stepsButton = new System.Windows.Forms.Button();
+            this.configurationButton = new System.Windows.Forms.Button();
+            this.certificatesButton = new System.Windows.Forms.Button();
+            this.exitButton = new System.Windows.Forms.Button();
+            this.readingTimer = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.logoBox)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.plotPictureBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cameraPictureBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.resultChart)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).BeginInit();
             this.cameraGroup.SuspendLayout();
-            this.displayGroup.SuspendLayout();
-            this.settingsGroup.SuspendLayout();
-            this.controlPanel.SuspendLayout();
+            this.readingGroup.SuspendLayout();
+            this.dutGroup.SuspendLayout();
+            this.unitPanel.SuspendLayout();
             this.SuspendLayout();
             // 
             // titleLabel
@@ -89,37 +89,37 @@ namespace Demo
             // 
             // cameraGroup
             // 
-            this.cameraGroup.Controls.Add(this.plotPictureBox);
+            this.cameraGroup.Controls.Add(this.cameraPictureBox);
             this.cameraGroup.Location = new System.Drawing.Point(12, 85);
             this.cameraGroup.Name = "cameraGroup";
             this.cameraGroup.Size = new System.Drawing.Size(400, 320);
             this.cameraGroup.Text = "Camera";
             // 
-            // plotPictureBox
+            // cameraPictureBox
             // 
-            this.plotPictureBox.BackColor = System.Drawing.Color.Black;
-            this.plotPictureBox.Location = new System.Drawing.Point(10, 20);
-            this.plotPictureBox.Name = "plotPictureBox";
-            this.plotPictureBox.Size = new System.Drawing.Size(380, 290);
-            this.plotPictureBox.TabStop = false;
+            this.cameraPictureBox.BackColor = System.Drawing.Color.Black;
+            this.cameraPictureBox.Location = new System.Drawing.Point(10, 20);
+            this.cameraPictureBox.Name = "cameraPictureBox";
+            this.cameraPictureBox.Size = new System.Drawing.Size(380, 290);
+            this.cameraPictureBox.TabStop = false;
             // 
-            // displayGroup
+            // readingGroup
             // 
-            this.displayGroup.Controls.Add(this.valueLabel);
-            this.displayGroup.Controls.Add(this.valueTextBox);
-            this.displayGroup.Controls.Add(this.unitLabel);
-            this.displayGroup.Controls.Add(this.offsetLabel);
-            this.displayGroup.Controls.Add(this.amountTextBox);
-            this.displayGroup.Controls.Add(this.hintLabel);
-            this.displayGroup.Controls.Add(this.actionButton);
-            this.displayGroup.Controls.Add(this.nameLabel);
-            this.displayGroup.Controls.Add(this.nameTextBox);
-            this.displayGroup.Controls.Add(this.lengthLabel);
-            this.displayGroup.Controls.Add(this.commentTextBox);
-            this.displayGroup.Location = new System.Drawing.Point(12, 410);
-            this.displayGroup.Name = "displayGroup";
-            this.displayGroup.Size = new System.Drawing.Size(400, 185);
-            this.displayGroup.Text = "Reading";
+            this.readingGroup.Controls.Add(this.valueLabel);
+            this.readingGroup.Controls.Add(this.valueTextBox);
+            this.readingGroup.Controls.Add(this.unitLabel);
+            this.readingGroup.Controls.Add(this.setValueLabel);
+            this.readingGroup.Controls.Add(this.setValueTextBox);
+            this.readingGroup.Controls.Add(this.hintLabel);
+            this.readingGroup.Controls.Add(this.tareButton);
+            this.readingGroup.Controls.Add(this.selectedPointLabel);
+            this.readingGroup.Controls.Add(this.selectedPointTextBox);
+            this.readingGroup.Controls.Add(this.lengthLabel);
+            this.readingGroup.Controls.Add(this.deviceInfoTextBox);
+            this.readingGroup.Location = new System.Drawing.Point(12, 410);
+            this.readingGroup.Name = "readingGroup";
+            this.readingGroup.Size = new System.Drawing.Size(400, 185);
+            this.readingGroup.Text = "Reading";
             // 
             // valueLabel
             // 
@@ -145,20 +145,20 @@ namespace Demo
             this.unitLabel.Name = "unitLabel";
             this.unitLabel.Text = "mm";
             // 
-            // offsetLabel
+            // setValueLabel
             // 
-            this.offsetLabel.AutoSize = true;
-            this.offsetLabel.Location = new System.Drawing.Point(10, 73);
-            this.offsetLabel.Name = "offsetLabel";
-            this.offsetLabel.Text = "Set value";
+            this.setValueLabel.AutoSize = true;
+            this.setValueLabel.Location = new System.Drawing.Point(10, 73);
+            this.setValueLabel.Name = "setValueLabel";
+            this.setValueLabel.Text = "Set value";
             // 
-            // amountTextBox
+            // setValueTextBox
             // 
-            this.amountTextBox.Location = new System.Drawing.Point(90, 70);
-            this.amountTextBox.Name = "amountTextBox";
-            this.amountTextBox.Size = new System.Drawing.Size(120, 20);
-            this.amountTextBox.TabIndex = 0;
-            this.amountTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleEnterKey);
+            this.setValueTextBox.Location = new System.Drawing.Point(90, 70);
+            this.setValueTextBox.Name = "setValueTextBox";
+            this.setValueTextBox.Size = new System.Drawing.Size(120, 20);
+            this.setValueTextBox.TabIndex = 0;
+            this.setValueTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HandleEnterKey);
             // 
             // hintLabel
             // 
@@ -167,30 +167,30 @@ namespace Demo
             this.hintLabel.Name = "hintLabel";
             this.hintLabel.Text = "mm";
             // 
-            // actionButton
+            // tareButton
             // 
-            this.actionButton.Location = new System.Drawing.Point(296, 67);
-            this.actionButton.Name = "actionButton";
-            this.actionButton.Size = new System.Drawing.Size(90, 26);
-            this.actionButton.TabIndex = 1;
-            this.actionButton.Text = "Tare";
-            this.actionButton.Click += new System.EventHandler(this.UpdateActionVisibility);
+            this.tareButton.Location = new System.Drawing.Point(296, 67);
+            this.tareButton.Name = "tareButton";
+            this.tareButton.Size = new System.Drawing.Size(90, 26);
+            this.tareButton.TabIndex = 1;
+            this.tareButton.Text = "Tare";
+            this.tareButton.Click += new System.EventHandler(this.SendTare);
             // 
-            // nameLabel
+            // selectedPointLabel
             // 
-            this.nameLabel.AutoSize = true;
-            this.nameLabel.Location = new System.Drawing.Point(10, 110);
-            this.nameLabel.Name = "nameLabel";
-            this.nameLabel.Text = "Selected";
+            this.selectedPointLabel.AutoSize = true;
+            this.selectedPointLabel.Location = new System.Drawing.Point(10, 110);
+            this.selectedPointLabel.Name = "selectedPointLabel";
+            this.selectedPointLabel.Text = "Selected";
             // 
-            // nameTextBox
+            // selectedPointTextBox
             // 
-            this.nameTextBox.Location = new System.Drawing.Point(90, 107);
-            this.nameTextBox.Name = "nameTextBox";
-            this.nameTextBox.ReadOnly = true;
-            this.nameTextBox.Size = new System.Drawing.Size(120, 20);
-            this.nameTextBox.TabStop = false;
-            this.nameTextBox.TextChanged += new System.EventHandler(this.HandleNoOpChange);
+            this.selectedPointTextBox.Location = new System.Drawing.Point(90, 107);
+            this.selectedPointTextBox.Name = "selectedPointTextBox";
+            this.selectedPointTextBox.ReadOnly = true;
+            this.selectedPointTextBox.Size = new System.Drawing.Size(120, 20);
+            this.selectedPointTextBox.TabStop = false;
+            this.selectedPointTextBox.TextChanged += new System.EventHandler(this.HandleNoOpChange);
             // 
             // lengthLabel
             // 
@@ -199,108 +199,108 @@ namespace Demo
             this.lengthLabel.Name = "lengthLabel";
             this.lengthLabel.Text = "mm";
             // 
-            // commentTextBox
+            // deviceInfoTextBox
             // 
-            this.commentTextBox.Location = new System.Drawing.Point(10, 145);
-            this.commentTextBox.Name = "commentTextBox";
-            this.commentTextBox.ReadOnly = true;
-            this.commentTextBox.Size = new System.Drawing.Size(376, 20);
-            this.commentTextBox.TabStop = false;
+            this.deviceInfoTextBox.Location = new System.Drawing.Point(10, 145);
+            this.deviceInfoTextBox.Name = "deviceInfoTextBox";
+            this.deviceInfoTextBox.ReadOnly = true;
+            this.deviceInfoTextBox.Size = new System.Drawing.Size(376, 20);
+            this.deviceInfoTextBox.TabStop = false;
             // 
-            // settingsGroup
+            // dutGroup
             // 
-            this.settingsGroup.Controls.Add(this.modeLabel);
-            this.settingsGroup.Controls.Add(this.modeComboBox);
-            this.settingsGroup.Controls.Add(this.filteredRadioButton);
-            this.settingsGroup.Controls.Add(this.primaryModeRadio);
-            this.settingsGroup.Controls.Add(this.controlPanel);
-            this.settingsGroup.Controls.Add(this.cameraLabel);
-            this.settingsGroup.Controls.Add(this.cameraComboBox);
-            this.settingsGroup.Controls.Add(this.hintLabel2);
-            this.settingsGroup.Controls.Add(this.channelComboBox);
-            this.settingsGroup.Controls.Add(this.channelLabel);
-            this.settingsGroup.Controls.Add(this.commentBox);
-            this.settingsGroup.Controls.Add(this.statusLabel);
-            this.settingsGroup.Controls.Add(this.operatorCombo);
-            this.settingsGroup.Location = new System.Drawing.Point(420, 85);
-            this.settingsGroup.Name = "settingsGroup";
-            this.settingsGroup.Size = new System.Drawing.Size(580, 140);
-            this.settingsGroup.Text = "DUT";
+            this.dutGroup.Controls.Add(this.dutCaptionLabel);
+            this.dutGroup.Controls.Add(this.dutComboBox);
+            this.dutGroup.Controls.Add(this.tapeRadioButton);
+            this.dutGroup.Controls.Add(this.scaleRadioButton);
+            this.dutGroup.Controls.Add(this.unitPanel);
+            this.dutGroup.Controls.Add(this.lengthCaptionLabel);
+            this.dutGroup.Controls.Add(this.lengthComboBox);
+            this.dutGroup.Controls.Add(this.hintLabel2);
+            this.dutGroup.Controls.Add(this.weightComboBox);
+            this.dutGroup.Controls.Add(this.channelLabel);
+            this.dutGroup.Controls.Add(this.dutNameTextBox);
+            this.dutGroup.Controls.Add(this.seriesCaptionLabel);
+            this.dutGroup.Controls.Add(this.seriesComboBox);
+            this.dutGroup.Location = new System.Drawing.Point(420, 85);
+            this.dutGroup.Name = "dutGroup";
+            this.dutGroup.Size = new System.Drawing.Size(580, 140);
+            this.dutGroup.Text = "DUT";
             // 
-            // modeLabel
+            // dutCaptionLabel
             // 
-            this.modeLabel.AutoSize = true;
-            this.modeLabel.Location = new System.Drawing.Point(10, 26);
-            this.modeLabel.Name = "modeLabel";
-            this.modeLabel.Text = "DUT";
+            this.dutCaptionLabel.AutoSize = true;
+            this.dutCaptionLabel.Location = new System.Drawing.Point(10, 26);
+            this.dutCaptionLabel.Name = "dutCaptionLabel";
+            this.dutCaptionLabel.Text = "DUT";
             // 
-            // modeComboBox
+            // dutComboBox
             // 
-            this.modeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.modeComboBox.Location = new System.Drawing.Point(90, 22);
-            this.modeComboBox.Name = "modeComboBox";
-            this.modeComboBox.Size = new System.Drawing.Size(475, 21);
-            this.modeComboBox.TabIndex = 2;
-            this.modeComboBox.SelectedIndexChanged += new System.EventHandler(this.LoadDutSettings);
-            this.modeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnModeChanged);
+            this.dutComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.dutComboBox.Location = new System.Drawing.Point(90, 22);
+            this.dutComboBox.Name = "dutComboBox";
+            this.dutComboBox.Size = new System.Drawing.Size(475, 21);
+            this.dutComboBox.TabIndex = 2;
+            this.dutComboBox.SelectedIndexChanged += new System.EventHandler(this.OnDutSelected);
+            this.dutComboBox.SelectedIndexChanged += new System.EventHandler(this.OnDutChanged);
             // 
-            // filteredRadioButton
+            // tapeRadioButton
             // 
-            this.filteredRadioButton.Size = new System.Drawing.Size(60, 20);
-            this.filteredRadioButton.Location = new System.Drawing.Point(90, 53);
-            this.filteredRadioButton.Name = "filteredRadioButton";
-            this.filteredRadioButton.TabIndex = 3;
-            this.filteredRadioButton.Text = "Tape";
+            this.tapeRadioButton.Size = new System.Drawing.Size(60, 20);
+            this.tapeRadioButton.Location = new System.Drawing.Point(90, 53);
+            this.tapeRadioButton.Name = "tapeRadioButton";
+            this.tapeRadioButton.TabIndex = 3;
+            this.tapeRadioButton.Text = "Tape";
             // 
-            // primaryModeRadio
+            // scaleRadioButton
             // 
-            this.primaryModeRadio.Size = new System.Drawing.Size(60, 20);
-            this.primaryModeRadio.Location = new System.Drawing.Point(160, 53);
-            this.primaryModeRadio.Name = "primaryModeRadio";
-            this.primaryModeRadio.TabIndex = 4;
-            this.primaryModeRadio.Text = "Scale";
+            this.scaleRadioButton.Size = new System.Drawing.Size(60, 20);
+            this.scaleRadioButton.Location = new System.Drawing.Point(160, 53);
+            this.scaleRadioButton.Name = "scaleRadioButton";
+            this.scaleRadioButton.TabIndex = 4;
+            this.scaleRadioButton.Text = "Scale";
             // 
-            // controlPanel
+            // unitPanel
             // 
-            this.controlPanel.Controls.Add(this.autoRadioButton);
-            this.controlPanel.Controls.Add(this.manualRadioButton);
-            this.controlPanel.Location = new System.Drawing.Point(260, 48);
-            this.controlPanel.Name = "controlPanel";
-            this.controlPanel.Size = new System.Drawing.Size(200, 28);
+            this.unitPanel.Controls.Add(this.metricRadioButton);
+            this.unitPanel.Controls.Add(this.imperialRadioButton);
+            this.unitPanel.Location = new System.Drawing.Point(260, 48);
+            this.unitPanel.Name = "unitPanel";
+            this.unitPanel.Size = new System.Drawing.Size(200, 28);
             // 
-            // autoRadioButton
+            // metricRadioButton
             // 
-            this.autoRadioButton.Size = new System.Drawing.Size(70, 20);
-            this.autoRadioButton.Checked = true;
-            this.autoRadioButton.Location = new System.Drawing.Point(3, 5);
-            this.autoRadioButton.Name = "autoRadioButton";
-            this.autoRadioButton.TabIndex = 5;
-            this.autoRadioButton.TabStop = true;
-            this.autoRadioButton.Text = "Metric";
+            this.metricRadioButton.Size = new System.Drawing.Size(70, 20);
+            this.metricRadioButton.Checked = true;
+            this.metricRadioButton.Location = new System.Drawing.Point(3, 5);
+            this.metricRadioButton.Name = "metricRadioButton";
+            this.metricRadioButton.TabIndex = 5;
+            this.metricRadioButton.TabStop = true;
+            this.metricRadioButton.Text = "Metric";
             // 
-            // manualRadioButton
+            // imperialRadioButton
             // 
-            this.manualRadioButton.Size = new System.Drawing.Size(80, 20);
-            this.manualRadioButton.Location = new System.Drawing.Point(80, 5);
-            this.manualRadioButton.Name = "manualRadioButton";
-            this.manualRadioButton.TabIndex = 6;
-            this.manualRadioButton.Text = "Imperial";
-            this.manualRadioButton.CheckedChanged += new System.EventHandler(this.OnOptionChanged);
+            this.imperialRadioButton.Size = new System.Drawing.Size(80, 20);
+            this.imperialRadioButton.Location = new System.Drawing.Point(80, 5);
+            this.imperialRadioButton.Name = "imperialRadioButton";
+            this.imperialRadioButton.TabIndex = 6;
+            this.imperialRadioButton.Text = "Imperial";
+            this.imperialRadioButton.CheckedChanged += new System.EventHandler(this.OnUnitChanged);
             // 
-            // cameraLabel
+            // lengthCaptionLabel
             // 
-            this.cameraLabel.AutoSize = true;
-            this.cameraLabel.Location = new System.Drawing.Point(10, 88);
-            this.cameraLabel.Name = "cameraLabel";
-            this.cameraLabel.Text = "Length";
+            this.lengthCaptionLabel.AutoSize = true;
+            this.lengthCaptionLabel.Location = new System.Drawing.Point(10, 88);
+            this.lengthCaptionLabel.Name = "lengthCaptionLabel";
+            this.lengthCaptionLabel.Text = "Length";
             // 
-            // cameraComboBox
+            // lengthComboBox
             // 
-            this.cameraComboBox.Location = new System.Drawing.Point(90, 84);
-            this.cameraComboBox.Name = "cameraComboBox";
-            this.cameraComboBox.Size = new System.Drawing.Size(100, 21);
-            this.cameraComboBox.TabIndex = 7;
-            this.cameraComboBox.SelectedIndexChanged += new System.EventHandler(this.OnSampleSelected);
+            this.lengthComboBox.Location = new System.Drawing.Point(90, 84);
+            this.lengthComboBox.Name = "lengthComboBox";
+            this.lengthComboBox.Size = new System.Drawing.Size(100, 21);
+            this.lengthComboBox.TabIndex = 7;
+            this.lengthComboBox.SelectedIndexChanged += new System.EventHandler(this.OnLengthSelected);
             // 
             // hintLabel2
             // 
@@ -309,12 +309,12 @@ namespace Demo
             this.hintLabel2.Name = "hintLabel2";
             this.hintLabel2.Text = "Meter";
             // 
-            // channelComboBox
+            // weightComboBox
             // 
-            this.channelComboBox.Location = new System.Drawing.Point(260, 84);
-            this.channelComboBox.Name = "channelComboBox";
-            this.channelComboBox.Size = new System.Drawing.Size(100, 21);
-            this.channelComboBox.TabIndex = 8;
+            this.weightComboBox.Location = new System.Drawing.Point(260, 84);
+            this.weightComboBox.Name = "weightComboBox";
+            this.weightComboBox.Size = new System.Drawing.Size(100, 21);
+            this.weightComboBox.TabIndex = 8;
             // 
             // channelLabel
             // 
@@ -323,27 +323,27 @@ namespace Demo
             this.channelLabel.Name = "channelLabel";
             this.channelLabel.Text = "mm";
             // 
-            // commentBox
+            // dutNameTextBox
             // 
-            this.commentBox.Location = new System.Drawing.Point(420, 84);
-            this.commentBox.Name = "commentBox";
-            this.commentBox.Size = new System.Drawing.Size(145, 20);
-            this.commentBox.TabIndex = 9;
+            this.dutNameTextBox.Location = new System.Drawing.Point(420, 84);
+            this.dutNameTextBox.Name = "dutNameTextBox";
+            this.dutNameTextBox.Size = new System.Drawing.Size(145, 20);
+            this.dutNameTextBox.TabIndex = 9;
             // 
-            // statusLabel
+            // seriesCaptionLabel
             // 
-            this.statusLabel.AutoSize = true;
-            this.statusLabel.Location = new System.Drawing.Point(10, 115);
-            this.statusLabel.Name = "statusLabel";
-            this.statusLabel.Text = "Series";
+            this.seriesCaptionLabel.AutoSize = true;
+            this.seriesCaptionLabel.Location = new System.Drawing.Point(10, 115);
+            this.seriesCaptionLabel.Name = "seriesCaptionLabel";
+            this.seriesCaptionLabel.Text = "Series";
             // 
-            // operatorCombo
+            // seriesComboBox
             // 
-            this.operatorCombo.Items.AddRange(new object[] { "1", "2", "3", "4", "5" });
-            this.operatorCombo.Location = new System.Drawing.Point(90, 111);
-            this.operatorCombo.Name = "operatorCombo";
-            this.operatorCombo.Size = new System.Drawing.Size(100, 21);
-            this.operatorCombo.TabIndex = 10;
+            this.seriesComboBox.Items.AddRange(new object[] { "1", "2", "3", "4", "5" });
+            this.seriesComboBox.Location = new System.Drawing.Point(90, 111);
+            this.seriesComboBox.Name = "seriesComboBox";
+            this.seriesComboBox.Size = new System.Drawing.Size(100, 21);
+            this.seriesComboBox.TabIndex = 10;
             // 
             // resultChart
             // 
@@ -374,71 +374,71 @@ namespace Demo
             // 
             // buttons
             // 
-            this.applyButton.Location = new System.Drawing.Point(12, 603);
-            this.applyButton.Name = "applyButton";
-            this.applyButton.Size = new System.Drawing.Size(96, 40);
-            this.applyButton.TabIndex = 12;
-            this.applyButton.Text = "Start";
-            this.applyButton.Click += new System.EventHandler(this.RunMeasurement);
-            this.loadButton.Location = new System.Drawing.Point(113, 603);
-            this.loadButton.Name = "loadButton";
-            this.loadButton.Size = new System.Drawing.Size(96, 40);
-            this.loadButton.TabIndex = 13;
-            this.loadButton.Text = "Take reading";
-            this.loadButton.Click += new System.EventHandler(this.OnValueChanged);
+            this.startButton.Location = new System.Drawing.Point(12, 603);
+            this.startButton.Name = "startButton";
+            this.startButton.Size = new System.Drawing.Size(96, 40);
+            this.startButton.TabIndex = 12;
+            this.startButton.Text = "Start";
+            this.startButton.Click += new System.EventHandler(this.StartStopMeasurement);
+            this.takeReadingButton.Location = new System.Drawing.Point(113, 603);
+            this.takeReadingButton.Name = "takeReadingButton";
+            this.takeReadingButton.Size = new System.Drawing.Size(96, 40);
+            this.takeReadingButton.TabIndex = 13;
+            this.takeReadingButton.Text = "Take reading";
+            this.takeReadingButton.Click += new System.EventHandler(this.TakeReading);
             this.saveButton.Location = new System.Drawing.Point(214, 603);
             this.saveButton.Name = "saveButton";
             this.saveButton.Size = new System.Drawing.Size(96, 40);
             this.saveButton.TabIndex = 14;
             this.saveButton.Text = "Save";
-            this.saveButton.Click += new System.EventHandler(this.SaveRecords);
+            this.saveButton.Click += new System.EventHandler(this.SaveMeasurement);
             this.refreshButton.Location = new System.Drawing.Point(315, 603);
             this.refreshButton.Name = "refreshButton";
             this.refreshButton.Size = new System.Drawing.Size(96, 40);
             this.refreshButton.TabIndex = 15;
             this.refreshButton.Text = "Refresh";
-            this.refreshButton.Click += new System.EventHandler(this.LoadInitialData);
-            this.clearButton.Location = new System.Drawing.Point(12, 651);
-            this.clearButton.Name = "clearButton";
-            this.clearButton.Size = new System.Drawing.Size(96, 40);
-            this.clearButton.TabIndex = 16;
-            this.clearButton.Text = "Select DUT";
-            this.clearButton.Click += new System.EventHandler(this.OpenSelectDut);
-            this.runButton.Location = new System.Drawing.Point(113, 651);
-            this.runButton.Name = "runButton";
-            this.runButton.Size = new System.Drawing.Size(96, 40);
-            this.runButton.TabIndex = 17;
-            this.runButton.Text = "DUTs";
-            this.runButton.Click += new System.EventHandler(this.OpenDutManagement);
-            this.resetButton.Location = new System.Drawing.Point(214, 651);
-            this.resetButton.Name = "resetButton";
-            this.resetButton.Size = new System.Drawing.Size(96, 40);
-            this.resetButton.TabIndex = 18;
-            this.resetButton.Text = "Steps";
-            this.resetButton.Click += new System.EventHandler(this.OpenMeasurementSteps);
-            this.calibrateButton.Location = new System.Drawing.Point(315, 651);
-            this.calibrateButton.Name = "calibrateButton";
-            this.calibrateButton.Size = new System.Drawing.Size(96, 40);
-            this.calibrateButton.TabIndex = 19;
-            this.calibrateButton.Text = "Configuration";
-            this.calibrateButton.Click += new System.EventHandler(this.OpenConfiguration);
-            this.exportButton.Location = new System.Drawing.Point(820, 35);
-            this.exportButton.Name = "exportButton";
-            this.exportButton.Size = new System.Drawing.Size(90, 40);
-            this.exportButton.TabIndex = 20;
-            this.exportButton.Text = "Certificates";
-            this.exportButton.Click += new System.EventHandler(this.OpenCertificatesDialog);
-            this.stopButton.Location = new System.Drawing.Point(915, 35);
-            this.stopButton.Name = "stopButton";
-            this.stopButton.Size = new System.Drawing.Size(85, 40);
-            this.stopButton.TabIndex = 21;
-            this.stopButton.Text = "Exit";
-            this.stopButton.Click += new System.EventHandler(this.OnExitClick);
+            this.refreshButton.Click += new System.EventHandler(this.RefreshLists);
+            this.selectDutButton.Location = new System.Drawing.Point(12, 651);
+            this.selectDutButton.Name = "selectDutButton";
+            this.selectDutButton.Size = new System.Drawing.Size(96, 40);
+            this.selectDutButton.TabIndex = 16;
+            this.selectDutButton.Text = "Select DUT";
+            this.selectDutButton.Click += new System.EventHandler(this.OpenSelectDut);
+            this.dutsButton.Location = new System.Drawing.Point(113, 651);
+            this.dutsButton.Name = "dutsButton";
+            this.dutsButton.Size = new System.Drawing.Size(96, 40);
+            this.dutsButton.TabIndex = 17;
+            this.dutsButton.Text = "DUTs";
+            this.dutsButton.Click += new System.EventHandler(this.OpenDutManagement);
+            this.stepsButton.Location = new System.Drawing.Point(214, 651);
+            this.stepsButton.Name = "stepsButton";
+            this.stepsButton.Size = new System.Drawing.Size(96, 40);
+            this.stepsButton.TabIndex = 18;
+            this.stepsButton.Text = "Steps";
+            this.stepsButton.Click += new System.EventHandler(this.OpenMeasurementSteps);
+            this.configurationButton.Location = new System.Drawing.Point(315, 651);
+            this.configurationButton.Name = "configurationButton";
+            this.configurationButton.Size = new System.Drawing.Size(96, 40);
+            this.configurationButton.TabIndex = 19;
+            this.configurationButton.Text = "Configuration";
+            this.configurationButton.Click += new System.EventHandler(this.OpenConfiguration);
+            this.certificatesButton.Location = new System.Drawing.Point(820, 35);
+            this.certificatesButton.Name = "certificatesButton";
+            this.certificatesButton.Size = new System.Drawing.Size(90, 40);
+            this.certificatesButton.TabIndex = 20;
+            this.certificatesButton.Text = "Certificates";
+            this.certificatesButton.Click += new System.EventHandler(this.OpenCertificatesDialog);
+            this.exitButton.Location = new System.Drawing.Point(915, 35);
+            this.exitButton.Name = "exitButton";
+            this.exitButton.Size = new System.Drawing.Size(85, 40);
+            this.exitButton.TabIndex = 21;
+            this.exitButton.Text = "Exit";
+            this.exitButton.Click += new System.EventHandler(this.OnExitClick);
             // 
-            // frameTimer
+            // readingTimer
             // 
-            this.frameTimer.Interval = 100;
-            this.frameTimer.Tick += new System.EventHandler(this.UpdateReading);
+            this.readingTimer.Interval = 100;
+            this.readingTimer.Tick += new System.EventHandler(this.UpdateReading);
             // 
             // MainForm
             // 
@@ -448,21 +448,21 @@ namespace Demo
             this.Controls.Add(this.titleLabel);
             this.Controls.Add(this.logoBox);
             this.Controls.Add(this.logoCaptionLabel);
-            this.Controls.Add(this.exportButton);
-            this.Controls.Add(this.stopButton);
+            this.Controls.Add(this.certificatesButton);
+            this.Controls.Add(this.exitButton);
             this.Controls.Add(this.cameraGroup);
-            this.Controls.Add(this.displayGroup);
-            this.Controls.Add(this.settingsGroup);
+            this.Controls.Add(this.readingGroup);
+            this.Controls.Add(this.dutGroup);
             this.Controls.Add(this.resultChart);
             this.Controls.Add(this.dataGrid);
-            this.Controls.Add(this.applyButton);
-            this.Controls.Add(this.loadButton);
+            this.Controls.Add(this.startButton);
+            this.Controls.Add(this.takeReadingButton);
             this.Controls.Add(this.saveButton);
             this.Controls.Add(this.refreshButton);
-            this.Controls.Add(this.clearButton);
-            this.Controls.Add(this.runButton);
-            this.Controls.Add(this.resetButton);
-            this.Controls.Add(this.calibrateButton);
+            this.Controls.Add(this.selectDutButton);
+            this.Controls.Add(this.dutsButton);
+            this.Controls.Add(this.stepsButton);
+            this.Controls.Add(this.configurationButton);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.Name = "MainForm";
@@ -472,16 +472,16 @@ namespace Demo
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ExitOnClose);
             this.Load += new System.EventHandler(this.OnFormLoad);
             ((System.ComponentModel.ISupportInitialize)(this.logoBox)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.plotPictureBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cameraPictureBox)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.resultChart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGrid)).EndInit();
             this.cameraGroup.ResumeLayout(false);
-            this.displayGroup.ResumeLayout(false);
-            this.displayGroup.PerformLayout();
-            this.settingsGroup.ResumeLayout(false);
-            this.settingsGroup.PerformLayout();
-            this.controlPanel.ResumeLayout(false);
-            this.controlPanel.PerformLayout();
+            this.readingGroup.ResumeLayout(false);
+            this.readingGroup.PerformLayout();
+            this.dutGroup.ResumeLayout(false);
+            this.dutGroup.PerformLayout();
+            this.unitPanel.ResumeLayout(false);
+            this.unitPanel.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -9,25 +9,25 @@ namespace Demo
 {
     public partial class MainForm : System.Windows.Forms.Form
     {
-        private short ResolveCode()
+        private short SelectedSeries()
         {
-            if (operatorCombo.Text == EncodedStringTable.ReadString(2618))
+            if (seriesComboBox.Text == EncodedStringTable.ReadString(2618))
             {
                 return (short)EmbeddedDataReader.ReadInt(12233);
             }
-            if (operatorCombo.Text == EncodedStringTable.ReadString(8697))
+            if (seriesComboBox.Text == EncodedStringTable.ReadString(8697))
             {
                 return (short)EmbeddedDataReader.ReadInt(12237);
             }
-            if (operatorCombo.Text == EncodedStringTable.ReadString(8726))
+            if (seriesComboBox.Text == EncodedStringTable.ReadString(8726))
             {
                 return (short)EmbeddedDataReader.ReadInt(12241);
             }
-            if (operatorCombo.Text == EncodedStringTable.ReadString(8755))
+            if (seriesComboBox.Text == EncodedStringTable.ReadString(8755))
             {
                 return (short)EmbeddedDataReader.ReadInt(12245);
             }
-            if (operatorCombo.Text == EncodedStringTable.ReadString(8784))
+            if (seriesComboBox.Text == EncodedStringTable.ReadString(8784))
             {
                 return (short)EmbeddedDataReader.ReadInt(12249);
             }
@@ -46,13 +46,13 @@ namespace Demo
                     {
                         if (dr.Cells[EmbeddedDataReader.ReadInt(12265)].Value != null)
                         {
-                            nameTextBox.Text = dr.Cells[EmbeddedDataReader.ReadInt(12269)].Value.ToString();
+                            selectedPointTextBox.Text = dr.Cells[EmbeddedDataReader.ReadInt(12269)].Value.ToString();
                         }
                         else
-                            nameTextBox.Text = EncodedStringTable.ReadString(359);
+                            selectedPointTextBox.Text = EncodedStringTable.ReadString(359);
                     }
                     else
-                        nameTextBox.Text = EncodedStringTable.ReadString(359);
+                        selectedPointTextBox.Text = EncodedStringTable.ReadString(359);
                 }
             }
         }
@@ -61,14 +61,14 @@ namespace Demo
         {
             if (e.KeyCode == (Keys)EmbeddedDataReader.ReadInt(12273))
             {
-                ApplyAmount();
+                ApplySetValue();
             }
         }
 
-        private void ApplyAmount()
+        private void ApplySetValue()
         {
             float amount;
-            if (float.TryParse(amountTextBox.Text, out amount)) { SettingsBinder.ZeroOffset = amount - SettingsBinder.Reading; }
+            if (float.TryParse(setValueTextBox.Text, out amount)) { SettingsBinder.ZeroOffset = amount - SettingsBinder.Reading; }
         }
 
         private void OpenCertificatesDialog(object sender, EventArgs e)
@@ -85,31 +85,31 @@ namespace Demo
             selectForm.Dispose();
         }
 
-        private void OnOptionChanged(object sender, EventArgs e)
+        private void OnUnitChanged(object sender, EventArgs e)
         {
             string valueKey = EncodedStringTable.ReadString(12809);
-            if (manualRadioButton.Checked)
+            if (imperialRadioButton.Checked)
             {
                 valueKey = EncodedStringTable.ReadString(12812);
             }
-            LoadValues(valueKey);
+            LoadLengths(valueKey);
         }
 
-        private void OnModeChanged(object sender, EventArgs e)
+        private void OnDutChanged(object sender, EventArgs e)
         {
-            if (modeComboBox.Text == EncodedStringTable.ReadString(18941))
+            if (dutComboBox.Text == EncodedStringTable.ReadString(18941))
             {
-                if (manualRadioButton.Checked)
+                if (imperialRadioButton.Checked)
                 {
                     hintLabel2.Text = EncodedStringTable.ReadString(2366);
                     channelLabel.Text = EncodedStringTable.ReadString(17943);
-                    LoadValues(EncodedStringTable.ReadString(12812));
+                    LoadLengths(EncodedStringTable.ReadString(12812));
                 }
                 else
                 {
                     hintLabel2.Text = EncodedStringTable.ReadString(17932);
                     channelLabel.Text = EncodedStringTable.ReadString(14238);
-                    LoadValues(EncodedStringTable.ReadString(12809));
+                    LoadLengths(EncodedStringTable.ReadString(12809));
                 }
 
             }
@@ -120,21 +120,21 @@ namespace Demo
 
         }
 
-        private void UpdateActionVisibility(object sender, EventArgs e)
+        private void SendTare(object sender, EventArgs e)
         {
 
-            int result = configReader.WriteCommand(EncodedStringTable.ReadString(22847));
-            actionButton.Visible = EmbeddedDataReader.ReadInt(12277) != 0;
+            int result = scaleReader.WriteCommand(EncodedStringTable.ReadString(22847));
+            tareButton.Visible = EmbeddedDataReader.ReadInt(12277) != 0;
         }
         private void ExitOnClose(object sender, FormClosedEventArgs e)
         {
             global::System.Windows.Forms.Application.Exit();
         }
 
-        private void LoadInitialData(object sender, EventArgs e)
+        private void RefreshLists(object sender, EventArgs e)
         {
-            LoadRecords();
-            LoadUnits();
+            LoadDuts();
+            LoadWeights();
         }
 
         private void HandleNoOpClick(object sender, EventArgs e)

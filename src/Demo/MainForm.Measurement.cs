@@ -14,25 +14,25 @@ namespace Demo
 
     public partial class MainForm : Form
     {
-        private void LoadDutSettings(object sender, EventArgs e)
+        private void OnDutSelected(object sender, EventArgs e)
         {
-            if (this.modeComboBox.SelectedIndex <= 0)
+            if (this.dutComboBox.SelectedIndex <= 0)
             {
-                this.cameraComboBox.SelectedIndex = 0;
-                this.channelComboBox.Text = "Select";
-                this.commentBox.Clear();
-                this.primaryModeRadio.Enabled = true;
-                this.filteredRadioButton.Enabled = true;
-                this.autoRadioButton.Enabled = true;
-                this.manualRadioButton.Enabled = true;
-                this.cameraComboBox.Enabled = true;
-                this.clearButton.Enabled = true;
-                this.channelComboBox.Enabled = true;
-                this.commentBox.Enabled = true;
+                this.lengthComboBox.SelectedIndex = 0;
+                this.weightComboBox.Text = "Select";
+                this.dutNameTextBox.Clear();
+                this.scaleRadioButton.Enabled = true;
+                this.tapeRadioButton.Enabled = true;
+                this.metricRadioButton.Enabled = true;
+                this.imperialRadioButton.Enabled = true;
+                this.lengthComboBox.Enabled = true;
+                this.selectDutButton.Enabled = true;
+                this.weightComboBox.Enabled = true;
+                this.dutNameTextBox.Enabled = true;
             }
             else
             {
-                SettingsBinder.DeviceUnderTest.DUTID = SettingsBinder.ExtractBetween(this.modeComboBox.Text);
+                SettingsBinder.DeviceUnderTest.DUTID = SettingsBinder.ExtractBetween(this.dutComboBox.Text);
                 SqlCeCommand command = new SqlCeCommand("SELECT MeasurementMethod,MeasurementUnit,Length," +
                                                                 "MaximumWeight,Tolerance,DUTName,USLTolerance," +
                                                                  "LSLTolerance from measurementmethod " +
@@ -44,25 +44,25 @@ namespace Demo
                 {
                     if (reader.GetInt16(0) == 0)
                     {
-                        this.filteredRadioButton.Checked = true;
+                        this.tapeRadioButton.Checked = true;
                     }
                     else
                     {
-                        this.primaryModeRadio.Checked = true;
+                        this.scaleRadioButton.Checked = true;
                     }
                     SettingsBinder.DeviceUnderTest.MeasurementUnit = reader.GetInt16(1);
                     if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 0)
                     {
-                        this.autoRadioButton.Checked = true;
+                        this.metricRadioButton.Checked = true;
                     }
                     else
                     {
-                        this.manualRadioButton.Checked = true;
+                        this.imperialRadioButton.Checked = true;
                     }
                     SettingsBinder.DeviceUnderTest.Length = (float) reader.GetDouble(2);
-                    this.cameraComboBox.Text = reader.GetDouble(3).ToString("###0.00");
-                    this.channelComboBox.Text = reader.GetDouble(4).ToString("#.##");
-                    this.commentBox.Text = reader.GetString(5);
+                    this.lengthComboBox.Text = reader.GetDouble(3).ToString("###0.00");
+                    this.weightComboBox.Text = reader.GetDouble(4).ToString("#.##");
+                    this.dutNameTextBox.Text = reader.GetString(5);
                     SettingsBinder.DeviceUnderTest.UpperTolerance = (float) reader.GetDouble(6);
                     SettingsBinder.DeviceUnderTest.LowerTolerance = (float) reader.GetDouble(7);
                     if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 0)
@@ -79,15 +79,15 @@ namespace Demo
                         this.hintLabel2.Text = "Newton";
                         this.channelLabel.Text = "inch";
                     }
-                    this.operatorCombo.Text = "1";
-                    this.primaryModeRadio.Enabled = false;
-                    this.filteredRadioButton.Enabled = false;
-                    this.autoRadioButton.Enabled = false;
-                    this.manualRadioButton.Enabled = false;
-                    this.cameraComboBox.Enabled = false;
-                    this.clearButton.Enabled = false;
-                    this.channelComboBox.Enabled = false;
-                    this.commentBox.Enabled = false;
+                    this.seriesComboBox.Text = "1";
+                    this.scaleRadioButton.Enabled = false;
+                    this.tapeRadioButton.Enabled = false;
+                    this.metricRadioButton.Enabled = false;
+                    this.imperialRadioButton.Enabled = false;
+                    this.lengthComboBox.Enabled = false;
+                    this.selectDutButton.Enabled = false;
+                    this.weightComboBox.Enabled = false;
+                    this.dutNameTextBox.Enabled = false;
                 }
                 reader.Close();
             }
@@ -100,16 +100,16 @@ namespace Demo
             configuration.Dispose();
             lock (frameLock)
             {
-                this.curvePen.Dispose();
-                this.curvePen = new Pen(SettingsBinder.CrossHairColor);
+                this.crossHairPen.Dispose();
+                this.crossHairPen = new Pen(SettingsBinder.CrossHairColor);
             }
         }
 
-        private void RunMeasurement(object sender, EventArgs e)
+        private void StartStopMeasurement(object sender, EventArgs e)
         {
-            if (this.applyButton.Text == EncodedStringTable.ReadString(20836))
+            if (this.startButton.Text == EncodedStringTable.ReadString(20836))
             {
-                if (this.confirmOverwrite)
+                if (this.readingsUnsaved)
                 {
                     DialogResult answer = MessageBox.Show(EncodedStringTable.ReadString(20845), EncodedStringTable.ReadString(21085),
                         (MessageBoxButtons) EmbeddedDataReader.ReadInt(10981), (MessageBoxIcon) EmbeddedDataReader.ReadInt(10985));
@@ -121,18 +121,18 @@ namespace Demo
                 this.resultChart.Series[EncodedStringTable.ReadString(20248)].Points.Clear();
                 for (int i = EmbeddedDataReader.ReadInt(10993); i < EmbeddedDataReader.ReadInt(11009); i += EmbeddedDataReader.ReadInt(11005))
                 {
-                    this.heatGrid[i, EmbeddedDataReader.ReadInt(10997)] = EmbeddedDataReader.ReadFloat(11001);
+                    this.chartPoints[i, EmbeddedDataReader.ReadInt(10997)] = EmbeddedDataReader.ReadFloat(11001);
                 }
-                this.modeComboBox.Enabled = EmbeddedDataReader.ReadInt(11013) != 0;
-                this.operatorCombo.Enabled = EmbeddedDataReader.ReadInt(11017) != 0;
-                this.applyButton.Text = EncodedStringTable.ReadString(21116);
-                this.runButton.Enabled = EmbeddedDataReader.ReadInt(11021) != 0;
-                this.resetButton.Enabled = EmbeddedDataReader.ReadInt(11025) != 0;
-                this.cameraComboBox.SelectedIndex = EmbeddedDataReader.ReadInt(11029);
-                this.LoadRecords();
+                this.dutComboBox.Enabled = EmbeddedDataReader.ReadInt(11013) != 0;
+                this.seriesComboBox.Enabled = EmbeddedDataReader.ReadInt(11017) != 0;
+                this.startButton.Text = EncodedStringTable.ReadString(21116);
+                this.dutsButton.Enabled = EmbeddedDataReader.ReadInt(11021) != 0;
+                this.stepsButton.Enabled = EmbeddedDataReader.ReadInt(11025) != 0;
+                this.lengthComboBox.SelectedIndex = EmbeddedDataReader.ReadInt(11029);
+                this.LoadDuts();
                 return;
             }
-            if (this.cameraComboBox.SelectedIndex == 0)
+            if (this.lengthComboBox.SelectedIndex == 0)
             {
                 return;
             }
@@ -140,12 +140,12 @@ namespace Demo
             {
                 return;
             }
-            this.modeComboBox.Enabled = EmbeddedDataReader.ReadInt(11037) != 0;
-            this.operatorCombo.Enabled = EmbeddedDataReader.ReadInt(11041) != 0;
-            this.applyButton.Text = EncodedStringTable.ReadString(20836);
-            this.runButton.Enabled = EmbeddedDataReader.ReadInt(11045) != 0;
-            this.resetButton.Enabled = EmbeddedDataReader.ReadInt(11049) != 0;
-            this.confirmOverwrite = EmbeddedDataReader.ReadInt(11053) != 0;
+            this.dutComboBox.Enabled = EmbeddedDataReader.ReadInt(11037) != 0;
+            this.seriesComboBox.Enabled = EmbeddedDataReader.ReadInt(11041) != 0;
+            this.startButton.Text = EncodedStringTable.ReadString(20836);
+            this.dutsButton.Enabled = EmbeddedDataReader.ReadInt(11045) != 0;
+            this.stepsButton.Enabled = EmbeddedDataReader.ReadInt(11049) != 0;
+            this.readingsUnsaved = EmbeddedDataReader.ReadInt(11053) != 0;
         }
 
         private void OpenMeasurementSteps(object sender, EventArgs e)

@@ -12,18 +12,18 @@ namespace Demo
 			return value == null ? null : value.Replace("'", "''");
 		}
 
-		private void SaveRecords(object sender, EventArgs e)
+		private void SaveMeasurement(object sender, EventArgs e)
 		{
 			string text;
 			string text2;
-			if (this.primaryModeRadio.Checked)
+			if (this.scaleRadioButton.Checked)
 			{
 				text = EncodedStringTable.ReadString(2333);
 				text2 = EncodedStringTable.ReadString(12812);
 			}
 			else
 			{
-				if (!this.filteredRadioButton.Checked)
+				if (!this.tapeRadioButton.Checked)
 				{
 					MessageBox.Show(EncodedStringTable.ReadString(21320));
 					return;
@@ -31,25 +31,25 @@ namespace Demo
 				text = EncodedStringTable.ReadString(2324);
 				text2 = EncodedStringTable.ReadString(12809);
 			}
-			if (this.cameraComboBox.Text == EncodedStringTable.ReadString(12116) || this.cameraComboBox.Text == "")
+			if (this.lengthComboBox.Text == EncodedStringTable.ReadString(12116) || this.lengthComboBox.Text == "")
 			{
 				MessageBox.Show(EncodedStringTable.ReadString(21454));
 				return;
 			}
-			string text3 = this.cameraComboBox.Text;
-			if (this.channelComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11609))
+			string text3 = this.lengthComboBox.Text;
+			if (this.weightComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11609))
 			{
 				MessageBox.Show(EncodedStringTable.ReadString(21557));
 				return;
 			}
 			string text4;
 			DateTime now;
-			if (this.modeComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11613))
+			if (this.dutComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11613))
 			{
 				text4 = SettingsBinder.GenerateUniqueId();
 				string str = EncodedStringTable.ReadString(12809);
 				string str2 = EncodedStringTable.ReadString(2359);
-				if (this.manualRadioButton.Checked)
+				if (this.imperialRadioButton.Checked)
 				{
 					str = EncodedStringTable.ReadString(12812);
 					str2 = EncodedStringTable.ReadString(2366);
@@ -60,9 +60,9 @@ namespace Demo
 				connectionString[EmbeddedDataReader.ReadInt(11629)] = EncodedStringTable.ReadString(4907);
 				connectionString[EmbeddedDataReader.ReadInt(11633)] = text2;
 				connectionString[EmbeddedDataReader.ReadInt(11637)] = EncodedStringTable.ReadString(2374);
-				connectionString[EmbeddedDataReader.ReadInt(11641)] = EscapeSqlText(this.cameraComboBox.Text);
+				connectionString[EmbeddedDataReader.ReadInt(11641)] = EscapeSqlText(this.lengthComboBox.Text);
 				connectionString[EmbeddedDataReader.ReadInt(11645)] = EncodedStringTable.ReadString(21638);
-				connectionString[EmbeddedDataReader.ReadInt(11649)] = EscapeSqlText(this.commentBox.Text);
+				connectionString[EmbeddedDataReader.ReadInt(11649)] = EscapeSqlText(this.dutNameTextBox.Text);
 				connectionString[EmbeddedDataReader.ReadInt(11653)] = EncodedStringTable.ReadString(21657);
 				now = DateTime.Now;
 				connectionString[EmbeddedDataReader.ReadInt(11657)] = now.ToString(EncodedStringTable.ReadString(5696));
@@ -70,7 +70,7 @@ namespace Demo
 				now = DateTime.Now;
 				connectionString[EmbeddedDataReader.ReadInt(11665)] = now.ToString(EncodedStringTable.ReadString(5696));
 				connectionString[EmbeddedDataReader.ReadInt(11669)] = EncodedStringTable.ReadString(4907);
-				connectionString[EmbeddedDataReader.ReadInt(11673)] = EscapeSqlText(this.channelComboBox.Text);
+				connectionString[EmbeddedDataReader.ReadInt(11673)] = EscapeSqlText(this.weightComboBox.Text);
 				connectionString[EmbeddedDataReader.ReadInt(11677)] = EncodedStringTable.ReadString(21678);
 				connectionString[EmbeddedDataReader.ReadInt(11681)] = str;
 				connectionString[EmbeddedDataReader.ReadInt(11685)] = EncodedStringTable.ReadString(21695);
@@ -89,12 +89,12 @@ namespace Demo
 			}
 			else
 			{
-				text4 = SettingsBinder.ExtractBetween(this.modeComboBox.Text);
+				text4 = SettingsBinder.ExtractBetween(this.dutComboBox.Text);
 				if (text4 == "")
 				{
 					text4 = SettingsBinder.GenerateUniqueId();
 					string str3 = EncodedStringTable.ReadString(12809);
-					if (this.manualRadioButton.Checked)
+					if (this.imperialRadioButton.Checked)
 					{
 						str3 = EncodedStringTable.ReadString(12812);
 					}
@@ -104,14 +104,14 @@ namespace Demo
 					connectionString3[EmbeddedDataReader.ReadInt(11733)] = EncodedStringTable.ReadString(4907);
 					connectionString3[EmbeddedDataReader.ReadInt(11737)] = text2;
 					connectionString3[EmbeddedDataReader.ReadInt(11741)] = EncodedStringTable.ReadString(2374);
-					connectionString3[EmbeddedDataReader.ReadInt(11745)] = EscapeSqlText(this.cameraComboBox.Text);
+					connectionString3[EmbeddedDataReader.ReadInt(11745)] = EscapeSqlText(this.lengthComboBox.Text);
 					connectionString3[EmbeddedDataReader.ReadInt(11749)] = EncodedStringTable.ReadString(21638);
-					connectionString3[EmbeddedDataReader.ReadInt(11753)] = EscapeSqlText(this.commentBox.Text);
+					connectionString3[EmbeddedDataReader.ReadInt(11753)] = EscapeSqlText(this.dutNameTextBox.Text);
 					connectionString3[EmbeddedDataReader.ReadInt(11757)] = EncodedStringTable.ReadString(21657);
 					now = DateTime.Now;
 					connectionString3[EmbeddedDataReader.ReadInt(11761)] = now.ToString(EncodedStringTable.ReadString(5696));
 					connectionString3[EmbeddedDataReader.ReadInt(11765)] = EncodedStringTable.ReadString(13285);
-					connectionString3[EmbeddedDataReader.ReadInt(11769)] = EscapeSqlText(this.channelComboBox.Text);
+					connectionString3[EmbeddedDataReader.ReadInt(11769)] = EscapeSqlText(this.weightComboBox.Text);
 					connectionString3[EmbeddedDataReader.ReadInt(11773)] = EncodedStringTable.ReadString(21678);
 					connectionString3[EmbeddedDataReader.ReadInt(11777)] = str3;
 					connectionString3[EmbeddedDataReader.ReadInt(11781)] = EncodedStringTable.ReadString(21695);
@@ -133,7 +133,7 @@ namespace Demo
 					sqlCeCommand.Dispose();
 				}
 			}
-			int num2 = this.ResolveCode();
+			int num2 = this.SelectedSeries();
 			for (int i = EmbeddedDataReader.ReadInt(11809); i < this.dataGrid.RowCount; i += EmbeddedDataReader.ReadInt(12217))
 			{
 				if (this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(11813)].Value != null)
@@ -301,12 +301,12 @@ namespace Demo
 					}
 				}
 			}
-			if (this.modeComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11613))
+			if (this.dutComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11613))
 			{
-				this.LoadRecords();
-				this.modeComboBox.Text = text3;
+				this.LoadDuts();
+				this.dutComboBox.Text = text3;
 			}
-			this.confirmOverwrite = EmbeddedDataReader.ReadInt(12221) != 0;
+			this.readingsUnsaved = EmbeddedDataReader.ReadInt(12221) != 0;
 			MessageBox.Show(EncodedStringTable.ReadString(22767), EncodedStringTable.ReadString(22822), (MessageBoxButtons)EmbeddedDataReader.ReadInt(12225), (MessageBoxIcon)EmbeddedDataReader.ReadInt(12229));
 		}
 	}

@@ -16,53 +16,53 @@ namespace Demo
 			case 0 :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
-					this.configReader.WriteCommand("GETVERSIONINFO");
-					if (this.configReader.DeviceTitle.Length > 10)
+					this.scaleReader.WriteCommand("GETVERSIONINFO");
+					if (this.scaleReader.DeviceTitle.Length > 10)
 					{
-						this.commentTextBox.Text = this.configReader.SerialNumber;
+						this.deviceInfoTextBox.Text = this.scaleReader.SerialNumber;
 						SettingsBinder.ShowDeviceInfo = false;
 					}
 				}
-				this.paintCount = this.configReader.ReadIntValue(SettingsBinder.CounterChannel);
+				this.loadCellCount = this.scaleReader.ReadIntValue(SettingsBinder.CounterChannel);
 				if (SettingsBinder.IsEnabledRow2)
 				{
-					SettingsBinder.Reading = (float) this.paintCount * SettingsBinder.ProbeScaleFactor * 1000;
+					SettingsBinder.Reading = (float) this.loadCellCount * SettingsBinder.ProbeScaleFactor * 1000;
 				}
 				else
 				{
-					SettingsBinder.Reading = (float) this.paintCount * SettingsBinder.ProbeScaleFactor;
+					SettingsBinder.Reading = (float) this.loadCellCount * SettingsBinder.ProbeScaleFactor;
 				}
 				break;
 			case 2 :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
-					this.commentTextBox.Text = "Scale overfull";
+					this.deviceInfoTextBox.Text = "Scale overfull";
 					SettingsBinder.ShowDeviceInfo = false;
 				}
-				SettingsBinder.Reading = this.configReader.ReadMeasurement();
+				SettingsBinder.Reading = this.scaleReader.ReadMeasurement();
 				break;
 			case 3 :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
-					this.commentTextBox.Text = "Scale offline";
+					this.deviceInfoTextBox.Text = "Scale offline";
 					SettingsBinder.ShowDeviceInfo = false;
 				}
 				break;
 			case 1 :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
-					this.commentTextBox.Text = "Scale error";
+					this.deviceInfoTextBox.Text = "Scale error";
 					SettingsBinder.ShowDeviceInfo = false;
 				}
-				SettingsBinder.Reading = this.configReader.ReadMeasurement();
+				SettingsBinder.Reading = this.scaleReader.ReadMeasurement();
 				break;
 			}
 			if (!this.isPaused)
 			{
-				this.refreshCounter = this.refreshCounter + 1;
-				if (this.refreshCounter > 25)
+				this.framesSinceCapture = this.framesSinceCapture + 1;
+				if (this.framesSinceCapture > 25)
 				{
-					this.plotPictureBox.Invalidate();
+					this.cameraPictureBox.Invalidate();
 				}
 			}
 			if (SettingsBinder.DeviceUnderTest.MeasurementUnit == 2 && inputDevice < InputDevice.INNODRO)
@@ -76,10 +76,10 @@ namespace Demo
 			this.displayValue = SettingsBinder.Reading;
 			this.displayValue += SettingsBinder.ZeroOffset;
 			this.valueTextBox.Text = this.displayValue.ToString("###0.00");
-			if (this.configReader.ChannelOnePulsed)
+			if (this.scaleReader.ChannelOnePulsed)
 			{
 				this.UpdateSelectedRow();
-				this.configReader.ChannelOnePulsed = false;
+				this.scaleReader.ChannelOnePulsed = false;
 			}
 		}
 		private float Interpolate(float value, short unit)
@@ -147,26 +147,26 @@ namespace Demo
 		{
 			Application.Exit();
 		}
-		private void LoadUnits()
+		private void LoadWeights()
 		{
-			this.channelComboBox.Items.Clear();
-			this.channelComboBox.Items.Add("Select");
+			this.weightComboBox.Items.Clear();
+			this.weightComboBox.Items.Add("Select");
 			using (SqlCeCommand command = new SqlCeCommand("SELECT DISTINCT Weight FROM DUTManagement ORDER BY Weight", SettingsBinder.SqlConnection))
 			{
 				using (SqlCeDataReader reader = command.ExecuteReader())
 				{
 					while (reader.Read())
 					{
-						this.channelComboBox.Items.Add(reader.GetDouble(0).ToString("#.##"));
+						this.weightComboBox.Items.Add(reader.GetDouble(0).ToString("#.##"));
 					}
 				}
 			}
-			this.channelComboBox.SelectedIndex = 0;
+			this.weightComboBox.SelectedIndex = 0;
 		}
-		private void LoadRecords()
+		private void LoadDuts()
 		{
-			this.modeComboBox.Items.Clear();
-			this.modeComboBox.Items.Add("0 - No selection");
+			this.dutComboBox.Items.Clear();
+			this.dutComboBox.Items.Add("0 - No selection");
 			using (SqlCeCommand command = new SqlCeCommand("SELECT ProductID, ProductDesc, ProductValue, ValueUnit, ProductPrice, ProdPriceType, ProductEmbedCode FROM ProductSettings", SettingsBinder.SqlConnection))
 			{
 				using (SqlCeDataReader reader = command.ExecuteReader())
@@ -204,7 +204,7 @@ namespace Demo
 						{
 							embedCode = reader.GetString(6);
 						}
-						ComboBox.ObjectCollection items = this.modeComboBox.Items;
+						ComboBox.ObjectCollection items = this.dutComboBox.Items;
 						string[] parts = new string[]
 						{
 							valueType,
@@ -221,12 +221,12 @@ namespace Demo
 					}
 				}
 			}
-			this.modeComboBox.Text = "0 - No selection";
+			this.dutComboBox.Text = "0 - No selection";
 		}
-		private void LoadValues(string productId)
+		private void LoadLengths(string productId)
 		{
-			this.cameraComboBox.Items.Clear();
-			this.cameraComboBox.Items.Add("Please select");
+			this.lengthComboBox.Items.Clear();
+			this.lengthComboBox.Items.Add("Please select");
 			using (SqlCeCommand command = new SqlCeCommand("SELECT Tara FROM ProductSettings WHERE ProductID = @productId ORDER BY Tara ASC", SettingsBinder.SqlConnection))
 			{
 				command.Parameters.AddWithValue("@productId", (object) productId ?? DBNull.Value);
@@ -234,11 +234,11 @@ namespace Demo
 				{
 					while (reader.Read())
 					{
-						this.cameraComboBox.Items.Add(reader.GetDouble(0).ToString("###0.00"));
+						this.lengthComboBox.Items.Add(reader.GetDouble(0).ToString("###0.00"));
 					}
 				}
 			}
-			this.cameraComboBox.SelectedIndex = 0;
+			this.lengthComboBox.SelectedIndex = 0;
 		}
 	}
 }

@@ -13,76 +13,76 @@ namespace Demo
     public partial class MainForm : Form
     {
         #region Members
-        private int paintCount;
+        private int loadCellCount;
         private float displayValue;
         private float[,] calibrationTable;
-        private float[,] heatGrid;
+        private float[,] chartPoints;
         private short calibrationRows;
         private double axisScale;
-        private bool confirmOverwrite;
+        private bool readingsUnsaved;
         private Point lineStartA;
         private Point lineEndA;
         private Point lineStartB;
         private Point lineEndB;
         private Camera selectedCamera;
-        private Pen curvePen;
-        private int refreshCounter;
+        private Pen crossHairPen;
+        private int framesSinceCapture;
         static Bitmap latestFrame;
         static readonly object frameLock = new object();
         private  CameraFrameSource frameSource;
         private bool isPaused;
 
-        SerialDeviceReader configReader;
+        SerialDeviceReader scaleReader;
         #endregion
 
         #region Controls
         private IContainer components;
         private TextBox valueTextBox;
-        private Timer frameTimer;
+        private Timer readingTimer;
         private Label titleLabel;
-        private TextBox nameTextBox;
-        private Label nameLabel;
-        private Button runButton;
-        private Button stopButton;
+        private TextBox selectedPointTextBox;
+        private Label selectedPointLabel;
+        private Button dutsButton;
+        private Button exitButton;
         private Chart resultChart;
-        private PictureBox plotPictureBox;
+        private PictureBox cameraPictureBox;
         private Label logoCaptionLabel;
         private Label lengthLabel;
-        private Button calibrateButton;
+        private Button configurationButton;
         private Button saveButton;
-        private Button loadButton;
+        private Button takeReadingButton;
         private DataGridView dataGrid;
         private GroupBox cameraGroup;
-        private GroupBox settingsGroup;
-        private Label cameraLabel;
-        private ComboBox cameraComboBox;
-        private ComboBox modeComboBox;
-        private Label modeLabel;
+        private GroupBox dutGroup;
+        private Label lengthCaptionLabel;
+        private ComboBox lengthComboBox;
+        private ComboBox dutComboBox;
+        private Label dutCaptionLabel;
         private Label valueLabel;
-        private TextBox commentBox;
-        private Button applyButton;
+        private TextBox dutNameTextBox;
+        private Button startButton;
         private Label unitLabel;
-        private Button resetButton;
-        private Button exportButton;
+        private Button stepsButton;
+        private Button certificatesButton;
         private Label hintLabel2;
-        private Label offsetLabel;
-        private TextBox amountTextBox;
-        private GroupBox displayGroup;
-        private ComboBox channelComboBox;
+        private Label setValueLabel;
+        private TextBox setValueTextBox;
+        private GroupBox readingGroup;
+        private ComboBox weightComboBox;
         private Label channelLabel;
-        private RadioButton primaryModeRadio;
-        private RadioButton filteredRadioButton;
-        private Button clearButton;
+        private RadioButton scaleRadioButton;
+        private RadioButton tapeRadioButton;
+        private Button selectDutButton;
         private Label hintLabel;
-        private Panel controlPanel;
-        private RadioButton manualRadioButton;
-        private RadioButton autoRadioButton;
+        private Panel unitPanel;
+        private RadioButton imperialRadioButton;
+        private RadioButton metricRadioButton;
         private Button refreshButton;
         private PictureBox logoBox;
-        private ComboBox operatorCombo;
-        private Label statusLabel;
-        private TextBox commentTextBox;
-        private Button actionButton;
+        private ComboBox seriesComboBox;
+        private Label seriesCaptionLabel;
+        private TextBox deviceInfoTextBox;
+        private Button tareButton;
         #endregion
 
         public MainForm()
@@ -148,37 +148,37 @@ namespace Demo
 
             if ((int)SettingsBinder.InputDevice == clsGenVar._LID2_32)
             {
-                actionButton.Visible = false;
+                tareButton.Visible = false;
             }
             else
             {
-                actionButton.Visible = true;
+                tareButton.Visible = true;
             }
 
-            heatGrid = new float[30, 3];
+            chartPoints = new float[30, 3];
 
-            configReader = new SerialDeviceReader();
-            if (configReader.OpenPort(SettingsBinder.PortName, SettingsBinder.BaudRate) == 0)
+            scaleReader = new SerialDeviceReader();
+            if (scaleReader.OpenPort(SettingsBinder.PortName, SettingsBinder.BaudRate) == 0)
             {
                 //Enabling Timer for Read Back
-                frameTimer.Enabled = true;
-                frameTimer.Start();
-                configReader.WriteCommand(clsGenVar._START_WEIGHINGCMD);
+                readingTimer.Enabled = true;
+                readingTimer.Start();
+                scaleReader.WriteCommand(clsGenVar._START_WEIGHINGCMD);
             }
             else
             {
                 DialogResult result = MessageBox.Show(clsGenVar._MSG_COM_NOT_AVAILABLE, clsGenVar._TITLE_COM_NOT_AVAILABLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
-            LoadUnits();
+            LoadWeights();
 
             LoadCalibrationTable();
 
-            LoadValues("");
+            LoadLengths("");
 
-            LoadRecords();
+            LoadDuts();
 
-            operatorCombo.Text = "";
+            seriesComboBox.Text = "";
 
             SettingsBinder.DeviceUnderTest = new ClsDUT();
             SettingsBinder.DeviceUnderTest.MeasurementUnit = clsGenVar._MU_GRAMS;
@@ -193,7 +193,7 @@ namespace Demo
             dataGrid.Columns[2].Name = GlobalDataClass.DutWgtHeader3;
             dataGrid.Columns[2].Width = dataGrid.Size.Width / 3;
 
-            curvePen = new Pen(SettingsBinder.CrossHairColor);
+            crossHairPen = new Pen(SettingsBinder.CrossHairColor);
 
             selectedCamera = null;
 
@@ -215,10 +215,10 @@ namespace Demo
             if (frameSource != null)
                 frameSource.StopFrameCapture();
 
-            frameTimer.Stop();
+            readingTimer.Stop();
             StopCamera();
 
-            configReader.ClosePort();
+            scaleReader.ClosePort();
         }
        
 
@@ -237,7 +237,7 @@ namespace Demo
                 frameSource.Camera.Fps = (int)GlobalDataClass.CameraFps; // set to realistic numbers (if maybe used processing is on) 15 or 30
 
                 frameSource.NewFrame += OnImageCaptured;
-                plotPictureBox.Paint += OnCameraPaint;
+                cameraPictureBox.Paint += OnCameraPaint;
                 bool activated = frameSource.StartFrameCapture();
             }
             catch (Exception ex)
@@ -248,7 +248,7 @@ namespace Demo
 
         private void OnCameraPaint(object sender, PaintEventArgs e)
         {
-            if (refreshCounter > clsGenVar._MAX_NUM_FRAMES_SINCE_CAPTURE)
+            if (framesSinceCapture > clsGenVar._MAX_NUM_FRAMES_SINCE_CAPTURE)
             {
                 Font drawFont = new Font(clsGenVar._FONT_NAME, clsGenVar._FONT_SIZE, FontStyle.Bold);
                 SolidBrush drawBrush = new SolidBrush(Color.OrangeRed);
@@ -266,8 +266,8 @@ namespace Demo
             {
                 if (latestFrame != null)
                 {
-                    e.Graphics.DrawImage(latestFrame, clsGenVar._DRAW_IMG_X, clsGenVar._DRAW_IMG_Y, plotPictureBox.Width, plotPictureBox.Height);
-                    refreshCounter = clsGenVar._FRAME_SINCE_CAPTURE_ZERO;
+                    e.Graphics.DrawImage(latestFrame, clsGenVar._DRAW_IMG_X, clsGenVar._DRAW_IMG_Y, cameraPictureBox.Width, cameraPictureBox.Height);
+                    framesSinceCapture = clsGenVar._FRAME_SINCE_CAPTURE_ZERO;
                 }
             }
         }
@@ -287,12 +287,12 @@ namespace Demo
                 lineEndB.Y = latestFrame.Height / clsGenVar._IMG_SIZE_VAL;
 
                 Graphics G_Eve = Graphics.FromImage(latestFrame);
-                G_Eve.DrawLine(curvePen, lineStartA, lineEndA);
-                G_Eve.DrawLine(curvePen, lineStartB, lineEndB);
+                G_Eve.DrawLine(crossHairPen, lineStartA, lineEndA);
+                G_Eve.DrawLine(crossHairPen, lineStartB, lineEndB);
                 G_Eve.Dispose();
             }
 
-            plotPictureBox.Invalidate();
+            cameraPictureBox.Invalidate();
         }
 
         private void SetFrameSource(CameraFrameSource frameSource)
@@ -317,7 +317,7 @@ namespace Demo
                    
                     frameSource.Camera.Dispose();
                     SetFrameSource(null);
-                    plotPictureBox.Paint -= OnCameraPaint;
+                    cameraPictureBox.Paint -= OnCameraPaint;
                 }
             }
             catch (Exception ex)

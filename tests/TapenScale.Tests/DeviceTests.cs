@@ -71,7 +71,7 @@ namespace TapenScale.Tests
                 {
                     var form = new MainForm();
                     form.Show();
-                    TextBox value = Bench.Get<TextBox>(form, "valueTextBox"), comment = Bench.Get<TextBox>(form, "commentTextBox");
+                    TextBox value = Bench.Get<TextBox>(form, "valueTextBox"), comment = Bench.Get<TextBox>(form, "deviceInfoTextBox");
                     Assert.True(Until(() => scale.Got.StartsWith("STARTGETVERSIONINFO")));
                     scale.Send("$LC:100:15000,00,\nV:TapenScale LC-2000 load cell,SN 0042\n");
                     Assert.True(Until(() => value.Text == "15.00" && comment.Text == "SN 0042"));
@@ -85,16 +85,16 @@ namespace TapenScale.Tests
                     Assert.True(Until(() => value.Text == "15.75"));
                     SettingsBinder.ApplyCompensation = false;
                     Assert.True(Until(() => value.Text == "15.00"));
-                    TextBox amount = Bench.Get<TextBox>(form, "amountTextBox");
+                    TextBox amount = Bench.Get<TextBox>(form, "setValueTextBox");
                     amount.Text = "10";
                     Bench.Call(form, "HandleEnterKey", amount, new KeyEventArgs(Keys.Enter));
                     Assert.True(Until(() => value.Text == "10.00"));
                     SettingsBinder.InputDevice = InputDevice.M1L;
                     scale.Send("     3.250 kg\n");
                     Assert.True(Until(() => value.Text == "-1.75"));
-                    Bench.Get<Button>(form, "actionButton").PerformClick();
+                    Bench.Get<Button>(form, "tareButton").PerformClick();
                     Assert.True(Until(() => scale.Got.EndsWith("TARE")));
-                    Assert.True(Bench.Get<Button>(form, "actionButton").Visible);
+                    Assert.True(Bench.Get<Button>(form, "tareButton").Visible);
                     Close(form);
                 }, f => f is MainForm);
                 Assert.Empty(texts);
@@ -116,7 +116,7 @@ namespace TapenScale.Tests
                 Assert.Equal(15.75f, compensated(15f), 4);
                 SettingsBinder.Reading = 15.75f;
                 SettingsBinder.ZeroOffset = 0f;
-                Bench.Get<TextBox>(form, "amountTextBox").Text = "2";
+                Bench.Get<TextBox>(form, "setValueTextBox").Text = "2";
                 Bench.Call(form, "HandleEnterKey", form, new KeyEventArgs(Keys.Tab));
                 Assert.Equal(0f, SettingsBinder.ZeroOffset);
             }
@@ -134,7 +134,7 @@ namespace TapenScale.Tests
                 {
                     var form = new MainForm();
                     form.Show();
-                    PictureBox box = Bench.Get<PictureBox>(form, "plotPictureBox");
+                    PictureBox box = Bench.Get<PictureBox>(form, "cameraPictureBox");
                     Assert.True(Until(() => Lime(Shot(box), box.Width / 2, 60) && Lime(Shot(box), 60, box.Height / 2)));
                     Assert.False(Lime(Shot(box), 60, 60));
                     var source = Bench.Get<CameraFrameSource>(form, "frameSource");
@@ -168,7 +168,7 @@ namespace TapenScale.Tests
             Assert.Equal(clsGenVar._MSG_COM_NOT_AVAILABLE, texts[0]);
             Assert.StartsWith(clsGenVar._MSG_WEBCAM_NOT_AVAILABLE, texts[1]);
             Assert.True(form.Visible);
-            Assert.False(Bench.Get<System.Windows.Forms.Timer>(form, "frameTimer").Enabled);
+            Assert.False(Bench.Get<System.Windows.Forms.Timer>(form, "readingTimer").Enabled);
             Close(form);
             SettingsBinder.Logger = logger;
             Assert.Contains("Serial port open failed: ", ReadShared(dir + "/TicketTally.log"));

@@ -58,7 +58,7 @@ namespace TapenScale.Tests
         {
             typeof(MainForm).GetField("displayValue", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, value);
             C<TextBox>("valueTextBox").Text = value.ToString("###0.00");
-            C<Button>("loadButton").PerformClick();
+            C<Button>("takeReadingButton").PerformClick();
         }
 
         [Fact]
@@ -72,13 +72,13 @@ namespace TapenScale.Tests
             Assert.Equal("TapenScale V 2.2.0 Test Company", form.Text);
             var logo = C<PictureBox>("logoBox");
             Assert.Equal(new[] { 595, 125, 75 }, new[] { logo.Left, logo.Width, logo.Height });
-            Assert.Equal(new[] { "Select", ".5", "1" }, Items(Box("channelComboBox")));
-            Assert.Equal(new[] { "Please select", "5.00" }, Items(Box("cameraComboBox")));
-            Assert.Equal(new[] { "0 - No selection", "Tape 5.00mtr (DUT-1)", "Scale 10.00ft (DUT-2)" }, Items(Box("modeComboBox")));
-            Assert.Equal("0 - No selection", Box("modeComboBox").Text);
+            Assert.Equal(new[] { "Select", ".5", "1" }, Items(Box("weightComboBox")));
+            Assert.Equal(new[] { "Please select", "5.00" }, Items(Box("lengthComboBox")));
+            Assert.Equal(new[] { "0 - No selection", "Tape 5.00mtr (DUT-1)", "Scale 10.00ft (DUT-2)" }, Items(Box("dutComboBox")));
+            Assert.Equal("0 - No selection", Box("dutComboBox").Text);
             Assert.Equal(new[] { "Measured", "Nominal", "Deviation" }, Grid.Columns.Cast<DataGridViewColumn>().Select(c => c.Name));
             Assert.Equal(3, C<short>("calibrationRows"));
-            Assert.Equal(30, C<float[,]>("heatGrid").GetLength(0));
+            Assert.Equal(30, C<float[,]>("chartPoints").GetLength(0));
             Close();
         }
 
@@ -86,27 +86,27 @@ namespace TapenScale.Tests
         public void ChoosingADutLoadsItsSettingsLengthAndPointsAndNoSelectionClearsThem()
         {
             Open();
-            Box("modeComboBox").SelectedIndex = 1;
-            Assert.True(C<RadioButton>("filteredRadioButton").Checked && C<RadioButton>("autoRadioButton").Checked);
-            Assert.Equal("5.00|1|Tape A|mm|1", string.Join("|", new[] { "cameraComboBox", "channelComboBox", "commentBox", "hintLabel", "operatorCombo" }.Select(n => C<Control>(n).Text)));
+            Box("dutComboBox").SelectedIndex = 1;
+            Assert.True(C<RadioButton>("tapeRadioButton").Checked && C<RadioButton>("metricRadioButton").Checked);
+            Assert.Equal("5.00|1|Tape A|mm|1", string.Join("|", new[] { "lengthComboBox", "weightComboBox", "dutNameTextBox", "hintLabel", "seriesComboBox" }.Select(n => C<Control>(n).Text)));
             ClsDUT dut = SettingsBinder.DeviceUnderTest;
             Assert.Equal("DUT-1|0|5|300|-300", string.Join("|", dut.DUTID, dut.MeasurementUnit, dut.Length, dut.UpperTolerance, dut.LowerTolerance));
-            Assert.False(Box("cameraComboBox").Enabled || C<TextBox>("commentBox").Enabled || C<Button>("clearButton").Enabled);
+            Assert.False(Box("lengthComboBox").Enabled || C<TextBox>("dutNameTextBox").Enabled || C<Button>("selectDutButton").Enabled);
             Assert.Equal(new[] { "0.00", "500.00", "1000.00", "1500.00", "2000.00" }, Enumerable.Range(0, Grid.RowCount).Select(r => Cell(r, 1)));
             Assert.Equal(1, Grid.SelectedRows[0].Index);
             Assert.Equal("0|5|5|Distance in meters|-1000|1000|500|Deviation in µm", string.Join("|", Axis(false).Minimum, Axis(false).Maximum, Axis(false).Interval, Axis(false).Title, Axis(true).Minimum, Axis(true).Maximum, Axis(true).Interval, Axis(true).Title));
             Assert.Equal(new double[] { 0, 0 }, Plotted());
 
-            Box("modeComboBox").SelectedIndex = 2;
-            Assert.True(C<RadioButton>("primaryModeRadio").Checked && C<RadioButton>("manualRadioButton").Checked);
-            Assert.Equal(new[] { "Please select", "10.00" }, Items(Box("cameraComboBox")));
+            Box("dutComboBox").SelectedIndex = 2;
+            Assert.True(C<RadioButton>("scaleRadioButton").Checked && C<RadioButton>("imperialRadioButton").Checked);
+            Assert.Equal(new[] { "Please select", "10.00" }, Items(Box("lengthComboBox")));
             Assert.Equal(new[] { "12.00", "24.00" }, Enumerable.Range(0, Grid.RowCount).Select(r => Cell(r, 1)));
             Assert.Equal("10|3.28|Distance in feet|inch", string.Join("|", Axis(false).Maximum, Axis(true).Maximum, Axis(false).Title, C<Label>("hintLabel").Text));
 
-            Box("modeComboBox").SelectedIndex = 0;
-            Assert.Equal("|Select|0", C<TextBox>("commentBox").Text + "|" + Box("channelComboBox").Text + "|" + Box("cameraComboBox").SelectedIndex);
+            Box("dutComboBox").SelectedIndex = 0;
+            Assert.Equal("|Select|0", C<TextBox>("dutNameTextBox").Text + "|" + Box("weightComboBox").Text + "|" + Box("lengthComboBox").SelectedIndex);
             Assert.Equal(0, Grid.RowCount);
-            Assert.True(Box("cameraComboBox").Enabled && C<RadioButton>("primaryModeRadio").Enabled && C<Button>("clearButton").Enabled);
+            Assert.True(Box("lengthComboBox").Enabled && C<RadioButton>("scaleRadioButton").Enabled && C<Button>("selectDutButton").Enabled);
             Close();
         }
 
@@ -114,7 +114,7 @@ namespace TapenScale.Tests
         public void AReadingFillsTheRowColoursItPlotsItSelectsTheNextAndWidensTheAxis()
         {
             Open();
-            Box("modeComboBox").SelectedIndex = 1;
+            Box("dutComboBox").SelectedIndex = 1;
             Grid.ClearSelection();
             Take(500.12f);
             Assert.Equal("", Cell(1, 0));
@@ -134,7 +134,7 @@ namespace TapenScale.Tests
             SettingsBinder.ShowDeviceInfo = SettingsBinder.ApplyCompensation = false;
             SettingsBinder.Reading = 0f;
             SettingsBinder.ZeroOffset = 1501.5f;
-            var reader = C<SerialDeviceReader>("configReader");
+            var reader = C<SerialDeviceReader>("scaleReader");
             reader.ChannelOnePulsed = true;
             Bench.Call(form, "UpdateReading", form, EventArgs.Empty);
             Assert.False(reader.ChannelOnePulsed);
@@ -158,27 +158,27 @@ namespace TapenScale.Tests
         public void StartLocksTheListsAndStopAsksBeforeDroppingReadings()
         {
             Open();
-            C<Button>("applyButton").PerformClick();
-            Assert.Equal("Start", C<Button>("applyButton").Text);
-            Box("modeComboBox").SelectedIndex = 1;
-            C<Button>("applyButton").PerformClick();
-            Assert.Equal("Stop|False|False|False|False", string.Join("|", C<Button>("applyButton").Text, Box("modeComboBox").Enabled, Box("operatorCombo").Enabled, C<Button>("runButton").Enabled, C<Button>("resetButton").Enabled));
+            C<Button>("startButton").PerformClick();
+            Assert.Equal("Start", C<Button>("startButton").Text);
+            Box("dutComboBox").SelectedIndex = 1;
+            C<Button>("startButton").PerformClick();
+            Assert.Equal("Stop|False|False|False|False", string.Join("|", C<Button>("startButton").Text, Box("dutComboBox").Enabled, Box("seriesComboBox").Enabled, C<Button>("dutsButton").Enabled, C<Button>("stepsButton").Enabled));
             Take(500.12f);
-            var asked = Bench.Run(() => C<Button>("applyButton").PerformClick(), f => { f.DialogResult = DialogResult.No; return true; });
+            var asked = Bench.Run(() => C<Button>("startButton").PerformClick(), f => { f.DialogResult = DialogResult.No; return true; });
             Assert.Equal(new[] { "The readings taken have not been saved. Stop the measurement and drop them?" }, asked);
-            Assert.Equal("Stop", C<Button>("applyButton").Text);
+            Assert.Equal("Stop", C<Button>("startButton").Text);
             Assert.Equal("500.12", Cell(1, 0));
 
-            asked = Bench.Run(() => C<Button>("applyButton").PerformClick(), f => { f.DialogResult = DialogResult.Yes; return true; });
+            asked = Bench.Run(() => C<Button>("startButton").PerformClick(), f => { f.DialogResult = DialogResult.Yes; return true; });
             Assert.Single(asked);
-            Assert.Equal("Start|True|True|True|True", string.Join("|", C<Button>("applyButton").Text, Box("modeComboBox").Enabled, Box("operatorCombo").Enabled, C<Button>("runButton").Enabled, C<Button>("resetButton").Enabled));
-            Assert.Equal("0 - No selection|0|0", Box("modeComboBox").Text + "|" + Grid.RowCount + "|" + Plotted().Count);
-            Assert.Equal(0f, C<float[,]>("heatGrid")[1, 1]);
+            Assert.Equal("Start|True|True|True|True", string.Join("|", C<Button>("startButton").Text, Box("dutComboBox").Enabled, Box("seriesComboBox").Enabled, C<Button>("dutsButton").Enabled, C<Button>("stepsButton").Enabled));
+            Assert.Equal("0 - No selection|0|0", Box("dutComboBox").Text + "|" + Grid.RowCount + "|" + Plotted().Count);
+            Assert.Equal(0f, C<float[,]>("chartPoints")[1, 1]);
 
-            Box("modeComboBox").SelectedIndex = 1;
-            C<Button>("applyButton").PerformClick();
-            Assert.Empty(Bench.Run(() => C<Button>("applyButton").PerformClick()));
-            Assert.Equal("Start", C<Button>("applyButton").Text);
+            Box("dutComboBox").SelectedIndex = 1;
+            C<Button>("startButton").PerformClick();
+            Assert.Empty(Bench.Run(() => C<Button>("startButton").PerformClick()));
+            Assert.Equal("Start", C<Button>("startButton").Text);
             Close();
         }
 
@@ -188,33 +188,33 @@ namespace TapenScale.Tests
             Open();
             Func<List<string>> save = () => Bench.Run(() => C<Button>("saveButton").PerformClick());
             Assert.Equal(new[] { "Please choose the type of the DUT, Tape or Scale, before you save." }, save());
-            C<RadioButton>("filteredRadioButton").Checked = true;
+            C<RadioButton>("tapeRadioButton").Checked = true;
             Assert.Equal(new[] { "Please select the length of the DUT before saving." }, save());
-            Box("cameraComboBox").SelectedIndex = 1;
+            Box("lengthComboBox").SelectedIndex = 1;
             Assert.Equal(new[] { "Select the least count of the DUT first." }, save());
-            Box("channelComboBox").SelectedIndex = 1;
-            C<TextBox>("commentBox").Text = "New tape";
+            Box("weightComboBox").SelectedIndex = 1;
+            C<TextBox>("dutNameTextBox").Text = "New tape";
             Take(500.12f);
             Take(1000.45f);
             Assert.Equal(new[] { "Readings saved successfully" }, save());
             string id = Bench.Rows("SELECT DUTID FROM DUTManagement WHERE Name = 'New tape'", 1).Single();
             Assert.Equal(new[] { "0|5|0.5|0|0|0" }, Bench.Rows("SELECT DUTType, Capacity, Weight, Unit, UpperTolerance, LowerTolerance FROM DUTManagement WHERE DUTID = '" + id + "'", 6));
-            Assert.Equal("Tape 5.00mtr (" + id + ")", Box("modeComboBox").Text);
-            Assert.Equal(3, Box("modeComboBox").SelectedIndex);
+            Assert.Equal("Tape 5.00mtr (" + id + ")", Box("dutComboBox").Text);
+            Assert.Equal(3, Box("dutComboBox").SelectedIndex);
             Assert.Equal(new[] { "500|500.12|NULL", "1000|1000.45|NULL" }, Bench.Rows("SELECT NominalLength, MeasuredValue1, MeasuredValue2 FROM MeasurementReadings WHERE DUTID = '" + id + "' ORDER BY NominalLength", 3));
 
-            Box("modeComboBox").SelectedIndex = 1;
+            Box("dutComboBox").SelectedIndex = 1;
             Take(500.12f);
             save();
-            Box("operatorCombo").Text = "2";
+            Box("seriesComboBox").Text = "2";
             Grid.ClearSelection();
             Grid.Rows[1].Selected = true;
             Take(500.2f);
             Assert.Equal(new[] { "Readings saved successfully" }, save());
             Assert.Equal(new[] { "500|500.12|500.2|NULL|NULL|NULL|NULL" }, Bench.Rows("SELECT NominalLength, MeasuredValue1, MeasuredValue2, MeasuredValue3, MeasuredValue4, MeasuredValue5, CertificateNo FROM MeasurementReadings WHERE DUTID = 'DUT-1'", 7));
             Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd"), Bench.Rows("SELECT ModifiedOn FROM DUTManagement WHERE DUTID = 'DUT-1'", 1).Single());
-            Box("operatorCombo").Text = "";
-            Assert.Equal((short)1, Bench.Call(form, "ResolveCode"));
+            Box("seriesComboBox").Text = "";
+            Assert.Equal((short)1, Bench.Call(form, "SelectedSeries"));
             Close();
         }
 
@@ -222,24 +222,24 @@ namespace TapenScale.Tests
         public void OptionsReloadTheLengthsRowsShowTheirValueRefreshReloadsAndTheDialogsOpen()
         {
             Open();
-            C<RadioButton>("manualRadioButton").Checked = true;
-            Assert.Equal(new[] { "Please select", "10.00" }, Items(Box("cameraComboBox")));
-            C<RadioButton>("autoRadioButton").Checked = true;
-            Assert.Equal(new[] { "Please select", "5.00" }, Items(Box("cameraComboBox")));
-            Box("cameraComboBox").SelectedIndex = 1;
+            C<RadioButton>("imperialRadioButton").Checked = true;
+            Assert.Equal(new[] { "Please select", "10.00" }, Items(Box("lengthComboBox")));
+            C<RadioButton>("metricRadioButton").Checked = true;
+            Assert.Equal(new[] { "Please select", "5.00" }, Items(Box("lengthComboBox")));
+            Box("lengthComboBox").SelectedIndex = 1;
             Grid.ClearSelection();
             Grid.Rows[2].Selected = true;
-            Assert.Equal("1000.00", C<TextBox>("nameTextBox").Text);
+            Assert.Equal("1000.00", C<TextBox>("selectedPointTextBox").Text);
 
             Bench.Sql("INSERT INTO DUTManagement VALUES ('DUT-3', 0, 30, 'M', 'Tape C', NULL, '2024-01-01', NULL, 2, NULL, 0, 1, -1)");
             C<Button>("refreshButton").PerformClick();
-            Assert.Equal("Tape 30.00mtr (DUT-3)", Items(Box("modeComboBox")).Last());
-            Assert.Equal(new[] { "Select", ".5", "1", "2" }, Items(Box("channelComboBox")));
+            Assert.Equal("Tape 30.00mtr (DUT-3)", Items(Box("dutComboBox")).Last());
+            Assert.Equal(new[] { "Select", ".5", "1", "2" }, Items(Box("weightComboBox")));
 
             var opened = new List<string>();
             Bench.Run(() =>
             {
-                foreach (string button in new[] { "calibrateButton", "resetButton", "runButton", "exportButton", "clearButton" })
+                foreach (string button in new[] { "configurationButton", "stepsButton", "dutsButton", "certificatesButton", "selectDutButton" })
                     C<Button>(button).PerformClick();
             }, f => { opened.Add(f.GetType().Name); return false; });
             Assert.Equal(new[] { "FrmConfiguration", "FrmMeasurementSteps", "FrmDUTManagement", "FrmCertificates", "FrmSelectDUT" }, opened.Where(n => n.StartsWith("Frm")));
