@@ -99,7 +99,7 @@ namespace App
 
         public float ReadMeasurement()
         {
-            bool b = dataMutex.WaitOne();
+            dataMutex.WaitOne();
             float ret = weightValue;
             dataMutex.ReleaseMutex();
 
@@ -155,9 +155,9 @@ namespace App
                                     resultData = SplitDeviceName(resultData, out deviceName);
                                     dataMutex.WaitOne();
                                     // resultData1
-                                    var ret1 = int.TryParse(deviceName, out loadCellData[(int)LoadCell.eLoadCellType.E_D1]);
+                                    int.TryParse(deviceName, out loadCellData[(int)LoadCell.eLoadCellType.E_D1]);
                                     // resultData2
-                                    var ret2 = int.TryParse(resultData, out loadCellData[(int)LoadCell.eLoadCellType.E_D2]);
+                                    int.TryParse(resultData, out loadCellData[(int)LoadCell.eLoadCellType.E_D2]);
                                     dataMutex.ReleaseMutex();
 
                                     // sensor right state

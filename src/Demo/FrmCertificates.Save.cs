@@ -21,7 +21,7 @@ namespace Demo
             //檢查元件有無被選擇。
             if (CertificateListBox.SelectedIndex < 0)
             {
-                var result = MessageBox.Show("請確認果體品質以及元件有無選擇!");
+                MessageBox.Show("請確認果體品質以及元件有無選擇!");
                 return;
             }
             //取得防偽標籤識別碼。
@@ -131,12 +131,12 @@ namespace Demo
             }
             if (issuerTextBox.Text.Trim() == "")
             {
-                var result = MessageBox.Show("請輸入重量大小!");
+                MessageBox.Show("請輸入重量大小!");
                 return false;
             }
             if (authorityTextBox.Text.Trim() == "")
             {
-                var result = MessageBox.Show("請確定用水構成是否是水及單價是否有填?");
+                MessageBox.Show("請確定用水構成是否是水及單價是否有填?");
                 return false;
             }
 

@@ -140,13 +140,13 @@ namespace Demo
             LoadCertificates();
 
             typeComboBox.Items.Clear();
-            var numData = typeComboBox.Items.Add("82-Certificate Of Analysis");
-            var numData2 = typeComboBox.Items.Add("84-Sample Reception");
-            var numData3 = typeComboBox.Items.Add("87-Reference Material");
-            var numData4 = typeComboBox.Items.Add("79-Open Hood");
-            var numData5 = typeComboBox.Items.Add("81-tracability - time of buil");
-            var numData6 = typeComboBox.Items.Add("83-Reception Order - Supplier");
-            var numData7 = typeComboBox.Items.Add("86-tracability - commercial product");
+            typeComboBox.Items.Add("82-Certificate Of Analysis");
+            typeComboBox.Items.Add("84-Sample Reception");
+            typeComboBox.Items.Add("87-Reference Material");
+            typeComboBox.Items.Add("79-Open Hood");
+            typeComboBox.Items.Add("81-tracability - time of buil");
+            typeComboBox.Items.Add("83-Reception Order - Supplier");
+            typeComboBox.Items.Add("86-tracability - commercial product");
             typeComboBox.Items.Add("88-Inventory Product");
             typeComboBox.SelectedIndex = 0;
 

@@ -17,31 +17,31 @@ namespace Demo
         private void Config_Load(System.Object sender, System.EventArgs e)
         {
             cmbUnit.Items.Clear();
-            int index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9423));
-            index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9456));
-            index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9465));
-            index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9474));
-            index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9485));
-            index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9496));
-            index = cmbUnit.Items.Add(EncodedStringTable.ReadString(9507));
+            cmbUnit.Items.Add(EncodedStringTable.ReadString(9423));
+            cmbUnit.Items.Add(EncodedStringTable.ReadString(9456));
+            cmbUnit.Items.Add(EncodedStringTable.ReadString(9465));
+            cmbUnit.Items.Add(EncodedStringTable.ReadString(9474));
+            cmbUnit.Items.Add(EncodedStringTable.ReadString(9485));
+            cmbUnit.Items.Add(EncodedStringTable.ReadString(9496));
+            cmbUnit.Items.Add(EncodedStringTable.ReadString(9507));
             cmbUnit.Text = Convert.ToString(SettingsBinder.BaudRate);
 
             cmbCameraNames.Items.Clear();
             cmbCameraNames.Items.Add(EncodedStringTable.ReadString(9520));
             foreach (Camera camera in CameraService.AvailableCameras)
             {
-                int index1 = cmbCameraNames.Items.Add( camera);
+                cmbCameraNames.Items.Add(camera);
             }
             cmbCameraNames.Text = SettingsBinder.CameraName;
             lblCodebgColor.BackColor = SettingsBinder.CrossHairColor;
             
             cmbComPorts.Items.Clear();
-            int num = cmbComPorts.Items.Add(EncodedStringTable.ReadString(9547));
+            cmbComPorts.Items.Add(EncodedStringTable.ReadString(9547));
             string[] portNames = SerialPort.GetPortNames();
             for (int i = 0; i < portNames.Length; i++)
             {
                 string c = portNames[i];
-                int index1 = cmbComPorts.Items.Add(c);
+                cmbComPorts.Items.Add(c);
             }
             cmbComPorts.Text = SettingsBinder.PortName;
             if (SettingsBinder.IsEnabledRow2)
@@ -96,7 +96,7 @@ namespace Demo
         {
             if (cmbComPorts.Text == EncodedStringTable.ReadString(9547) || cmbComPorts.Text == "")
             {
-                DialogResult dialogResult = MessageBox.Show(EncodedStringTable.ReadString(9584), EncodedStringTable.ReadString(9675), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(EncodedStringTable.ReadString(9584), EncodedStringTable.ReadString(9675), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             else
             {
@@ -173,7 +173,7 @@ namespace Demo
             if (flag)
             {
                 FrmErrorComp frmErrorComp = new FrmErrorComp();
-                DialogResult dialogResult = frmErrorComp.ShowDialog();
+                frmErrorComp.ShowDialog();
                 frmErrorComp.Dispose();
             }
         }

@@ -135,9 +135,7 @@ namespace Demo
 
                 if (!float.TryParse(txtKey.Text, out fl_weight))
                 {
-                    DialogResult result;
-
-                    result = MessageBox.Show(String.Concat(EncodedStringTable.ReadString(15200), strid, EncodedStringTable.ReadString(15269)));
+                    MessageBox.Show(String.Concat(EncodedStringTable.ReadString(15200), strid, EncodedStringTable.ReadString(15269)));
                     txtKey.Focus();
                     return;
                 }
@@ -201,18 +199,14 @@ namespace Demo
 
             if (!float.TryParse(txtWeightSample.Text, out temp))
             {
-                DialogResult result;
-
-                result = MessageBox.Show(EncodedStringTable.ReadString(15467));
+                MessageBox.Show(EncodedStringTable.ReadString(15467));
                 txtWeightSample.Focus();
                 return;
             }
 
             if (!float.TryParse(txtKey.Text, out temp))
             {
-                DialogResult result;
-
-                result = MessageBox.Show(EncodedStringTable.ReadString(15552));
+                MessageBox.Show(EncodedStringTable.ReadString(15552));
                 txtKey.Focus();
                 return;
             }        
@@ -265,8 +259,7 @@ namespace Demo
 
             if (!float.TryParse(txtw.Text, out temp))
             {
-                DialogResult result;
-                result = MessageBox.Show(EncodedStringTable.ReadString(15830), EncodedStringTable.ReadString(15943));
+                MessageBox.Show(EncodedStringTable.ReadString(15830), EncodedStringTable.ReadString(15943));
                 return;
             }
             SettingsBinder.ProbeScaleFactor = temp;

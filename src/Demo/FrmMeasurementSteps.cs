@@ -73,14 +73,14 @@ namespace Demo
             {
                 if (string.IsNullOrEmpty(stepTxtBox.Text.Trim()))
                 {
-                    DialogResult result = MessageBox.Show("Please enter a step value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Please enter a step value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
                 double value;
                 if (!double.TryParse(stepTxtBox.Text, out value))
                 {
-                    DialogResult result = MessageBox.Show("Please enter a numeric step value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Please enter a numeric step value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
 
@@ -91,7 +91,7 @@ namespace Demo
             }
             else
             {
-                DialogResult result = MessageBox.Show("Please enter a step value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Please enter a step value", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -169,7 +169,7 @@ namespace Demo
             if (SQLReader.Read())
             {
                 SQLReader.Close();
-                DialogResult result = MessageBox.Show("There is already a step with that alias", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("There is already a step with that alias", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             SQLReader.Close();
@@ -189,7 +189,7 @@ namespace Demo
             SQLCmd2.Parameters.AddWithValue("@factor", scaleFactor);
             SQLCmd2.Parameters.AddWithValue("@value", stepValue);
             SQLCmd2.Parameters.AddWithValue("@unit", unitOfMeasure);
-            int num = SQLCmd2.ExecuteNonQuery();
+            SQLCmd2.ExecuteNonQuery();
             SQLCmd2.Dispose();
         }
 
@@ -221,7 +221,7 @@ namespace Demo
             SQLCmd.Parameters.AddWithValue("@factor", text);
             SQLCmd.Parameters.AddWithValue("@value", double.Parse(stepValue));
             SQLCmd.Parameters.AddWithValue("@unit", unitOfMeasure);
-            int num = SQLCmd.ExecuteNonQuery();
+            SQLCmd.ExecuteNonQuery();
             SQLCmd.Dispose();
             LoadCvtTable();
         }
@@ -256,7 +256,7 @@ namespace Demo
                 SettingsBinder.SqlConnection);
             SQLCmd.Parameters.AddWithValue("@factor", scaleFactorComboBox.Text);
             SQLCmd.Parameters.AddWithValue("@unit", unitOfMeasure);
-            int num = SQLCmd.ExecuteNonQuery();
+            SQLCmd.ExecuteNonQuery();
             SQLCmd.Dispose();
 
             DisplayHandyReference();

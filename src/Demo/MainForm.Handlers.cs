@@ -74,14 +74,14 @@ namespace Demo
         private void OpenCertificatesDialog(object sender, EventArgs e)
         {
             FrmCertificates certificatesForm = new FrmCertificates();
-            DialogResult result = certificatesForm.ShowDialog();
+            certificatesForm.ShowDialog();
             certificatesForm.Dispose();
         }
 
         private void OpenSelectDut(object sender, EventArgs e)
         {
             FrmSelectDUT selectForm = new FrmSelectDUT();
-            DialogResult result = selectForm.ShowDialog();
+            selectForm.ShowDialog();
             selectForm.Dispose();
         }
 
@@ -123,7 +123,7 @@ namespace Demo
         private void SendTare(object sender, EventArgs e)
         {
 
-            int result = scaleReader.WriteCommand(EncodedStringTable.ReadString(22847));
+            scaleReader.WriteCommand(EncodedStringTable.ReadString(22847));
             tareButton.Visible = EmbeddedDataReader.ReadInt(12277) != 0;
         }
         private void ExitOnClose(object sender, FormClosedEventArgs e)

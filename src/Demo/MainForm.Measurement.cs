@@ -96,7 +96,7 @@ namespace Demo
         private void OpenConfiguration(object sender, EventArgs e)
         {
             FrmConfiguration configuration = new FrmConfiguration();
-            DialogResult result = configuration.ShowDialog(this);
+            configuration.ShowDialog(this);
             configuration.Dispose();
             lock (frameLock)
             {
@@ -151,14 +151,14 @@ namespace Demo
         private void OpenMeasurementSteps(object sender, EventArgs e)
         {
             FrmMeasurementSteps steps = new FrmMeasurementSteps();
-             DialogResult result = steps.ShowDialog();
+            steps.ShowDialog();
             steps.Dispose();
         }
 
         private void OpenDutManagement(object sender, EventArgs e)
         {
             FrmDUTManagement management = new FrmDUTManagement();
-            DialogResult result = management.ShowDialog();
+            management.ShowDialog();
             management.Dispose();
         }
     }

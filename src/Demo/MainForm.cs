@@ -167,7 +167,7 @@ namespace Demo
             }
             else
             {
-                DialogResult result = MessageBox.Show(clsGenVar._MSG_COM_NOT_AVAILABLE, clsGenVar._TITLE_COM_NOT_AVAILABLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(clsGenVar._MSG_COM_NOT_AVAILABLE, clsGenVar._TITLE_COM_NOT_AVAILABLE, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
             LoadWeights();
@@ -238,11 +238,11 @@ namespace Demo
 
                 frameSource.NewFrame += OnImageCaptured;
                 cameraPictureBox.Paint += OnCameraPaint;
-                bool activated = frameSource.StartFrameCapture();
+                frameSource.StartFrameCapture();
             }
             catch (Exception ex)
             {
-                DialogResult dr = MessageBox.Show(clsGenVar._MSG_WEBCAM_NOT_AVAILABLE + ex.Message);
+                MessageBox.Show(clsGenVar._MSG_WEBCAM_NOT_AVAILABLE + ex.Message);
             }
         }
 
