@@ -201,7 +201,7 @@ namespace Demo
 				((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4357)]).Text=EncodedStringTable.ReadString(4222);
 			}
 			
-			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4388)]).Text=EncodedStringTable.ReadString(4429)+SettingsBinder.MeasurementUncertainty.ToString()+EncodedStringTable.ReadString(4436)+SettingsBinder.UncertaintyLength.ToString()+EncodedStringTable.ReadString(4463);
+			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4388)]).Text=EncodedStringTable.ReadString(4429)+SettingsBinder.MeasurementUncertainty+EncodedStringTable.ReadString(4436)+SettingsBinder.UncertaintyLength+EncodedStringTable.ReadString(4463);
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4476)]).Text=custno;
 			((TextObject)obj.ReportDefinition.ReportObjects[EncodedStringTable.ReadString(4507)]).Text=siteno;
 			

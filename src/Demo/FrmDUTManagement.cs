@@ -80,7 +80,7 @@ namespace Demo
 
         private void FrmDUTManagement_Load(object sender, EventArgs e)
         {
-            GetDUTTypeCapable();
+            LoadCapacities();
             dgv.ColumnCount = EmbeddedDataReader.ReadInt(4705);
             dgv.RowHeadersWidth = EmbeddedDataReader.ReadInt(4709);
             dgv.Columns[EmbeddedDataReader.ReadInt(4713)].Name = EncodedStringTable.ReadString(12143);
@@ -99,7 +99,7 @@ namespace Demo
             DisplayData();
         }
 
-        private void GetDUTTypeCapable()
+        private void LoadCapacities()
         {
             cmbWeight.Items.Clear();
             cmbWeight.Items.Add(EncodedStringTable.ReadString(12116));

@@ -85,7 +85,7 @@ namespace Demo
                 }
 
                 AddConversionStep(stepTxtBox.Text.Trim(), stepAliasTxtBox.Text.Trim());
-                DisplayHandyReference();
+                LoadScaleFactors();
                 stepTxtBox.Clear();
                 existingScaleRadioBtn.Checked = EmbeddedDataReader.ReadInt(7557) != 0;
             }
@@ -95,10 +95,10 @@ namespace Demo
                 return;
             }
 
-            LoadCvtTable();
+            LoadSteps();
         }
 
-        private void LoadCvtTable()
+        private void LoadSteps()
         {
             SqlCeDataReader SQLReader;
 
@@ -223,12 +223,12 @@ namespace Demo
             SQLCmd.Parameters.AddWithValue("@unit", unitOfMeasure);
             SQLCmd.ExecuteNonQuery();
             SQLCmd.Dispose();
-            LoadCvtTable();
+            LoadSteps();
         }
 
         private void scaleFactorComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            LoadCvtTable();
+            LoadSteps();
         }
 
         private void FrmMeasurementSteps_Load(object sender, EventArgs e)
@@ -237,14 +237,14 @@ namespace Demo
             cvtTableGridView.ColumnCount = 1;
             cvtTableGridView.Columns[0].Name = "Interval";
             cvtTableGridView.Columns[0].Width = 115;
-            DisplayHandyReference();
+            LoadScaleFactors();
         }
 
-        private void pnScaleStepsCloseBtn_Click(object sender, EventArgs e)
+        private void clearTableBtn_Click(object sender, EventArgs e)
         {
             string unitOfMeasure = useInchesRadioBtn.Checked ? "IN" : "CM";
 
-            if (string.IsNullOrEmpty((string)scaleFactorComboBox.Text)) return;
+            if (string.IsNullOrEmpty(scaleFactorComboBox.Text)) return;
             if (MessageBox.Show(
                 "Are you sure you want to delete the selected scale step?",
                 "Warning!!!",
@@ -259,10 +259,10 @@ namespace Demo
             SQLCmd.ExecuteNonQuery();
             SQLCmd.Dispose();
 
-            DisplayHandyReference();
+            LoadScaleFactors();
         }
 
-        private void DisplayHandyReference()
+        private void LoadScaleFactors()
         {
             var unitOfMeasure = "CM";
             if (useInchesRadioBtn.Checked) unitOfMeasure = "IN";
@@ -296,7 +296,7 @@ namespace Demo
                 scaleUnitLbl.Text = EncodedStringTable.ReadString(17932);
                 stepUnitLbl.Text = EncodedStringTable.ReadString(14238);
                 cvtTableGridView.Columns[0].Name = "Interval";
-                DisplayHandyReference();
+                LoadScaleFactors();
             }
         }
 
@@ -308,7 +308,7 @@ namespace Demo
                 scaleUnitLbl.Text = EncodedStringTable.ReadString(3793);
                 stepUnitLbl.Text = EncodedStringTable.ReadString(17943);
                 cvtTableGridView.Columns[0].Name = EncodedStringTable.ReadString(17952);
-                DisplayHandyReference();
+                LoadScaleFactors();
             }
         }
 
@@ -528,7 +528,7 @@ namespace Demo
             clearTableBtn.Text = EncodedStringTable.ReadString(18616);
             clearTableBtn.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(8213);
             clearTableBtn.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(8217) != 0;
-            clearTableBtn.Click += new EventHandler(pnScaleStepsCloseBtn_Click);
+            clearTableBtn.Click += new EventHandler(clearTableBtn_Click);
             // 
             // useCentimetersRadioBtn
             // 

@@ -21,7 +21,7 @@ namespace Demo
 
         private void Button_Copy_Click(object sender, EventArgs e)
         {
-            SelectDUT2();
+            LoadCapacities();
         }
 
         private void RadioButton_Small_CheckedChanged(object sender, EventArgs e)
@@ -103,16 +103,16 @@ namespace Demo
 
         private void FrmSelectDUT_Load(object sender, EventArgs e)
         {
-            InitialLineProfileParameters();
-            SelectDUT2();
-            SelectDUT1();
+            LoadDuts();
+            LoadCapacities();
+            LoadWeights();
         }
 
         #endregion
 
         #region Private Methods
 
-        private void InitialLineProfileParameters()
+        private void LoadDuts()
         {
             ComboBox1.Items.Clear();
             ComboBox1.Items.Add(EncodedStringTable.ReadString(18941));
@@ -161,7 +161,7 @@ namespace Demo
             ComboBox1.Text = EncodedStringTable.ReadString(18941);
         }
 
-        private void SelectDUT1()
+        private void LoadWeights()
         {
             this.ComboBox_TED.Items.Clear();
             this.ComboBox_TED.Items.Add(EncodedStringTable.ReadString(18976));
@@ -176,7 +176,7 @@ namespace Demo
             this.ComboBox_TED.Text = EncodedStringTable.ReadString(18976);
         }
 
-        private void SelectDUT2()
+        private void LoadCapacities()
         {
             ComboBox_TGR.Items.Clear();
             ComboBox_TGR.Items.Add(EncodedStringTable.ReadString(12116));

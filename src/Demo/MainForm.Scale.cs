@@ -11,9 +11,9 @@ namespace Demo
 		private void UpdateReading(object sender, EventArgs e)
 		{
 			InputDevice inputDevice = SettingsBinder.InputDevice;
-			switch ((int) inputDevice)
+			switch (inputDevice)
 			{
-			case 0 :
+			case InputDevice.LOADCELL :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.scaleReader.WriteCommand("GETVERSIONINFO");
@@ -33,7 +33,7 @@ namespace Demo
 					SettingsBinder.Reading = (float) this.loadCellCount * SettingsBinder.ProbeScaleFactor;
 				}
 				break;
-			case 2 :
+			case InputDevice.ELEDRO :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.deviceInfoTextBox.Text = "Scale overfull";
@@ -41,14 +41,14 @@ namespace Demo
 				}
 				SettingsBinder.Reading = this.scaleReader.ReadMeasurement();
 				break;
-			case 3 :
+			case InputDevice.INNODRO :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.deviceInfoTextBox.Text = "Scale offline";
 					SettingsBinder.ShowDeviceInfo = false;
 				}
 				break;
-			case 1 :
+			case InputDevice.M1L :
 				if (SettingsBinder.ShowDeviceInfo)
 				{
 					this.deviceInfoTextBox.Text = "Scale error";

@@ -146,7 +146,7 @@ namespace Demo
                     break;
             }
 
-            if ((int)SettingsBinder.InputDevice == clsGenVar._LID2_32)
+            if (SettingsBinder.InputDevice == InputDevice.M1L)
             {
                 tareButton.Visible = false;
             }
@@ -181,7 +181,7 @@ namespace Demo
             seriesComboBox.Text = "";
 
             SettingsBinder.DeviceUnderTest = new ClsDUT();
-            SettingsBinder.DeviceUnderTest.MeasurementUnit = clsGenVar._MU_GRAMS;
+            SettingsBinder.DeviceUnderTest.MeasurementUnit = MeasurementUnits.MilimetersUnit;
 
             dataGrid.RowCount = 1;
             dataGrid.ColumnCount = 3;

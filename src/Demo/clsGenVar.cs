@@ -5,8 +5,6 @@ namespace Demo
     /// </summary>
     public static class clsGenVar
     {
-        public const int _LID2_32 = 1;
-        public const short _MU_GRAMS = 0;
         public const string _START_WEIGHINGCMD = "START";
 
         public const string _MSG_COM_NOT_AVAILABLE = "The scale's COM port is not available. Check the port in the configuration.";
