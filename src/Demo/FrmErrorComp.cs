@@ -13,7 +13,7 @@ namespace Demo
 {
     public class FrmErrorComp : Form
     {
-        string strid;
+        string oldSampleWeight;
         private IContainer components;
         private Button btnSave;
         private TextBox txtKey;
@@ -32,13 +32,13 @@ namespace Demo
         private Timer timError;
         private Microsoft.VisualBasic.PowerPacks.ShapeContainer shapeContainer;
         private Microsoft.VisualBasic.PowerPacks.LineShape lineBottom;
-        private Button btnNext;
-        private Button btnPre;
+        private Button btnAdd;
+        private Button btnDelete;
         private Microsoft.VisualBasic.PowerPacks.LineShape lineTop;
-        private CheckBox chkAuto_FB;
+        private CheckBox chkApplyCompensation;
         private Label lblScaleUnit;
         private Label lblScale;
-        private TextBox txtw;
+        private TextBox txtProbeResolution;
         private Button btnSetScale;
 
         public FrmErrorComp()
@@ -49,7 +49,7 @@ namespace Demo
         {
             if (btnCancel.Text == EncodedStringTable.ReadString(9205))
             {
-                SettingsBinder.ApplyCompensation = chkAuto_FB.Checked;
+                SettingsBinder.ApplyCompensation = chkApplyCompensation.Checked;
                 Close();
                 return;
             }
@@ -57,10 +57,10 @@ namespace Demo
             txtWeightSample.Clear();
             txtKey.Clear();
             txtWeightErrAdjust.Clear();
-            strid = "";
+            oldSampleWeight = "";
 
-            btnNext.Enabled = EmbeddedDataReader.ReadInt(6437) != 0;
-            btnPre.Enabled = EmbeddedDataReader.ReadInt(6441) != 0;
+            btnAdd.Enabled = EmbeddedDataReader.ReadInt(6437) != 0;
+            btnDelete.Enabled = EmbeddedDataReader.ReadInt(6441) != 0;
 
             btnSave.Text = EncodedStringTable.ReadString(6993);
             btnCancel.Text = EncodedStringTable.ReadString(9205);
@@ -82,8 +82,8 @@ namespace Demo
         }
         private void FrmErrorComp_Load(object sender, EventArgs e)
         {
-            txtw.Text = SettingsBinder.ProbeScaleFactor.ToString(EncodedStringTable.ReadString(5304));
-            chkAuto_FB.Checked = SettingsBinder.ApplyCompensation;
+            txtProbeResolution.Text = SettingsBinder.ProbeScaleFactor.ToString(EncodedStringTable.ReadString(5304));
+            chkApplyCompensation.Checked = SettingsBinder.ApplyCompensation;
             gridProduct.RowCount = EmbeddedDataReader.ReadInt(6469);
             gridProduct.ColumnCount = EmbeddedDataReader.ReadInt(6473);
             gridProduct.Columns[EmbeddedDataReader.ReadInt(6477)].Name = EncodedStringTable.ReadString(15047);
@@ -94,7 +94,7 @@ namespace Demo
             LoadDataGridViewErrorComp();
 
         }
-        private void dgridErrorComp_SelectionChanged(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             DataGridViewRow dr;
             float fl_weight;
@@ -107,13 +107,13 @@ namespace Demo
                 {
                     if (dr.Cells[EmbeddedDataReader.ReadInt(6505)].Value != null)
                     {
-                        strid = dr.Cells[EmbeddedDataReader.ReadInt(6509)].Value.ToString();
-                        txtWeightSample.Text = strid;
-                        txtWeightErrAdjust.Text = (Convert.ToSingle(strid) + SettingsBinder.ZeroOffset).ToString(EncodedStringTable.ReadString(15034));
+                        oldSampleWeight = dr.Cells[EmbeddedDataReader.ReadInt(6509)].Value.ToString();
+                        txtWeightSample.Text = oldSampleWeight;
+                        txtWeightErrAdjust.Text = (Convert.ToSingle(oldSampleWeight) + SettingsBinder.ZeroOffset).ToString(EncodedStringTable.ReadString(15034));
                         txtKey.Text = dr.Cells[EmbeddedDataReader.ReadInt(6513)].Value.ToString();
 
-                        btnNext.Enabled = EmbeddedDataReader.ReadInt(6517) != 0;
-                        btnPre.Enabled = EmbeddedDataReader.ReadInt(6521) != 0;
+                        btnAdd.Enabled = EmbeddedDataReader.ReadInt(6517) != 0;
+                        btnDelete.Enabled = EmbeddedDataReader.ReadInt(6521) != 0;
 
                         btnSave.Text = EncodedStringTable.ReadString(7002);
                         btnCancel.Text = EncodedStringTable.ReadString(12103);
@@ -135,7 +135,7 @@ namespace Demo
 
                 if (!float.TryParse(txtKey.Text, out fl_weight))
                 {
-                    MessageBox.Show(String.Concat(EncodedStringTable.ReadString(15200), strid, EncodedStringTable.ReadString(15269)));
+                    MessageBox.Show(String.Concat(EncodedStringTable.ReadString(15200), oldSampleWeight, EncodedStringTable.ReadString(15269)));
                     txtKey.Focus();
                     return;
                 }
@@ -150,7 +150,7 @@ namespace Demo
                 {
                     com.Parameters.AddWithValue("@Tara", Convert.ToDouble(txtWeightSample.Text));
                     com.Parameters.AddWithValue("@Load", Convert.ToDouble(txtKey.Text));
-                    com.Parameters.AddWithValue("@OldTara", Convert.ToDouble(strid));
+                    com.Parameters.AddWithValue("@OldTara", Convert.ToDouble(oldSampleWeight));
                     com.ExecuteNonQuery();
                 }
 
@@ -159,10 +159,10 @@ namespace Demo
                 txtWeightSample.Clear();
                 txtKey.Clear();
                 txtWeightErrAdjust.Clear();
-                strid = "";
+                oldSampleWeight = "";
 
-                btnNext.Enabled = EmbeddedDataReader.ReadInt(6553) != 0;
-                btnPre.Enabled = EmbeddedDataReader.ReadInt(6557) != 0;
+                btnAdd.Enabled = EmbeddedDataReader.ReadInt(6553) != 0;
+                btnDelete.Enabled = EmbeddedDataReader.ReadInt(6557) != 0;
 
                 btnSave.Text = EncodedStringTable.ReadString(6993);
                 btnCancel.Text = EncodedStringTable.ReadString(9205);
@@ -174,7 +174,7 @@ namespace Demo
           
             txtWeightErr.Text = SettingsBinder.Reading.ToString(EncodedStringTable.ReadString(5304));
         }
-        private void kneText1_TextChanged(object sender, EventArgs e)
+        private void txtWeightSample_TextChanged(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(txtWeightSample.Text))
             {
@@ -190,7 +190,7 @@ namespace Demo
                 txtWeightErrAdjust.Clear();
         }
        
-        private void kneAdd_Click(object sender, EventArgs e)
+        private void btnAdd_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(txtWeightSample.Text)) return;          
             if (string.IsNullOrEmpty(txtKey.Text)) return;
@@ -230,7 +230,7 @@ namespace Demo
             txtKey.Clear();
 
         }
-        private void kneDelete_Click(object sender, EventArgs e)
+        private void btnDelete_Click(object sender, EventArgs e)
         {                      
             DataGridViewRow dr = gridProduct.SelectedRows.Count > 0 ? gridProduct.SelectedRows[EmbeddedDataReader.ReadInt(6585)] : null;
             if (dr == null) return;
@@ -253,11 +253,11 @@ namespace Demo
             
             LoadDataGridViewErrorComp();
         }
-        private void txtw_TextChanged(object sender, EventArgs e)
+        private void btnSetScale_Click(object sender, EventArgs e)
         {
             float temp;
 
-            if (!float.TryParse(txtw.Text, out temp))
+            if (!float.TryParse(txtProbeResolution.Text, out temp))
             {
                 MessageBox.Show(EncodedStringTable.ReadString(15830), EncodedStringTable.ReadString(15943));
                 return;
@@ -298,12 +298,12 @@ namespace Demo
             this.shapeContainer = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
             this.lineTop = new Microsoft.VisualBasic.PowerPacks.LineShape();
             this.lineBottom = new Microsoft.VisualBasic.PowerPacks.LineShape();
-            this.btnNext = new Button();
-            this.btnPre = new Button();
-            this.chkAuto_FB = new CheckBox();
+            this.btnAdd = new Button();
+            this.btnDelete = new Button();
+            this.chkApplyCompensation = new CheckBox();
             this.lblScaleUnit = new Label();
             this.lblScale = new Label();
-            this.txtw = new TextBox();
+            this.txtProbeResolution = new TextBox();
             this.btnSetScale = new Button();
             ((ISupportInitialize)(this.gridProduct)).BeginInit();
             this.SuspendLayout();
@@ -318,7 +318,7 @@ namespace Demo
             this.btnSave.Text = EncodedStringTable.ReadString(6993);
             this.btnSave.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(6621);
             this.btnSave.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(6625) != 0;
-            this.btnSave.Click += new EventHandler(this.dgridErrorComp_SelectionChanged);
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
             // 
             // txtKey
             // 
@@ -389,7 +389,7 @@ namespace Demo
             this.txtWeightSample.Name = EncodedStringTable.ReadString(16155);
             this.txtWeightSample.Size = new Size(EmbeddedDataReader.ReadInt(6813), EmbeddedDataReader.ReadInt(6817));
             this.txtWeightSample.TabIndex = EmbeddedDataReader.ReadInt(6821);
-            this.txtWeightSample.TextChanged += new EventHandler(this.kneText1_TextChanged);
+            this.txtWeightSample.TextChanged += new EventHandler(this.txtWeightSample_TextChanged);
             // 
             // lblWeightSample
             // 
@@ -480,40 +480,40 @@ namespace Demo
             this.lineBottom.Y1 = EmbeddedDataReader.ReadInt(7049);
             this.lineBottom.Y2 = EmbeddedDataReader.ReadInt(7053);
             // 
-            // btnNext
+            // btnAdd
             // 
-            this.btnNext.Image = ImageResources.Add;
-            this.btnNext.Location = new Point(EmbeddedDataReader.ReadInt(7057), EmbeddedDataReader.ReadInt(7061));
-            this.btnNext.Name = EncodedStringTable.ReadString(14267);
-            this.btnNext.Size = new Size(EmbeddedDataReader.ReadInt(7065), EmbeddedDataReader.ReadInt(7069));
-            this.btnNext.TabIndex = EmbeddedDataReader.ReadInt(7073);
-            this.btnNext.Text = EncodedStringTable.ReadString(14280);
-            this.btnNext.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7077);
-            this.btnNext.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7081) != 0;
-            this.btnNext.Click += new EventHandler(this.kneAdd_Click);
+            this.btnAdd.Image = ImageResources.Add;
+            this.btnAdd.Location = new Point(EmbeddedDataReader.ReadInt(7057), EmbeddedDataReader.ReadInt(7061));
+            this.btnAdd.Name = EncodedStringTable.ReadString(14267);
+            this.btnAdd.Size = new Size(EmbeddedDataReader.ReadInt(7065), EmbeddedDataReader.ReadInt(7069));
+            this.btnAdd.TabIndex = EmbeddedDataReader.ReadInt(7073);
+            this.btnAdd.Text = EncodedStringTable.ReadString(14280);
+            this.btnAdd.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7077);
+            this.btnAdd.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7081) != 0;
+            this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             // 
-            // btnPre
+            // btnDelete
             // 
-            this.btnPre.Image = ImageResources.Erase;
-            this.btnPre.Location = new Point(EmbeddedDataReader.ReadInt(7085), EmbeddedDataReader.ReadInt(7089));
-            this.btnPre.Name = EncodedStringTable.ReadString(14302);
-            this.btnPre.Size = new Size(EmbeddedDataReader.ReadInt(7093), EmbeddedDataReader.ReadInt(7097));
-            this.btnPre.TabIndex = EmbeddedDataReader.ReadInt(7101);
-            this.btnPre.Text = EncodedStringTable.ReadString(14321);
-            this.btnPre.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7105);
-            this.btnPre.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7109) != 0;
-            this.btnPre.Click += new EventHandler(this.kneDelete_Click);
+            this.btnDelete.Image = ImageResources.Erase;
+            this.btnDelete.Location = new Point(EmbeddedDataReader.ReadInt(7085), EmbeddedDataReader.ReadInt(7089));
+            this.btnDelete.Name = EncodedStringTable.ReadString(14302);
+            this.btnDelete.Size = new Size(EmbeddedDataReader.ReadInt(7093), EmbeddedDataReader.ReadInt(7097));
+            this.btnDelete.TabIndex = EmbeddedDataReader.ReadInt(7101);
+            this.btnDelete.Text = EncodedStringTable.ReadString(14321);
+            this.btnDelete.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7105);
+            this.btnDelete.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7109) != 0;
+            this.btnDelete.Click += new EventHandler(this.btnDelete_Click);
             // 
-            // chkAuto_FB
+            // chkApplyCompensation
             // 
-            this.chkAuto_FB.AutoSize = EmbeddedDataReader.ReadInt(7113) != 0;
-            this.chkAuto_FB.Location = new Point(EmbeddedDataReader.ReadInt(7117), EmbeddedDataReader.ReadInt(7121));
-            this.chkAuto_FB.Name = EncodedStringTable.ReadString(16414);
-            this.chkAuto_FB.Size = new Size(EmbeddedDataReader.ReadInt(7125), EmbeddedDataReader.ReadInt(7129));
-            this.chkAuto_FB.TabIndex = EmbeddedDataReader.ReadInt(7133);
-            this.chkAuto_FB.Text = EncodedStringTable.ReadString(16455);
-            this.chkAuto_FB.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7137) != 0;
-            this.chkAuto_FB.CheckedChanged += new EventHandler(this.chkAuto_FB_CheckedChanged);
+            this.chkApplyCompensation.AutoSize = EmbeddedDataReader.ReadInt(7113) != 0;
+            this.chkApplyCompensation.Location = new Point(EmbeddedDataReader.ReadInt(7117), EmbeddedDataReader.ReadInt(7121));
+            this.chkApplyCompensation.Name = EncodedStringTable.ReadString(16414);
+            this.chkApplyCompensation.Size = new Size(EmbeddedDataReader.ReadInt(7125), EmbeddedDataReader.ReadInt(7129));
+            this.chkApplyCompensation.TabIndex = EmbeddedDataReader.ReadInt(7133);
+            this.chkApplyCompensation.Text = EncodedStringTable.ReadString(16455);
+            this.chkApplyCompensation.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7137) != 0;
+            this.chkApplyCompensation.CheckedChanged += new EventHandler(this.chkAuto_FB_CheckedChanged);
             // 
             // lblScaleUnit
             // 
@@ -533,14 +533,14 @@ namespace Demo
             this.lblScale.TabIndex = EmbeddedDataReader.ReadInt(7185);
             this.lblScale.Text = EncodedStringTable.ReadString(16507);
             // 
-            // txtw
+            // txtProbeResolution
             // 
-            this.txtw.Location = new Point(EmbeddedDataReader.ReadInt(7189), EmbeddedDataReader.ReadInt(7193));
-            this.txtw.MaxLength = EmbeddedDataReader.ReadInt(7197);
-            this.txtw.Name = EncodedStringTable.ReadString(16540);
-            this.txtw.Size = new Size(EmbeddedDataReader.ReadInt(7201), EmbeddedDataReader.ReadInt(7205));
-            this.txtw.TabIndex = EmbeddedDataReader.ReadInt(7209);
-            this.txtw.TextAlign = (HorizontalAlignment)EmbeddedDataReader.ReadInt(7213);
+            this.txtProbeResolution.Location = new Point(EmbeddedDataReader.ReadInt(7189), EmbeddedDataReader.ReadInt(7193));
+            this.txtProbeResolution.MaxLength = EmbeddedDataReader.ReadInt(7197);
+            this.txtProbeResolution.Name = EncodedStringTable.ReadString(16540);
+            this.txtProbeResolution.Size = new Size(EmbeddedDataReader.ReadInt(7201), EmbeddedDataReader.ReadInt(7205));
+            this.txtProbeResolution.TabIndex = EmbeddedDataReader.ReadInt(7209);
+            this.txtProbeResolution.TextAlign = (HorizontalAlignment)EmbeddedDataReader.ReadInt(7213);
             // 
             // btnSetScale
             // 
@@ -552,7 +552,7 @@ namespace Demo
             this.btnSetScale.Text = EncodedStringTable.ReadString(16624);
             this.btnSetScale.TextImageRelation = (TextImageRelation)EmbeddedDataReader.ReadInt(7237);
             this.btnSetScale.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(7241) != 0;
-            this.btnSetScale.Click += new EventHandler(this.txtw_TextChanged);
+            this.btnSetScale.Click += new EventHandler(this.btnSetScale_Click);
             // 
             // FrmErrorComp
             // 
@@ -562,10 +562,10 @@ namespace Demo
             this.Controls.Add(this.btnSetScale);
             this.Controls.Add(this.lblScaleUnit);
             this.Controls.Add(this.lblScale);
-            this.Controls.Add(this.txtw);
-            this.Controls.Add(this.chkAuto_FB);
-            this.Controls.Add(this.btnPre);
-            this.Controls.Add(this.btnNext);
+            this.Controls.Add(this.txtProbeResolution);
+            this.Controls.Add(this.chkApplyCompensation);
+            this.Controls.Add(this.btnDelete);
+            this.Controls.Add(this.btnAdd);
             this.Controls.Add(this.lblWeightErr);
             this.Controls.Add(this.txtWeightErr);
             this.Controls.Add(this.txtWeightErrAdjust);

@@ -232,7 +232,7 @@ namespace TapenScale.Tests
             Type(form, "txtWeightSample", "100");
             Type(form, "txtKey", "0.02");
             Assert.Equal("100.500", Text(form, "txtWeightErrAdjust"));
-            Assert.Empty(Press(form, "btnNext"));
+            Assert.Empty(Press(form, "btnAdd"));
             Assert.Equal(new[] { "100.0000 0.0200", "500.0000 -0.0500" }, Rows(form));
             Assert.Equal(new[] { "100:0.02", "500:-0.05" }, Table());
 
@@ -252,20 +252,20 @@ namespace TapenScale.Tests
             Assert.Equal("Edit", Text(form, "btnSave"));
 
             Pick(form, 0);
-            Press(form, "btnPre");
+            Press(form, "btnDelete");
             Assert.Equal(new[] { "600.0000 -0.0600" }, Rows(form));
             Assert.Equal(new[] { "600:-0.06" }, Table());
 
             // typed numbers reach the table as numbers: with a thousands separator, and where the decimal separator is a comma
             Type(form, "txtWeightSample", "1,000");
             Type(form, "txtKey", "0.1");
-            Assert.Empty(Press(form, "btnNext"));
+            Assert.Empty(Press(form, "btnAdd"));
             Assert.Equal(new[] { "600:-0.06", "1000:0.1" }, Table());
             Bench.InCulture("de-DE", () =>
             {
                 Type(form, "txtWeightSample", "700,5");
                 Type(form, "txtKey", "-0,07");
-                Assert.Empty(Press(form, "btnNext"));
+                Assert.Empty(Press(form, "btnAdd"));
                 Assert.Equal(new[] { "600:-0.06", "700.5:-0.07", "1000:0.1" }, Table());
                 Pick(form, 1);
                 Press(form, "btnSave");
@@ -274,7 +274,7 @@ namespace TapenScale.Tests
                 Assert.Empty(Press(form, "btnSave"));
                 Assert.Equal(new[] { "600:-0.06", "700.25:0.3", "1000:0.1" }, Table());
                 Pick(form, 1);
-                Press(form, "btnPre");
+                Press(form, "btnDelete");
             });
             Assert.Equal(new[] { "600:-0.06", "1000:0.1" }, Table());
             form.Close();
@@ -289,10 +289,10 @@ namespace TapenScale.Tests
             FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Type(form, "txtWeightSample", "abc");
             Type(form, "txtKey", "0.1");
-            Assert.Equal(new[] { "The sample weight must be a number." }, Press(form, "btnNext"));
+            Assert.Equal(new[] { "The sample weight must be a number." }, Press(form, "btnAdd"));
             Type(form, "txtWeightSample", "100");
             Type(form, "txtKey", "x");
-            Assert.Equal(new[] { "The error value must be a number." }, Press(form, "btnNext"));
+            Assert.Equal(new[] { "The error value must be a number." }, Press(form, "btnAdd"));
 
             Pick(form, 0);
             Press(form, "btnSave");
@@ -303,7 +303,7 @@ namespace TapenScale.Tests
             Assert.Equal(new[] { "Error value for the sample weight 500.0000 is not a number" }, Press(form, "btnSave"));
             Assert.Equal(new[] { "500:-0.05" }, Table());
 
-            Type(form, "txtw", "1.2.3");
+            Type(form, "txtProbeResolution", "1.2.3");
             Assert.Equal(new[] { "The probe resolution must be a number, e.g. 0.001." }, Press(form, "btnSetScale"));
             Assert.Equal(0.001f, SettingsBinder.ProbeScaleFactor);
             form.Close();
@@ -316,8 +316,8 @@ namespace TapenScale.Tests
             SettingsBinder.ApplyCompensation = false;
             SettingsBinder.Reading = 123.4567f;
             FrmErrorComp form = Bench.Show<FrmErrorComp>();
-            Assert.Equal("0.001", Text(form, "txtw"));
-            Type(form, "txtw", "0.002");
+            Assert.Equal("0.001", Text(form, "txtProbeResolution"));
+            Type(form, "txtProbeResolution", "0.002");
             Assert.Empty(Press(form, "btnSetScale"));
             Assert.Equal(0.002f, SettingsBinder.ProbeScaleFactor);
 
@@ -325,7 +325,7 @@ namespace TapenScale.Tests
             while (Text(form, "txtWeightErr") == "" && DateTime.Now < until) Application.DoEvents();
             Assert.Equal("123.457", Text(form, "txtWeightErr"));
 
-            Bench.Get<CheckBox>(form, "chkAuto_FB").Checked = true;
+            Bench.Get<CheckBox>(form, "chkApplyCompensation").Checked = true;
             Press(form, "btnCancel");
             Assert.True(SettingsBinder.ApplyCompensation);
             Assert.False(form.Visible);
