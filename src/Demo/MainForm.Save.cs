@@ -14,12 +14,12 @@ namespace Demo
 
 		private void SaveMeasurement(object sender, EventArgs e)
 		{
-			string text;
-			string text2;
+			string dutType;
+			string dutTypeCode;
 			if (this.scaleRadioButton.Checked)
 			{
-				text = EncodedStringTable.ReadString(2333);
-				text2 = EncodedStringTable.ReadString(12812);
+				dutType = EncodedStringTable.ReadString(2333);
+				dutTypeCode = EncodedStringTable.ReadString(12812);
 			}
 			else
 			{
@@ -28,37 +28,37 @@ namespace Demo
 					MessageBox.Show(EncodedStringTable.ReadString(21320));
 					return;
 				}
-				text = EncodedStringTable.ReadString(2324);
-				text2 = EncodedStringTable.ReadString(12809);
+				dutType = EncodedStringTable.ReadString(2324);
+				dutTypeCode = EncodedStringTable.ReadString(12809);
 			}
 			if (this.lengthComboBox.Text == EncodedStringTable.ReadString(12116) || this.lengthComboBox.Text == "")
 			{
 				MessageBox.Show(EncodedStringTable.ReadString(21454));
 				return;
 			}
-			string text3 = this.lengthComboBox.Text;
+			string dutText = this.lengthComboBox.Text;
 			if (this.weightComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11609))
 			{
 				MessageBox.Show(EncodedStringTable.ReadString(21557));
 				return;
 			}
-			string text4;
+			string dutId;
 			DateTime now;
 			if (this.dutComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11613))
 			{
-				text4 = SettingsBinder.GenerateUniqueId();
-				string str = EncodedStringTable.ReadString(12809);
-				string str2 = EncodedStringTable.ReadString(2359);
+				dutId = SettingsBinder.GenerateUniqueId();
+				string unitCode = EncodedStringTable.ReadString(12809);
+				string unitText = EncodedStringTable.ReadString(2359);
 				if (this.imperialRadioButton.Checked)
 				{
-					str = EncodedStringTable.ReadString(12812);
-					str2 = EncodedStringTable.ReadString(2366);
+					unitCode = EncodedStringTable.ReadString(12812);
+					unitText = EncodedStringTable.ReadString(2366);
 				}
 				string[] connectionString = new string[EmbeddedDataReader.ReadInt(11617)];
 				connectionString[EmbeddedDataReader.ReadInt(11621)] = EncodedStringTable.ReadString(13214);
-				connectionString[EmbeddedDataReader.ReadInt(11625)] = EscapeSqlText(text4);
+				connectionString[EmbeddedDataReader.ReadInt(11625)] = EscapeSqlText(dutId);
 				connectionString[EmbeddedDataReader.ReadInt(11629)] = EncodedStringTable.ReadString(4907);
-				connectionString[EmbeddedDataReader.ReadInt(11633)] = text2;
+				connectionString[EmbeddedDataReader.ReadInt(11633)] = dutTypeCode;
 				connectionString[EmbeddedDataReader.ReadInt(11637)] = EncodedStringTable.ReadString(2374);
 				connectionString[EmbeddedDataReader.ReadInt(11641)] = EscapeSqlText(this.lengthComboBox.Text);
 				connectionString[EmbeddedDataReader.ReadInt(11645)] = EncodedStringTable.ReadString(21638);
@@ -72,37 +72,37 @@ namespace Demo
 				connectionString[EmbeddedDataReader.ReadInt(11669)] = EncodedStringTable.ReadString(4907);
 				connectionString[EmbeddedDataReader.ReadInt(11673)] = EscapeSqlText(this.weightComboBox.Text);
 				connectionString[EmbeddedDataReader.ReadInt(11677)] = EncodedStringTable.ReadString(21678);
-				connectionString[EmbeddedDataReader.ReadInt(11681)] = str;
+				connectionString[EmbeddedDataReader.ReadInt(11681)] = unitCode;
 				connectionString[EmbeddedDataReader.ReadInt(11685)] = EncodedStringTable.ReadString(21695);
 				SqlCeCommand sqlCeCommand = new SqlCeCommand(string.Concat(connectionString), SettingsBinder.SqlConnection);
 				sqlCeCommand.ExecuteNonQuery();
 				sqlCeCommand.Dispose();
 				string[] obj = new string[EmbeddedDataReader.ReadInt(11689)];
-				obj[EmbeddedDataReader.ReadInt(11693)] = text;
+				obj[EmbeddedDataReader.ReadInt(11693)] = dutType;
 				obj[EmbeddedDataReader.ReadInt(11697)] = EncodedStringTable.ReadString(2371);
-				obj[EmbeddedDataReader.ReadInt(11701)] = text3;
-				obj[EmbeddedDataReader.ReadInt(11705)] = str2;
+				obj[EmbeddedDataReader.ReadInt(11701)] = dutText;
+				obj[EmbeddedDataReader.ReadInt(11705)] = unitText;
 				obj[EmbeddedDataReader.ReadInt(11709)] = EncodedStringTable.ReadString(21710);
-				obj[EmbeddedDataReader.ReadInt(11713)] = text4;
+				obj[EmbeddedDataReader.ReadInt(11713)] = dutId;
 				obj[EmbeddedDataReader.ReadInt(11717)] = EncodedStringTable.ReadString(1345);
-				text3 = string.Concat(obj);
+				dutText = string.Concat(obj);
 			}
 			else
 			{
-				text4 = SettingsBinder.ExtractBetween(this.dutComboBox.Text);
-				if (text4 == "")
+				dutId = SettingsBinder.ExtractBetween(this.dutComboBox.Text);
+				if (dutId == "")
 				{
-					text4 = SettingsBinder.GenerateUniqueId();
-					string str3 = EncodedStringTable.ReadString(12809);
+					dutId = SettingsBinder.GenerateUniqueId();
+					string unitCode = EncodedStringTable.ReadString(12809);
 					if (this.imperialRadioButton.Checked)
 					{
-						str3 = EncodedStringTable.ReadString(12812);
+						unitCode = EncodedStringTable.ReadString(12812);
 					}
 					string[] connectionString3 = new string[EmbeddedDataReader.ReadInt(11721)];
 					connectionString3[EmbeddedDataReader.ReadInt(11725)] = EncodedStringTable.ReadString(13214);
-					connectionString3[EmbeddedDataReader.ReadInt(11729)] = EscapeSqlText(text4);
+					connectionString3[EmbeddedDataReader.ReadInt(11729)] = EscapeSqlText(dutId);
 					connectionString3[EmbeddedDataReader.ReadInt(11733)] = EncodedStringTable.ReadString(4907);
-					connectionString3[EmbeddedDataReader.ReadInt(11737)] = text2;
+					connectionString3[EmbeddedDataReader.ReadInt(11737)] = dutTypeCode;
 					connectionString3[EmbeddedDataReader.ReadInt(11741)] = EncodedStringTable.ReadString(2374);
 					connectionString3[EmbeddedDataReader.ReadInt(11745)] = EscapeSqlText(this.lengthComboBox.Text);
 					connectionString3[EmbeddedDataReader.ReadInt(11749)] = EncodedStringTable.ReadString(21638);
@@ -113,7 +113,7 @@ namespace Demo
 					connectionString3[EmbeddedDataReader.ReadInt(11765)] = EncodedStringTable.ReadString(13285);
 					connectionString3[EmbeddedDataReader.ReadInt(11769)] = EscapeSqlText(this.weightComboBox.Text);
 					connectionString3[EmbeddedDataReader.ReadInt(11773)] = EncodedStringTable.ReadString(21678);
-					connectionString3[EmbeddedDataReader.ReadInt(11777)] = str3;
+					connectionString3[EmbeddedDataReader.ReadInt(11777)] = unitCode;
 					connectionString3[EmbeddedDataReader.ReadInt(11781)] = EncodedStringTable.ReadString(21695);
 					SqlCeCommand sqlCeCommand = new SqlCeCommand(string.Concat(connectionString3), SettingsBinder.SqlConnection);
 					sqlCeCommand.ExecuteNonQuery();
@@ -126,14 +126,14 @@ namespace Demo
 					now = DateTime.Now;
 					connectionString4[EmbeddedDataReader.ReadInt(11793)] = now.ToString(EncodedStringTable.ReadString(5696));
 					connectionString4[EmbeddedDataReader.ReadInt(11797)] = EncodedStringTable.ReadString(21834);
-					connectionString4[EmbeddedDataReader.ReadInt(11801)] = EscapeSqlText(text4);
+					connectionString4[EmbeddedDataReader.ReadInt(11801)] = EscapeSqlText(dutId);
 					connectionString4[EmbeddedDataReader.ReadInt(11805)] = EncodedStringTable.ReadString(1339);
 					SqlCeCommand sqlCeCommand = new SqlCeCommand(string.Concat(connectionString4), SettingsBinder.SqlConnection);
 					sqlCeCommand.ExecuteNonQuery();
 					sqlCeCommand.Dispose();
 				}
 			}
-			int num2 = this.SelectedSeries();
+			int series = this.SelectedSeries();
 			for (int i = EmbeddedDataReader.ReadInt(11809); i < this.dataGrid.RowCount; i += EmbeddedDataReader.ReadInt(12217))
 			{
 				if (this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(11813)].Value != null)
@@ -143,7 +143,7 @@ namespace Demo
 						string text5 = EscapeSqlText(this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(11821)].Value.ToString());
 						string[] connectionString2 = new string[EmbeddedDataReader.ReadInt(11825)];
 						connectionString2[EmbeddedDataReader.ReadInt(11829)] = EncodedStringTable.ReadString(4625);
-						connectionString2[EmbeddedDataReader.ReadInt(11833)] = EscapeSqlText(text4);
+						connectionString2[EmbeddedDataReader.ReadInt(11833)] = EscapeSqlText(dutId);
 						connectionString2[EmbeddedDataReader.ReadInt(11837)] = EncodedStringTable.ReadString(7238);
 						connectionString2[EmbeddedDataReader.ReadInt(11841)] = text5;
 						connectionString2[EmbeddedDataReader.ReadInt(11845)] = EncodedStringTable.ReadString(7283);
@@ -152,7 +152,7 @@ namespace Demo
 						sqlCeCommand.Dispose();
 						if (sqlCeDataReader.Read())
 						{
-							switch (num2 - EmbeddedDataReader.ReadInt(11849))
+							switch (series - EmbeddedDataReader.ReadInt(11849))
 							{
 							case 0:
 							{
@@ -160,7 +160,7 @@ namespace Demo
 								array[EmbeddedDataReader.ReadInt(11857)] = EncodedStringTable.ReadString(21871);
 								array[EmbeddedDataReader.ReadInt(11861)] = EscapeSqlText(this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(11865)].Value.ToString());
 								array[EmbeddedDataReader.ReadInt(11869)] = EncodedStringTable.ReadString(7203);
-								array[EmbeddedDataReader.ReadInt(11873)] = EscapeSqlText(text4);
+								array[EmbeddedDataReader.ReadInt(11873)] = EscapeSqlText(dutId);
 								array[EmbeddedDataReader.ReadInt(11877)] = EncodedStringTable.ReadString(7238);
 								array[EmbeddedDataReader.ReadInt(11881)] = text5;
 								array[EmbeddedDataReader.ReadInt(11885)] = EncodedStringTable.ReadString(7283);
@@ -173,7 +173,7 @@ namespace Demo
 								array2[EmbeddedDataReader.ReadInt(11893)] = EncodedStringTable.ReadString(21970);
 								array2[EmbeddedDataReader.ReadInt(11897)] = EscapeSqlText(this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(11901)].Value.ToString());
 								array2[EmbeddedDataReader.ReadInt(11905)] = EncodedStringTable.ReadString(7203);
-								array2[EmbeddedDataReader.ReadInt(11909)] = EscapeSqlText(text4);
+								array2[EmbeddedDataReader.ReadInt(11909)] = EscapeSqlText(dutId);
 								array2[EmbeddedDataReader.ReadInt(11913)] = EncodedStringTable.ReadString(7238);
 								array2[EmbeddedDataReader.ReadInt(11917)] = text5;
 								array2[EmbeddedDataReader.ReadInt(11921)] = EncodedStringTable.ReadString(7283);
@@ -186,7 +186,7 @@ namespace Demo
 								array3[EmbeddedDataReader.ReadInt(11929)] = EncodedStringTable.ReadString(22069);
 								array3[EmbeddedDataReader.ReadInt(11933)] = EscapeSqlText(this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(11937)].Value.ToString());
 								array3[EmbeddedDataReader.ReadInt(11941)] = EncodedStringTable.ReadString(7203);
-								array3[EmbeddedDataReader.ReadInt(11945)] = EscapeSqlText(text4);
+								array3[EmbeddedDataReader.ReadInt(11945)] = EscapeSqlText(dutId);
 								array3[EmbeddedDataReader.ReadInt(11949)] = EncodedStringTable.ReadString(7238);
 								array3[EmbeddedDataReader.ReadInt(11953)] = text5;
 								array3[EmbeddedDataReader.ReadInt(11957)] = EncodedStringTable.ReadString(7283);
@@ -199,7 +199,7 @@ namespace Demo
 								array4[EmbeddedDataReader.ReadInt(11965)] = EncodedStringTable.ReadString(22168);
 								array4[EmbeddedDataReader.ReadInt(11969)] = EscapeSqlText(this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(11973)].Value.ToString());
 								array4[EmbeddedDataReader.ReadInt(11977)] = EncodedStringTable.ReadString(7203);
-								array4[EmbeddedDataReader.ReadInt(11981)] = EscapeSqlText(text4);
+								array4[EmbeddedDataReader.ReadInt(11981)] = EscapeSqlText(dutId);
 								array4[EmbeddedDataReader.ReadInt(11985)] = EncodedStringTable.ReadString(7238);
 								array4[EmbeddedDataReader.ReadInt(11989)] = text5;
 								array4[EmbeddedDataReader.ReadInt(11993)] = EncodedStringTable.ReadString(7283);
@@ -212,7 +212,7 @@ namespace Demo
 								array5[EmbeddedDataReader.ReadInt(12001)] = EncodedStringTable.ReadString(22267);
 								array5[EmbeddedDataReader.ReadInt(12005)] = EscapeSqlText(this.dataGrid.Rows[i].Cells[EmbeddedDataReader.ReadInt(12009)].Value.ToString());
 								array5[EmbeddedDataReader.ReadInt(12013)] = EncodedStringTable.ReadString(7203);
-								array5[EmbeddedDataReader.ReadInt(12017)] = EscapeSqlText(text4);
+								array5[EmbeddedDataReader.ReadInt(12017)] = EscapeSqlText(dutId);
 								array5[EmbeddedDataReader.ReadInt(12021)] = EncodedStringTable.ReadString(7238);
 								array5[EmbeddedDataReader.ReadInt(12025)] = text5;
 								array5[EmbeddedDataReader.ReadInt(12029)] = EncodedStringTable.ReadString(7283);
@@ -226,13 +226,13 @@ namespace Demo
 						}
 						else
 						{
-							switch (num2 - EmbeddedDataReader.ReadInt(12033))
+							switch (series - EmbeddedDataReader.ReadInt(12033))
 							{
 							case 0:
 							{
 								string[] array7 = new string[EmbeddedDataReader.ReadInt(12037)];
 								array7[EmbeddedDataReader.ReadInt(12041)] = EncodedStringTable.ReadString(22366);
-								array7[EmbeddedDataReader.ReadInt(12045)] = EscapeSqlText(text4);
+								array7[EmbeddedDataReader.ReadInt(12045)] = EscapeSqlText(dutId);
 								array7[EmbeddedDataReader.ReadInt(12049)] = EncodedStringTable.ReadString(4907);
 								array7[EmbeddedDataReader.ReadInt(12053)] = text5;
 								array7[EmbeddedDataReader.ReadInt(12057)] = EncodedStringTable.ReadString(2374);
@@ -245,7 +245,7 @@ namespace Demo
 							{
 								string[] array8 = new string[EmbeddedDataReader.ReadInt(12073)];
 								array8[EmbeddedDataReader.ReadInt(12077)] = EncodedStringTable.ReadString(22366);
-								array8[EmbeddedDataReader.ReadInt(12081)] = EscapeSqlText(text4);
+								array8[EmbeddedDataReader.ReadInt(12081)] = EscapeSqlText(dutId);
 								array8[EmbeddedDataReader.ReadInt(12085)] = EncodedStringTable.ReadString(4907);
 								array8[EmbeddedDataReader.ReadInt(12089)] = text5;
 								array8[EmbeddedDataReader.ReadInt(12093)] = EncodedStringTable.ReadString(21678);
@@ -258,7 +258,7 @@ namespace Demo
 							{
 								string[] array9 = new string[EmbeddedDataReader.ReadInt(12109)];
 								array9[EmbeddedDataReader.ReadInt(12113)] = EncodedStringTable.ReadString(22366);
-								array9[EmbeddedDataReader.ReadInt(12117)] = EscapeSqlText(text4);
+								array9[EmbeddedDataReader.ReadInt(12117)] = EscapeSqlText(dutId);
 								array9[EmbeddedDataReader.ReadInt(12121)] = EncodedStringTable.ReadString(4907);
 								array9[EmbeddedDataReader.ReadInt(12125)] = text5;
 								array9[EmbeddedDataReader.ReadInt(12129)] = EncodedStringTable.ReadString(22563);
@@ -271,7 +271,7 @@ namespace Demo
 							{
 								string[] array10 = new string[EmbeddedDataReader.ReadInt(12145)];
 								array10[EmbeddedDataReader.ReadInt(12149)] = EncodedStringTable.ReadString(22366);
-								array10[EmbeddedDataReader.ReadInt(12153)] = EscapeSqlText(text4);
+								array10[EmbeddedDataReader.ReadInt(12153)] = EscapeSqlText(dutId);
 								array10[EmbeddedDataReader.ReadInt(12157)] = EncodedStringTable.ReadString(4907);
 								array10[EmbeddedDataReader.ReadInt(12161)] = text5;
 								array10[EmbeddedDataReader.ReadInt(12165)] = EncodedStringTable.ReadString(22631);
@@ -284,7 +284,7 @@ namespace Demo
 							{
 								string[] array11 = new string[EmbeddedDataReader.ReadInt(12181)];
 								array11[EmbeddedDataReader.ReadInt(12185)] = EncodedStringTable.ReadString(22366);
-								array11[EmbeddedDataReader.ReadInt(12189)] = EscapeSqlText(text4);
+								array11[EmbeddedDataReader.ReadInt(12189)] = EscapeSqlText(dutId);
 								array11[EmbeddedDataReader.ReadInt(12193)] = EncodedStringTable.ReadString(4907);
 								array11[EmbeddedDataReader.ReadInt(12197)] = text5;
 								array11[EmbeddedDataReader.ReadInt(12201)] = EncodedStringTable.ReadString(22699);
@@ -304,7 +304,7 @@ namespace Demo
 			if (this.dutComboBox.SelectedIndex <= EmbeddedDataReader.ReadInt(11613))
 			{
 				this.LoadDuts();
-				this.dutComboBox.Text = text3;
+				this.dutComboBox.Text = dutText;
 			}
 			this.readingsUnsaved = EmbeddedDataReader.ReadInt(12221) != 0;
 			MessageBox.Show(EncodedStringTable.ReadString(22767), EncodedStringTable.ReadString(22822), (MessageBoxButtons)EmbeddedDataReader.ReadInt(12225), (MessageBoxIcon)EmbeddedDataReader.ReadInt(12229));
