@@ -16,7 +16,7 @@ namespace Demo
         string oldSampleWeight;
         private IContainer components;
         private Button btnSave;
-        private TextBox txtKey;
+        private TextBox txtErrorValue;
         private DataGridView gridProduct;
         private Button btnCancel;
         private Label lblDescription;
@@ -55,7 +55,7 @@ namespace Demo
             }
             
             txtWeightSample.Clear();
-            txtKey.Clear();
+            txtErrorValue.Clear();
             txtWeightErrAdjust.Clear();
             oldSampleWeight = "";
 
@@ -110,7 +110,7 @@ namespace Demo
                         oldSampleWeight = dr.Cells[EmbeddedDataReader.ReadInt(6509)].Value.ToString();
                         txtWeightSample.Text = oldSampleWeight;
                         txtWeightErrAdjust.Text = (Convert.ToSingle(oldSampleWeight) + SettingsBinder.ZeroOffset).ToString(EncodedStringTable.ReadString(15034));
-                        txtKey.Text = dr.Cells[EmbeddedDataReader.ReadInt(6513)].Value.ToString();
+                        txtErrorValue.Text = dr.Cells[EmbeddedDataReader.ReadInt(6513)].Value.ToString();
 
                         btnAdd.Enabled = EmbeddedDataReader.ReadInt(6517) != 0;
                         btnDelete.Enabled = EmbeddedDataReader.ReadInt(6521) != 0;
@@ -119,10 +119,10 @@ namespace Demo
                         btnCancel.Text = EncodedStringTable.ReadString(12103);
                     }
                     else
-                        txtKey.Text = "";
+                        txtErrorValue.Text = "";
                 }
                 else
-                    txtKey.Text = "";
+                    txtErrorValue.Text = "";
             }
             else
             {
@@ -133,10 +133,10 @@ namespace Demo
                     return;
                 }
 
-                if (!float.TryParse(txtKey.Text, out fl_weight))
+                if (!float.TryParse(txtErrorValue.Text, out fl_weight))
                 {
                     MessageBox.Show(String.Concat(EncodedStringTable.ReadString(15200), oldSampleWeight, EncodedStringTable.ReadString(15269)));
-                    txtKey.Focus();
+                    txtErrorValue.Focus();
                     return;
                 }
                 string[] strs = new string[EmbeddedDataReader.ReadInt(6525)];
@@ -149,7 +149,7 @@ namespace Demo
                 using (SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection))
                 {
                     com.Parameters.AddWithValue("@Tara", Convert.ToDouble(txtWeightSample.Text));
-                    com.Parameters.AddWithValue("@Load", Convert.ToDouble(txtKey.Text));
+                    com.Parameters.AddWithValue("@Load", Convert.ToDouble(txtErrorValue.Text));
                     com.Parameters.AddWithValue("@OldTara", Convert.ToDouble(oldSampleWeight));
                     com.ExecuteNonQuery();
                 }
@@ -157,7 +157,7 @@ namespace Demo
                 LoadDataGridViewErrorComp();
 
                 txtWeightSample.Clear();
-                txtKey.Clear();
+                txtErrorValue.Clear();
                 txtWeightErrAdjust.Clear();
                 oldSampleWeight = "";
 
@@ -193,7 +193,7 @@ namespace Demo
         private void btnAdd_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(txtWeightSample.Text)) return;          
-            if (string.IsNullOrEmpty(txtKey.Text)) return;
+            if (string.IsNullOrEmpty(txtErrorValue.Text)) return;
 
             float temp;
 
@@ -204,10 +204,10 @@ namespace Demo
                 return;
             }
 
-            if (!float.TryParse(txtKey.Text, out temp))
+            if (!float.TryParse(txtErrorValue.Text, out temp))
             {
                 MessageBox.Show(EncodedStringTable.ReadString(15552));
-                txtKey.Focus();
+                txtErrorValue.Focus();
                 return;
             }        
                              
@@ -220,14 +220,14 @@ namespace Demo
             using (SqlCeCommand com = new SqlCeCommand(String.Concat(strs), SettingsBinder.SqlConnection))
             {
                 com.Parameters.AddWithValue("@Tara", Convert.ToDouble(txtWeightSample.Text));
-                com.Parameters.AddWithValue("@Load", Convert.ToDouble(txtKey.Text));
+                com.Parameters.AddWithValue("@Load", Convert.ToDouble(txtErrorValue.Text));
                 com.ExecuteNonQuery();
             }
 
             LoadDataGridViewErrorComp();
 
             txtWeightSample.Clear();
-            txtKey.Clear();
+            txtErrorValue.Clear();
 
         }
         private void btnDelete_Click(object sender, EventArgs e)
@@ -281,7 +281,7 @@ namespace Demo
             this.components = new Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FrmErrorComp));
             this.btnSave = new Button();
-            this.txtKey = new TextBox();
+            this.txtErrorValue = new TextBox();
             this.gridProduct = new DataGridView();
             this.btnCancel = new Button();
             this.lblDescription = new Label();
@@ -320,13 +320,13 @@ namespace Demo
             this.btnSave.UseVisualStyleBackColor = EmbeddedDataReader.ReadInt(6625) != 0;
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
             // 
-            // txtKey
+            // txtErrorValue
             // 
-            this.txtKey.Location = new Point(EmbeddedDataReader.ReadInt(6629), EmbeddedDataReader.ReadInt(6633));
-            this.txtKey.MaxLength = EmbeddedDataReader.ReadInt(6637);
-            this.txtKey.Name = EncodedStringTable.ReadString(15970);
-            this.txtKey.Size = new Size(EmbeddedDataReader.ReadInt(6641), EmbeddedDataReader.ReadInt(6645));
-            this.txtKey.TabIndex = EmbeddedDataReader.ReadInt(6649);
+            this.txtErrorValue.Location = new Point(EmbeddedDataReader.ReadInt(6629), EmbeddedDataReader.ReadInt(6633));
+            this.txtErrorValue.MaxLength = EmbeddedDataReader.ReadInt(6637);
+            this.txtErrorValue.Name = EncodedStringTable.ReadString(15970);
+            this.txtErrorValue.Size = new Size(EmbeddedDataReader.ReadInt(6641), EmbeddedDataReader.ReadInt(6645));
+            this.txtErrorValue.TabIndex = EmbeddedDataReader.ReadInt(6649);
             // 
             // gridProduct
             // 
@@ -578,7 +578,7 @@ namespace Demo
             this.Controls.Add(this.lblDescription);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.gridProduct);
-            this.Controls.Add(this.txtKey);
+            this.Controls.Add(this.txtErrorValue);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.shapeContainer);
             this.Font = new Font(EncodedStringTable.ReadString(9352), EmbeddedDataReader.ReadFloat(7265), (FontStyle)EmbeddedDataReader.ReadInt(7269), (GraphicsUnit)EmbeddedDataReader.ReadInt(7273), (byte)EmbeddedDataReader.ReadInt(7277));

@@ -230,7 +230,7 @@ namespace TapenScale.Tests
             Assert.Equal(new[] { "500.0000 -0.0500" }, Rows(form));
 
             Type(form, "txtWeightSample", "100");
-            Type(form, "txtKey", "0.02");
+            Type(form, "txtErrorValue", "0.02");
             Assert.Equal("100.500", Text(form, "txtWeightErrAdjust"));
             Assert.Empty(Press(form, "btnAdd"));
             Assert.Equal(new[] { "100.0000 0.0200", "500.0000 -0.0500" }, Rows(form));
@@ -239,14 +239,14 @@ namespace TapenScale.Tests
             Pick(form, 1);
             Press(form, "btnSave");
             Assert.Equal(new[] { "500.0000", "-0.0500", "500.5000", "Save", "Cancel" },
-                new[] { "txtWeightSample", "txtKey", "txtWeightErrAdjust", "btnSave", "btnCancel" }.Select(c => Text(form, c)));
+                new[] { "txtWeightSample", "txtErrorValue", "txtWeightErrAdjust", "btnSave", "btnCancel" }.Select(c => Text(form, c)));
             Press(form, "btnCancel");
-            Assert.Equal(new[] { "", "Edit", "Exit" }, new[] { "txtKey", "btnSave", "btnCancel" }.Select(c => Text(form, c)));
+            Assert.Equal(new[] { "", "Edit", "Exit" }, new[] { "txtErrorValue", "btnSave", "btnCancel" }.Select(c => Text(form, c)));
 
             Pick(form, 1);
             Press(form, "btnSave");
             Type(form, "txtWeightSample", "600");
-            Type(form, "txtKey", "-0.06");
+            Type(form, "txtErrorValue", "-0.06");
             Assert.Empty(Press(form, "btnSave"));
             Assert.Equal(new[] { "100:0.02", "600:-0.06" }, Table());
             Assert.Equal("Edit", Text(form, "btnSave"));
@@ -258,19 +258,19 @@ namespace TapenScale.Tests
 
             // typed numbers reach the table as numbers: with a thousands separator, and where the decimal separator is a comma
             Type(form, "txtWeightSample", "1,000");
-            Type(form, "txtKey", "0.1");
+            Type(form, "txtErrorValue", "0.1");
             Assert.Empty(Press(form, "btnAdd"));
             Assert.Equal(new[] { "600:-0.06", "1000:0.1" }, Table());
             Bench.InCulture("de-DE", () =>
             {
                 Type(form, "txtWeightSample", "700,5");
-                Type(form, "txtKey", "-0,07");
+                Type(form, "txtErrorValue", "-0,07");
                 Assert.Empty(Press(form, "btnAdd"));
                 Assert.Equal(new[] { "600:-0.06", "700.5:-0.07", "1000:0.1" }, Table());
                 Pick(form, 1);
                 Press(form, "btnSave");
                 Type(form, "txtWeightSample", "700,25");
-                Type(form, "txtKey", "0,3");
+                Type(form, "txtErrorValue", "0,3");
                 Assert.Empty(Press(form, "btnSave"));
                 Assert.Equal(new[] { "600:-0.06", "700.25:0.3", "1000:0.1" }, Table());
                 Pick(form, 1);
@@ -288,10 +288,10 @@ namespace TapenScale.Tests
             SettingsBinder.ProbeScaleFactor = 0.001f;
             FrmErrorComp form = Bench.Show<FrmErrorComp>();
             Type(form, "txtWeightSample", "abc");
-            Type(form, "txtKey", "0.1");
+            Type(form, "txtErrorValue", "0.1");
             Assert.Equal(new[] { "The sample weight must be a number." }, Press(form, "btnAdd"));
             Type(form, "txtWeightSample", "100");
-            Type(form, "txtKey", "x");
+            Type(form, "txtErrorValue", "x");
             Assert.Equal(new[] { "The error value must be a number." }, Press(form, "btnAdd"));
 
             Pick(form, 0);
@@ -299,7 +299,7 @@ namespace TapenScale.Tests
             Type(form, "txtWeightSample", "5OO");
             Assert.Equal(new[] { "The sample weight is not a number. Please check." }, Press(form, "btnSave"));
             Type(form, "txtWeightSample", "500");
-            Type(form, "txtKey", "-O.05");
+            Type(form, "txtErrorValue", "-O.05");
             Assert.Equal(new[] { "Error value for the sample weight 500.0000 is not a number" }, Press(form, "btnSave"));
             Assert.Equal(new[] { "500:-0.05" }, Table());
 
